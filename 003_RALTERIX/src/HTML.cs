@@ -9,7 +9,7 @@
 using System;
 using System.Runtime.InteropServices;
 
-namespace RALTERIX {
+namespace HPS {
 public class HTML: IDisposable {
  protected HandleRef cptr;
   protected bool cMemOwn;
@@ -47,7 +47,7 @@ public class HTML: IDisposable {
   }
 
   protected internal virtual void deleteCptr() {
-      RALTERIX_pinvoke_ralterix_sprk_html.RALTERIX_HTML_delete(cptr);
+      HPS_pinvoke_hps_sprk_html.HPS_HTML_delete(cptr);
   }
 
   ~HTML() {
@@ -73,9 +73,9 @@ public class HTML: IDisposable {
   public HTML(HTML in_that) : this(IntPtr.Zero, false) {
     if(in_that != null) {
       {
-        IntPtr rtn_cptr = RALTERIX_pinvoke_ralterix_sprk_html.RALTERIX_HTML_HTML(HTML.getCPtr(in_that));
+        IntPtr rtn_cptr = HPS_pinvoke_hps_sprk_html.HPS_HTML_HTML(HTML.getCPtr(in_that));
         rebind(rtn_cptr, true);
-        if (RALTERIX_pinvoke_ralterix_sprk_html.RALTERIXPendingException.Pending) throw RALTERIX_pinvoke_ralterix_sprk_html.RALTERIXPendingException.Get();
+        if (HPS_pinvoke_hps_sprk_html.HPSPendingException.Pending) throw HPS_pinvoke_hps_sprk_html.HPSPendingException.Get();
       }
     }
   }
@@ -109,7 +109,7 @@ public class File: IDisposable {
   }
 
   protected internal virtual void deleteCptr() {
-      RALTERIX_pinvoke_ralterix_sprk_html.RALTERIX_HTML_File_delete(cptr);
+      HPS_pinvoke_hps_sprk_html.HPS_HTML_File_delete(cptr);
   }
 
   ~File() {
@@ -132,18 +132,18 @@ public class File: IDisposable {
 
 
   public static void Export(KeyPath in_key_path, System.String in_file_name, System.String in_template_name) {
-    RALTERIX_pinvoke_ralterix_sprk_html.RALTERIX_HTML_File_Export(Object.getCPtr(in_key_path), in_file_name, in_template_name);
+    HPS_pinvoke_hps_sprk_html.HPS_HTML_File_Export(Object.getCPtr(in_key_path), in_file_name, in_template_name);
     // Native failures arrive through a registered callback rather than a return value, so the
     // pending exception has to be checked and thrown here.
-    if (RALTERIX_pinvoke_ralterix_sprk_html.RALTERIXPendingException.Pending) throw RALTERIX_pinvoke_ralterix_sprk_html.RALTERIXPendingException.Get();
+    if (HPS_pinvoke_hps_sprk_html.HPSPendingException.Pending) throw HPS_pinvoke_hps_sprk_html.HPSPendingException.Get();
   }
 
   public File(File in_that) : this(IntPtr.Zero, false) {
     if(in_that != null) {
       {
-        IntPtr rtn_cptr = RALTERIX_pinvoke_ralterix_sprk_html.RALTERIX_HTML_File_File(File.getCPtr(in_that));
+        IntPtr rtn_cptr = HPS_pinvoke_hps_sprk_html.HPS_HTML_File_File(File.getCPtr(in_that));
         rebind(rtn_cptr, true);
-        if (RALTERIX_pinvoke_ralterix_sprk_html.RALTERIXPendingException.Pending) throw RALTERIX_pinvoke_ralterix_sprk_html.RALTERIXPendingException.Get();
+        if (HPS_pinvoke_hps_sprk_html.HPSPendingException.Pending) throw HPS_pinvoke_hps_sprk_html.HPSPendingException.Get();
       }
     }
   }

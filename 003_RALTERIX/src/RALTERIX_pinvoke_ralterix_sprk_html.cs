@@ -1,8 +1,8 @@
 /*
- * Binds the managed wrappers to the native ralterix_sprk_html library and carries native errors
+ * Binds the managed wrappers to the native hps_sprk_html library and carries native errors
  * back as managed exceptions. Native functions report an error by calling one of eight registered
  * callbacks. Each callback builds a managed exception and parks it for the current thread in
- * RALTERIXPendingException, and every wrapper checks Pending after its native call and throws what
+ * HPSPendingException, and every wrapper checks Pending after its native call and throws what
  * Get returns. Registration happens once, when this pinvoke class is first used and its static
  * constructor creates the helper. A separate cast class turns a generic Event into its specific
  * subtype by comparing native class IDs cached at type initialization.
@@ -11,51 +11,51 @@ using global::System;
 using global::System.Runtime.InteropServices;
 using System.Security;
 
-namespace RALTERIX {
-internal class RALTERIX_pinvoke_ralterix_sprk_html
+namespace HPS {
+internal class HPS_pinvoke_hps_sprk_html
 {
   /// <summary>
   /// Strings in every import below are marshalled as UTF-16.
   /// </summary>
   internal const CharSet CHARSET = CharSet.Unicode;
-  internal const String HPSDLL = "ralterix_sprk_html";
+  internal const String HPSDLL = "hps_sprk_html";
   
   /// <summary>
   /// Creating the helper here runs its static constructor, which registers the exception callbacks
   /// with the native library before the first native call made through this class.
   /// </summary>
-  protected static RALTERIXExceptionHelper ralterixExceptionHelper;
-  static RALTERIX_pinvoke_ralterix_sprk_html() {
-    ralterixExceptionHelper = new RALTERIXExceptionHelper();
+  protected static HPSExceptionHelper hpsExceptionHelper;
+  static HPS_pinvoke_hps_sprk_html() {
+    hpsExceptionHelper = new HPSExceptionHelper();
   }
   /// <summary>
   /// Any native error during export comes back through a callback and is left pending for the
   /// managed caller to throw.
   /// </summary>
-  [DllImport(RALTERIX_pinvoke_ralterix_sprk_html.HPSDLL, CharSet = RALTERIX_pinvoke_ralterix_sprk_html.CHARSET, EntryPoint="CSharp_RALTERIX_HTML_File_Export")]
-  public static extern void RALTERIX_HTML_File_Export(HandleRef in_key_path, System.String in_file_name, System.String in_template_name);
+  [DllImport(HPS_pinvoke_hps_sprk_html.HPSDLL, CharSet = HPS_pinvoke_hps_sprk_html.CHARSET, EntryPoint="CSharp_HPS_HTML_File_Export")]
+  public static extern void HPS_HTML_File_Export(HandleRef in_key_path, System.String in_file_name, System.String in_template_name);
   
   /// <summary>
   /// The File copy constructor adopts the returned pointer with ownership, so it is later freed
-  /// through RALTERIX_HTML_File_delete.
+  /// through HPS_HTML_File_delete.
   /// </summary>
-  [DllImport(RALTERIX_pinvoke_ralterix_sprk_html.HPSDLL, CharSet = RALTERIX_pinvoke_ralterix_sprk_html.CHARSET, EntryPoint="CSharp_RALTERIX_HTML_File_File")]
-  public static extern IntPtr RALTERIX_HTML_File_File(HandleRef in_that);
+  [DllImport(HPS_pinvoke_hps_sprk_html.HPSDLL, CharSet = HPS_pinvoke_hps_sprk_html.CHARSET, EntryPoint="CSharp_HPS_HTML_File_File")]
+  public static extern IntPtr HPS_HTML_File_File(HandleRef in_that);
   
-  [DllImport(RALTERIX_pinvoke_ralterix_sprk_html.HPSDLL, CharSet = RALTERIX_pinvoke_ralterix_sprk_html.CHARSET, EntryPoint="CSharp_RALTERIX_HTML_File_delete")]
-  public static extern void RALTERIX_HTML_File_delete(HandleRef obj);
+  [DllImport(HPS_pinvoke_hps_sprk_html.HPSDLL, CharSet = HPS_pinvoke_hps_sprk_html.CHARSET, EntryPoint="CSharp_HPS_HTML_File_delete")]
+  public static extern void HPS_HTML_File_delete(HandleRef obj);
   
-  [DllImport(RALTERIX_pinvoke_ralterix_sprk_html.HPSDLL, CharSet = RALTERIX_pinvoke_ralterix_sprk_html.CHARSET, EntryPoint="CSharp_RALTERIX_HTML_HTML")]
-  public static extern IntPtr RALTERIX_HTML_HTML(HandleRef in_that);
+  [DllImport(HPS_pinvoke_hps_sprk_html.HPSDLL, CharSet = HPS_pinvoke_hps_sprk_html.CHARSET, EntryPoint="CSharp_HPS_HTML_HTML")]
+  public static extern IntPtr HPS_HTML_HTML(HandleRef in_that);
   
-  [DllImport(RALTERIX_pinvoke_ralterix_sprk_html.HPSDLL, CharSet = RALTERIX_pinvoke_ralterix_sprk_html.CHARSET, EntryPoint="CSharp_RALTERIX_HTML_delete")]
-  public static extern void RALTERIX_HTML_delete(HandleRef obj);
+  [DllImport(HPS_pinvoke_hps_sprk_html.HPSDLL, CharSet = HPS_pinvoke_hps_sprk_html.CHARSET, EntryPoint="CSharp_HPS_HTML_delete")]
+  public static extern void HPS_HTML_delete(HandleRef obj);
 
   /// <summary>
   /// Holds one delegate per native exception kind; each turns a native error message into the
   /// matching managed exception and stores it as pending for the current thread.
   /// </summary>
-  protected class RALTERIXExceptionHelper {
+  protected class HPSExceptionHelper {
 
     /// <summary>
     /// Every kind shares this signature; result is used only by the IO kind.
@@ -66,108 +66,108 @@ internal class RALTERIX_pinvoke_ralterix_sprk_html
     /// The delegates live in static fields so they stay reachable, and are not garbage collected,
     /// for as long as native code may call through the function pointers made from them.
     /// </summary>
-    private static ExceptionDelegate RALTERIX_AbstractMethodExceptionDelegate =
-                    new ExceptionDelegate (SetPendingRALTERIX_AbstractMethodException);
+    private static ExceptionDelegate HPS_AbstractMethodExceptionDelegate =
+                    new ExceptionDelegate (SetPendingHPS_AbstractMethodException);
     /// <summary>
     /// Arguments are matched by position, so the order of these eight parameters decides which
     /// managed exception each native error slot becomes.
     /// </summary>
-    [DllImport(RALTERIX_pinvoke_ralterix_sprk_html.HPSDLL, EntryPoint="CSharp_RALTERIXRegisterExceptionCallbacks")]
-    public static extern void RALTERIXRegisterExceptionCallbacks(
-          RALTERIX_pinvoke_ralterix_sprk_html.RALTERIXExceptionHelper.ExceptionDelegate RALTERIX_AbstractMethodExceptionDelegate,
-          RALTERIX_pinvoke_ralterix_sprk_html.RALTERIXExceptionHelper.ExceptionDelegate RALTERIX_ExceptionDelegate,
-          RALTERIX_pinvoke_ralterix_sprk_html.RALTERIXExceptionHelper.ExceptionDelegate RALTERIX_InvalidObjectExceptionDelegate,
-          RALTERIX_pinvoke_ralterix_sprk_html.RALTERIXExceptionHelper.ExceptionDelegate RALTERIX_IndexOutOfRangeExceptionDelegate,
-          RALTERIX_pinvoke_ralterix_sprk_html.RALTERIXExceptionHelper.ExceptionDelegate RALTERIX_InvalidSpecificationExceptionDelegate,
-          RALTERIX_pinvoke_ralterix_sprk_html.RALTERIXExceptionHelper.ExceptionDelegate RALTERIX_InvalidLicenseExceptionDelegate,
-          RALTERIX_pinvoke_ralterix_sprk_html.RALTERIXExceptionHelper.ExceptionDelegate RALTERIX_InvalidOperationExceptionDelegate,
-          RALTERIX_pinvoke_ralterix_sprk_html.RALTERIXExceptionHelper.ExceptionDelegate RALTERIX_IOExceptionDelegate);
+    [DllImport(HPS_pinvoke_hps_sprk_html.HPSDLL, EntryPoint="CSharp_HPSRegisterExceptionCallbacks")]
+    public static extern void HPSRegisterExceptionCallbacks(
+          HPS_pinvoke_hps_sprk_html.HPSExceptionHelper.ExceptionDelegate HPS_AbstractMethodExceptionDelegate,
+          HPS_pinvoke_hps_sprk_html.HPSExceptionHelper.ExceptionDelegate HPS_ExceptionDelegate,
+          HPS_pinvoke_hps_sprk_html.HPSExceptionHelper.ExceptionDelegate HPS_InvalidObjectExceptionDelegate,
+          HPS_pinvoke_hps_sprk_html.HPSExceptionHelper.ExceptionDelegate HPS_IndexOutOfRangeExceptionDelegate,
+          HPS_pinvoke_hps_sprk_html.HPSExceptionHelper.ExceptionDelegate HPS_InvalidSpecificationExceptionDelegate,
+          HPS_pinvoke_hps_sprk_html.HPSExceptionHelper.ExceptionDelegate HPS_InvalidLicenseExceptionDelegate,
+          HPS_pinvoke_hps_sprk_html.HPSExceptionHelper.ExceptionDelegate HPS_InvalidOperationExceptionDelegate,
+          HPS_pinvoke_hps_sprk_html.HPSExceptionHelper.ExceptionDelegate HPS_IOExceptionDelegate);
 
     /// <summary>
     /// Marks the method as a native callback target for Mono's ahead-of-time compilation.
     /// </summary>
     [MonoPInvokeCallback(typeof (ExceptionDelegate))]
-    private static void SetPendingRALTERIX_AbstractMethodException(string message, int result) {
+    private static void SetPendingHPS_AbstractMethodException(string message, int result) {
       // Get is evaluated before Set runs, so an exception already pending on this thread is taken
       // and chained as the inner exception, and Set then finds the slot empty and does not throw.
-      RALTERIXPendingException.Set(new RALTERIX.AbstractMethodException(message, RALTERIXPendingException.Get()));
+      HPSPendingException.Set(new HPS.AbstractMethodException(message, HPSPendingException.Get()));
     }
 
-    private static ExceptionDelegate RALTERIX_ExceptionDelegate =
-                    new ExceptionDelegate (SetPendingRALTERIX_Exception);
+    private static ExceptionDelegate HPS_ExceptionDelegate =
+                    new ExceptionDelegate (SetPendingHPS_Exception);
 
     [MonoPInvokeCallback(typeof (ExceptionDelegate))]
-    private static void SetPendingRALTERIX_Exception(string message, int result) {
-      RALTERIXPendingException.Set(new RALTERIX.Exception(message, RALTERIXPendingException.Get()));
+    private static void SetPendingHPS_Exception(string message, int result) {
+      HPSPendingException.Set(new HPS.Exception(message, HPSPendingException.Get()));
     }
 
-    private static ExceptionDelegate RALTERIX_InvalidObjectExceptionDelegate =
-                    new ExceptionDelegate (SetPendingRALTERIX_InvalidObjectException);
+    private static ExceptionDelegate HPS_InvalidObjectExceptionDelegate =
+                    new ExceptionDelegate (SetPendingHPS_InvalidObjectException);
 
     [MonoPInvokeCallback(typeof (ExceptionDelegate))]
-    private static void SetPendingRALTERIX_InvalidObjectException(string message, int result) {
-      RALTERIXPendingException.Set(new RALTERIX.InvalidObjectException(message, RALTERIXPendingException.Get()));
+    private static void SetPendingHPS_InvalidObjectException(string message, int result) {
+      HPSPendingException.Set(new HPS.InvalidObjectException(message, HPSPendingException.Get()));
     }
 
-    private static ExceptionDelegate RALTERIX_IndexOutOfRangeExceptionDelegate =
-                    new ExceptionDelegate (SetPendingRALTERIX_IndexOutOfRangeException);
+    private static ExceptionDelegate HPS_IndexOutOfRangeExceptionDelegate =
+                    new ExceptionDelegate (SetPendingHPS_IndexOutOfRangeException);
 
     [MonoPInvokeCallback(typeof (ExceptionDelegate))]
-    private static void SetPendingRALTERIX_IndexOutOfRangeException(string message, int result) {
-      RALTERIXPendingException.Set(new RALTERIX.IndexOutOfRangeException(message, RALTERIXPendingException.Get()));
+    private static void SetPendingHPS_IndexOutOfRangeException(string message, int result) {
+      HPSPendingException.Set(new HPS.IndexOutOfRangeException(message, HPSPendingException.Get()));
     }
 
-    private static ExceptionDelegate RALTERIX_InvalidSpecificationExceptionDelegate =
-                    new ExceptionDelegate (SetPendingRALTERIX_InvalidSpecificationException);
+    private static ExceptionDelegate HPS_InvalidSpecificationExceptionDelegate =
+                    new ExceptionDelegate (SetPendingHPS_InvalidSpecificationException);
 
     [MonoPInvokeCallback(typeof (ExceptionDelegate))]
-    private static void SetPendingRALTERIX_InvalidSpecificationException(string message, int result) {
-      RALTERIXPendingException.Set(new RALTERIX.InvalidSpecificationException(message, RALTERIXPendingException.Get()));
+    private static void SetPendingHPS_InvalidSpecificationException(string message, int result) {
+      HPSPendingException.Set(new HPS.InvalidSpecificationException(message, HPSPendingException.Get()));
     }
 
-    private static ExceptionDelegate RALTERIX_InvalidLicenseExceptionDelegate =
-                    new ExceptionDelegate (SetPendingRALTERIX_InvalidLicenseException);
+    private static ExceptionDelegate HPS_InvalidLicenseExceptionDelegate =
+                    new ExceptionDelegate (SetPendingHPS_InvalidLicenseException);
 
     [MonoPInvokeCallback(typeof (ExceptionDelegate))]
-    private static void SetPendingRALTERIX_InvalidLicenseException(string message, int result) {
-      RALTERIXPendingException.Set(new RALTERIX.InvalidLicenseException(message, RALTERIXPendingException.Get()));
+    private static void SetPendingHPS_InvalidLicenseException(string message, int result) {
+      HPSPendingException.Set(new HPS.InvalidLicenseException(message, HPSPendingException.Get()));
     }
 
-    private static ExceptionDelegate RALTERIX_InvalidOperationExceptionDelegate =
-                    new ExceptionDelegate (SetPendingRALTERIX_InvalidOperationException);
+    private static ExceptionDelegate HPS_InvalidOperationExceptionDelegate =
+                    new ExceptionDelegate (SetPendingHPS_InvalidOperationException);
 
     [MonoPInvokeCallback(typeof (ExceptionDelegate))]
-    private static void SetPendingRALTERIX_InvalidOperationException(string message, int result) {
-      RALTERIXPendingException.Set(new RALTERIX.InvalidOperationException(message, RALTERIXPendingException.Get()));
+    private static void SetPendingHPS_InvalidOperationException(string message, int result) {
+      HPSPendingException.Set(new HPS.InvalidOperationException(message, HPSPendingException.Get()));
     }
 
-    private static ExceptionDelegate RALTERIX_IOExceptionDelegate =
-                    new ExceptionDelegate (SetPendingRALTERIX_IOException);
+    private static ExceptionDelegate HPS_IOExceptionDelegate =
+                    new ExceptionDelegate (SetPendingHPS_IOException);
 
     [MonoPInvokeCallback(typeof (ExceptionDelegate))]
-    private static void SetPendingRALTERIX_IOException(string message, int result) {
+    private static void SetPendingHPS_IOException(string message, int result) {
       // Only this kind keeps the native result code, cast to IOResult without checking that it
       // names a defined member.
-      RALTERIXPendingException.Set(new RALTERIX.IOException(message, (RALTERIX.IOResult) result, RALTERIXPendingException.Get()));
+      HPSPendingException.Set(new HPS.IOException(message, (HPS.IOResult) result, HPSPendingException.Get()));
     }
 
-    public RALTERIXExceptionHelper() {
+    public HPSExceptionHelper() {
     }
 
     /// <summary>
     /// Static field initializers run before this body, so all eight delegates already exist when
     /// they are handed to native code; the body runs once per application domain.
     /// </summary>
-    static RALTERIXExceptionHelper() {
-      RALTERIXRegisterExceptionCallbacks(
-          RALTERIX_AbstractMethodExceptionDelegate,
-          RALTERIX_ExceptionDelegate,
-          RALTERIX_InvalidObjectExceptionDelegate,
-          RALTERIX_IndexOutOfRangeExceptionDelegate,
-          RALTERIX_InvalidSpecificationExceptionDelegate,
-          RALTERIX_InvalidLicenseExceptionDelegate,
-          RALTERIX_InvalidOperationExceptionDelegate,
-          RALTERIX_IOExceptionDelegate);
+    static HPSExceptionHelper() {
+      HPSRegisterExceptionCallbacks(
+          HPS_AbstractMethodExceptionDelegate,
+          HPS_ExceptionDelegate,
+          HPS_InvalidObjectExceptionDelegate,
+          HPS_IndexOutOfRangeExceptionDelegate,
+          HPS_InvalidSpecificationExceptionDelegate,
+          HPS_InvalidLicenseExceptionDelegate,
+          HPS_InvalidOperationExceptionDelegate,
+          HPS_IOExceptionDelegate);
     }
   }
 
@@ -175,7 +175,7 @@ internal class RALTERIX_pinvoke_ralterix_sprk_html
   /// Keeps at most one pending exception per thread, plus a count shared by all threads of how many
   /// threads currently hold one.
   /// </summary>
-  public class RALTERIXPendingException {
+  public class HPSPendingException {
     /// <summary>
     /// Each thread has its own slot, so an error raised during one thread's native call is taken
     /// and thrown only on that thread.
@@ -209,7 +209,7 @@ internal class RALTERIX_pinvoke_ralterix_sprk_html
       pendingException = e;
       // The counter is shared across threads, so its update is locked; the slot itself belongs to
       // one thread and needs no lock.
-      lock (typeof(RALTERIX_pinvoke_ralterix_sprk_html.RALTERIXPendingException)) {
+      lock (typeof(HPS_pinvoke_hps_sprk_html.HPSPendingException)) {
         numExceptionsPending++;
       }
     }
@@ -224,7 +224,7 @@ internal class RALTERIX_pinvoke_ralterix_sprk_html
         if (pendingException != null) {
           result = pendingException;
           pendingException = null;
-          lock (typeof(RALTERIX_pinvoke_ralterix_sprk_html.RALTERIXPendingException)) {
+          lock (typeof(HPS_pinvoke_hps_sprk_html.HPSPendingException)) {
             numExceptionsPending--;
           }
         }
@@ -233,13 +233,13 @@ internal class RALTERIX_pinvoke_ralterix_sprk_html
     }
   }
 }
-} // namespace RALTERIX
+} // namespace HPS
 
-namespace RALTERIX.sprk_html {
+namespace HPS.sprk_html {
 /// <summary>
 /// Turns a generic Event wrapper into the specific event wrapper whose native class ID it carries.
 /// </summary>
-internal class RALTERIXInternalEventTypeCast
+internal class HPSInternalEventTypeCast
 {
   /// <summary>
   /// Each ID is read once, at type initialization, from a default instance of that event type, and
@@ -394,4 +394,4 @@ internal class RALTERIXInternalEventTypeCast
     return obj;
   }
 }
-} // namespace RALTERIX.sprk_html
+} // namespace HPS.sprk_html

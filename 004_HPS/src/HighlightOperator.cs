@@ -52,7 +52,7 @@ public class HighlightOperator : SelectOperator {
   public delegate void HighlightOperatorDelegate_4(System.IntPtr cPtr, System.IntPtr in_that);
   [MonoPInvokeCallback(typeof(HighlightOperatorDelegate_4))]
   private static void Director4(System.IntPtr cPtr, System.IntPtr in_that) {
-    ((FindCachedObject(cPtr) as HighlightOperator).Assign(new Operator(in_that, false)));
+    (FindCachedObject(cPtr) as HighlightOperator).Assign(new Operator(in_that, false));
   }
   private static System.Type[] methodTypes4 = new System.Type[] {
     typeof(Operator)};
@@ -182,7 +182,7 @@ public class HighlightOperator : SelectOperator {
   public delegate void HighlightOperatorDelegate_17(System.IntPtr cPtr, System.IntPtr in_attached_view);
   [MonoPInvokeCallback(typeof(HighlightOperatorDelegate_17))]
   private static void Director17(System.IntPtr cPtr, System.IntPtr in_attached_view) {
-    ((FindCachedObject(cPtr) as HighlightOperator).OnViewAttached(new View(in_attached_view, false)));
+    (FindCachedObject(cPtr) as HighlightOperator).OnViewAttached(new View(in_attached_view, false));
   }
   private static System.Type[] methodTypes17 = new System.Type[] {
     typeof(View)};
@@ -192,7 +192,7 @@ public class HighlightOperator : SelectOperator {
   public delegate void HighlightOperatorDelegate_18(System.IntPtr cPtr, System.IntPtr in_detached_view);
   [MonoPInvokeCallback(typeof(HighlightOperatorDelegate_18))]
   private static void Director18(System.IntPtr cPtr, System.IntPtr in_detached_view) {
-    ((FindCachedObject(cPtr) as HighlightOperator).OnViewDetached(new View(in_detached_view, false)));
+    (FindCachedObject(cPtr) as HighlightOperator).OnViewDetached(new View(in_detached_view, false));
   }
   private static System.Type[] methodTypes18 = new System.Type[] {
     typeof(View)};

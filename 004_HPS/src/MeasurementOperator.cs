@@ -368,7 +368,7 @@ public class MeasurementOperator : Operator {
       return GetType().IsSubclassOf(typeof(MeasurementOperator));
   }
   
-  protected override bool DerivedClassHasMethod(string methodName, Type[] methodTypes) {
+  protected override bool DerivedClassHasMethod(string methodName, System.Type[] methodTypes) {
       return GetType().GetMethod(methodName, BindingFlags.NonPublic
                   | BindingFlags.Public | BindingFlags.Instance, null, methodTypes, null).DeclaringType.IsSubclassOf(typeof(MeasurementOperator));
   }
@@ -597,11 +597,11 @@ public class MeasurementEvent : Event {
 
   public SegmentKey segment_key {
     set {
-      HPS_pinvoke_hps_sprk_ops.HPS_MeasurementOperator_MeasurementEvent_segment_key_set(cptr, getCPtr(value, false));
+      HPS_pinvoke_hps_sprk_ops.HPS_MeasurementOperator_MeasurementEvent_segment_key_set(cptr, Object.getCPtr(value, false));
     } 
     get {
       SegmentKey ret = new SegmentKey();
-      HPS_pinvoke_hps_sprk_ops.HPS_MeasurementOperator_MeasurementEvent_segment_key_get(cptr, getCPtr(ret, false));
+      HPS_pinvoke_hps_sprk_ops.HPS_MeasurementOperator_MeasurementEvent_segment_key_get(cptr, Object.getCPtr(ret, false));
       return ret;
     } 
   }
@@ -626,11 +626,11 @@ public class MeasurementEvent : Event {
 
   public View view {
     set {
-      HPS_pinvoke_hps_sprk_ops.HPS_MeasurementOperator_MeasurementEvent_view_set(cptr, getCPtr(value, false));
+      HPS_pinvoke_hps_sprk_ops.HPS_MeasurementOperator_MeasurementEvent_view_set(cptr, Object.getCPtr(value, false));
     } 
     get {
       View ret = new View();
-      HPS_pinvoke_hps_sprk_ops.HPS_MeasurementOperator_MeasurementEvent_view_get(cptr, getCPtr(ret, false));
+      HPS_pinvoke_hps_sprk_ops.HPS_MeasurementOperator_MeasurementEvent_view_get(cptr, Object.getCPtr(ret, false));
       return ret;
     } 
   }
@@ -654,7 +654,7 @@ public class MeasurementEvent : Event {
   }
 
   public MeasurementEvent(View in_view, SegmentKey in_segment_key, MeasurementOperator.MeasurementType in_measurement_type, float in_measurement_value) : this(IntPtr.Zero, false) {
-    IntPtr rentalPtr = HPS_pinvoke_hps_sprk_ops.HPS_MeasurementOperator_MeasurementEvent_MeasurementEvent_1(getCPtr(in_view, false), getCPtr(in_segment_key, false), in_measurement_type, in_measurement_value);
+    IntPtr rentalPtr = HPS_pinvoke_hps_sprk_ops.HPS_MeasurementOperator_MeasurementEvent_MeasurementEvent_1(Object.getCPtr(in_view, false), Object.getCPtr(in_segment_key, false), in_measurement_type, in_measurement_value);
     this.rebind(rentalPtr, true);
     DirectorConnect();
     if (HPS_pinvoke_hps_sprk_ops.HPSPendingException.Pending) throw HPS_pinvoke_hps_sprk_ops.HPSPendingException.Get();
@@ -709,7 +709,7 @@ public class MeasurementEvent : Event {
       return GetType().IsSubclassOf(typeof(MeasurementEvent));
   }
   
-  protected override bool DerivedClassHasMethod(string methodName, Type[] methodTypes) {
+  protected override bool DerivedClassHasMethod(string methodName, System.Type[] methodTypes) {
       return GetType().GetMethod(methodName, BindingFlags.NonPublic
                   | BindingFlags.Public | BindingFlags.Instance, null, methodTypes, null).DeclaringType.IsSubclassOf(typeof(MeasurementEvent));
   }

@@ -2,6 +2,7 @@ namespace HPS {
 using System;
 using System.Runtime.InteropServices;
 using System.Reflection;
+using HPSPendingException = HPS.HPS_pinvoke_hps_sprk_ops.HPSPendingException;
 public class SimpleWalkOperator : WalkOperator {
   internal SimpleWalkOperator(IntPtr cPtr, bool cMemoryOwn) : base(cPtr, cMemoryOwn)
   {

@@ -264,37 +264,37 @@ return ret;
     return GetType().IsSubclassOf(typeof(WalkOperator));
   }
 
-  protected override bool DerivedClassHasMethod(string methodName, Type[] methodTypes) {
+  protected override bool DerivedClassHasMethod(string methodName, System.Type[] methodTypes) {
     return GetType().GetMethod(methodName, System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, methodTypes, null).DeclaringType.IsSubclassOf(typeof(WalkOperator));
   }
 
   static private Operator.RemoveCacheItemDelegate removeCacheItemDelegate = new Operator.RemoveCacheItemDelegate(Operator.RemoveCachedObject);
 
-  static private Type[] methodTypes0 = new Type[] {};
-  static private Type[] methodTypes1 = new Type[] {};
-  static private Type[] methodTypes2 = new Type[] {typeof(View)};
-  static private Type[] methodTypes3 = new Type[] {typeof(TimerTickEvent)};
-  static private Type[] methodTypes4 = new Type[] {typeof(KeyboardState)};
-  static private Type[] methodTypes5 = new Type[] {typeof(KeyboardState)};
-  static private Type[] methodTypes6 = new Type[] {typeof(MouseState)};
-  static private Type[] methodTypes7 = new Type[] {typeof(MouseState)};
-  static private Type[] methodTypes8 = new Type[] {typeof(MouseState)};
-  static private Type[] methodTypes9 = new Type[] {typeof(MouseState)};
-  static private Type[] methodTypes10 = new Type[] {typeof(TouchState)};
-  static private Type[] methodTypes11 = new Type[] {typeof(TouchState)};
-  static private Type[] methodTypes12 = new Type[] {typeof(TouchState)};
-  static private Type[] methodTypes13 = new Type[] {typeof(View)};
-  static private Type[] methodTypes14 = new Type[] {};
-  static private Type[] methodTypes15 = new Type[] {typeof(Operator)};
-  static private Type[] methodTypes16 = new Type[] {typeof(Operator)};
-  static private Type[] methodTypes17 = new Type[] {typeof(MouseState)};
-  static private Type[] methodTypes18 = new Type[] {typeof(MouseState)};
-  static private Type[] methodTypes19 = new Type[] {typeof(string)};
-  static private Type[] methodTypes20 = new Type[] {};
-  static private Type[] methodTypes21 = new Type[] {typeof(MouseState)};
-  static private Type[] methodTypes22 = new Type[] {};
-  static private Type[] methodTypes23 = new Type[] {};
-  static private Type[] methodTypes24 = new Type[] {};
+  static private System.Type[] methodTypes0 = new System.Type[] {};
+  static private System.Type[] methodTypes1 = new System.Type[] {};
+  static private System.Type[] methodTypes2 = new System.Type[] {typeof(View)};
+  static private System.Type[] methodTypes3 = new System.Type[] {typeof(TimerTickEvent)};
+  static private System.Type[] methodTypes4 = new System.Type[] {typeof(KeyboardState)};
+  static private System.Type[] methodTypes5 = new System.Type[] {typeof(KeyboardState)};
+  static private System.Type[] methodTypes6 = new System.Type[] {typeof(MouseState)};
+  static private System.Type[] methodTypes7 = new System.Type[] {typeof(MouseState)};
+  static private System.Type[] methodTypes8 = new System.Type[] {typeof(MouseState)};
+  static private System.Type[] methodTypes9 = new System.Type[] {typeof(MouseState)};
+  static private System.Type[] methodTypes10 = new System.Type[] {typeof(TouchState)};
+  static private System.Type[] methodTypes11 = new System.Type[] {typeof(TouchState)};
+  static private System.Type[] methodTypes12 = new System.Type[] {typeof(TouchState)};
+  static private System.Type[] methodTypes13 = new System.Type[] {typeof(View)};
+  static private System.Type[] methodTypes14 = new System.Type[] {};
+  static private System.Type[] methodTypes15 = new System.Type[] {typeof(Operator)};
+  static private System.Type[] methodTypes16 = new System.Type[] {typeof(Operator)};
+  static private System.Type[] methodTypes17 = new System.Type[] {typeof(MouseState)};
+  static private System.Type[] methodTypes18 = new System.Type[] {typeof(MouseState)};
+  static private System.Type[] methodTypes19 = new System.Type[] {typeof(string)};
+  static private System.Type[] methodTypes20 = new System.Type[] {};
+  static private System.Type[] methodTypes21 = new System.Type[] {typeof(MouseState)};
+  static private System.Type[] methodTypes22 = new System.Type[] {};
+  static private System.Type[] methodTypes23 = new System.Type[] {};
+  static private System.Type[] methodTypes24 = new System.Type[] {};
   public delegate int WalkOperatorDelegate_0(IntPtr cPtr, int ret_maxsize, IntPtr ret_str);
 
   [MonoPInvokeCallback(typeof(WalkOperatorDelegate_0))]
@@ -425,10 +425,10 @@ return ret;
 
 
 
-  public delegate System.Type WalkOperatorDelegate_14(IntPtr cPtr);
+  public delegate HPS.Type WalkOperatorDelegate_14(IntPtr cPtr);
 
   [MonoPInvokeCallback(typeof(WalkOperatorDelegate_14))]
-  private static System.Type Director14(IntPtr cPtr) {
+  private static HPS.Type Director14(IntPtr cPtr) {
       return ((WalkOperator)FindCachedObject(cPtr)).ObjectType();
   }
 
@@ -497,10 +497,10 @@ return ret;
 
 
 
-  public delegate System.Type WalkOperatorDelegate_22(IntPtr cPtr);
+  public delegate HPS.Type WalkOperatorDelegate_22(IntPtr cPtr);
 
   [MonoPInvokeCallback(typeof(WalkOperatorDelegate_22))]
-  private static System.Type Director22(IntPtr cPtr) {
+  private static HPS.Type Director22(IntPtr cPtr) {
       return ((WalkOperator)FindCachedObject(cPtr)).Type();
   }
 

@@ -16,7 +16,7 @@ namespace HPS
 	/// </summary>
 	public AbstractMethodException(AbstractMethodException other) : base(other.Message) {}
 	public AbstractMethodException(String message) : base(message) {}
-	public AbstractMethodException(String message, Exception inner) : base(message, inner) {}
+	public AbstractMethodException(String message, System.Exception inner) : base(message, inner) {}
 	protected AbstractMethodException(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : base(info, context) {}
     }
 }

@@ -92,10 +92,10 @@ public BoundingControl(BoundingControl in_that) : this(System.IntPtr.Zero, false
 /// </summary>
 /// <returns>ControlType value.  This distinguishes the specific type of Control for safe type casting.
 /// </returns>
-public override HPS.Control.Type Type() {
+public override HPS.Type Type() {
           // Answered by the native object, not by a constant, so the value describes what the
           // handle refers to.
-          HPS.Control.Type retval = HPS_pinvoke.HPS_BoundingControl_Type(cptr);
+          HPS.Type retval = HPS_pinvoke.HPS_BoundingControl_Type(cptr);
   
         if (HPS_pinvoke.HPSPendingException.Pending) {
           throw HPS_pinvoke.HPSPendingException.Get();

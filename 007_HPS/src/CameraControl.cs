@@ -91,10 +91,10 @@ public CameraControl(CameraControl in_that) : this(System.IntPtr.Zero, false) {
 /// </summary>
 /// <returns>ControlType Value.  This distinguishes the specific type of Control for safe type casting.
 /// </returns>
-public override HPS.Control.Type Type() {
+public override HPS.Type Type() {
           // Both type queries are answered by the native object, so they describe what the handle
           // refers to, not only the managed class.
-          HPS.Control.Type retval = HPS_pinvoke.HPS_CameraControl_Type(cptr);
+          HPS.Type retval = HPS_pinvoke.HPS_CameraControl_Type(cptr);
   
         if (HPS_pinvoke.HPSPendingException.Pending) {
           throw HPS_pinvoke.HPSPendingException.Get();

@@ -262,7 +262,7 @@ namespace HPS {
         /// A null or differently typed argument returns false without any native call. Otherwise
         /// the typed overload below performs the native comparison.
         /// </summary>
-        public override bool Equals(Object obj)
+        public override bool Equals(object obj)
         {
             if (obj == null)
                 return false;

@@ -244,7 +244,7 @@ public abstract class EmergencyHandler : IDisposable {
   /// Finds the instance method with exactly these parameter types and reports whether a subclass
   /// declares it, that is, overrides it rather than inherits it.
   /// </summary>
-  protected virtual bool DerivedClassHasMethod( string methodName, Type[] methodTypes ) {
+  protected virtual bool DerivedClassHasMethod( string methodName, System.Type[] methodTypes ) {
     System.Reflection.MethodInfo methodInfo = this.GetType().GetMethod( methodName,
 									System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance,
 									null, 
@@ -254,7 +254,7 @@ public abstract class EmergencyHandler : IDisposable {
     return ( methodInfo.DeclaringType.IsSubclassOf( typeof( EmergencyHandler ) ) );
   }
 
-  private static Type[] methodTypes0 = { 
+  private static System.Type[] methodTypes0 = { 
     typeof( string ), 
     typeof( Emergency.Code ) 
   };

@@ -209,7 +209,7 @@ public  class ErrorEvent : Event {
     return this.GetType().IsSubclassOf( typeof( ErrorEvent ) );
   }
 
-  protected override bool DerivedClassHasMethod( string methodName, Type[] methodTypes ) {
+  protected override bool DerivedClassHasMethod( string methodName, System.Type[] methodTypes ) {
     System.Reflection.MethodInfo methodInfo = this.GetType().GetMethod( methodName,
 									System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance,
 									null, 
@@ -219,17 +219,17 @@ public  class ErrorEvent : Event {
     return ( methodInfo.DeclaringType.IsSubclassOf( typeof( ErrorEvent ) ) );
   }
 
-  private static Type[] methodTypes0 = { 
+  private static System.Type[] methodTypes0 = { 
   };
-  private static Type[] methodTypes1 = { 
+  private static System.Type[] methodTypes1 = { 
   };
-  private static Type[] methodTypes2 = { 
+  private static System.Type[] methodTypes2 = { 
     typeof( ErrorEvent ) 
   };
-  private static Type[] methodTypes3 = { 
+  private static System.Type[] methodTypes3 = { 
     typeof( Event ) 
   };
-  private static Type[] methodTypes4 = { 
+  private static System.Type[] methodTypes4 = { 
   };
 
 

@@ -353,7 +353,7 @@ public abstract class Event : IDisposable {
   /// Finds the instance method with exactly these parameter types and reports whether its declaring
   /// type lies below Event.
   /// </summary>
-  protected virtual bool DerivedClassHasMethod( string methodName, Type[] methodTypes ) {
+  protected virtual bool DerivedClassHasMethod( string methodName, System.Type[] methodTypes ) {
     System.Reflection.MethodInfo methodInfo = this.GetType().GetMethod( methodName,
 									System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance,
 									null, 
@@ -363,14 +363,14 @@ public abstract class Event : IDisposable {
     return ( methodInfo.DeclaringType.IsSubclassOf( typeof( Event ) ) );
   }
 
-  private static Type[] methodTypes0 = { 
+  private static System.Type[] methodTypes0 = { 
   };
-  private static Type[] methodTypes1 = { 
+  private static System.Type[] methodTypes1 = { 
   };
-  private static Type[] methodTypes2 = { 
+  private static System.Type[] methodTypes2 = { 
     typeof( Event ) 
   };
-  private static Type[] methodTypes3 = { 
+  private static System.Type[] methodTypes3 = { 
   };
 
 

@@ -141,7 +141,7 @@ Event ret;
     return GetType().IsSubclassOf(typeof(HideKeyboardEvent));
   }
 
-  protected override bool DerivedClassHasMethod(string methodName, Type[] methodTypes) {
+  protected override bool DerivedClassHasMethod(string methodName, System.Type[] methodTypes) {
     // Looks up the method with exactly the listed parameter types, public or not; it counts as
     // overridden when its declaring type is below HideKeyboardEvent.
     System.Reflection.MethodInfo methodInfo = GetType().GetMethod(methodName,
@@ -154,10 +154,10 @@ Event ret;
   /// <summary>
   /// Parameter lists used for the lookups; only Drop takes an argument, an Event.
   /// </summary>
-  private static Type[] methodTypes0 = new Type[] {  };
-  private static Type[] methodTypes1 = new Type[] {  };
-  private static Type[] methodTypes2 = new Type[] { typeof(Event) };
-  private static Type[] methodTypes3 = new Type[] {  };
+  private static System.Type[] methodTypes0 = new System.Type[] {  };
+  private static System.Type[] methodTypes1 = new System.Type[] {  };
+  private static System.Type[] methodTypes2 = new System.Type[] { typeof(Event) };
+  private static System.Type[] methodTypes3 = new System.Type[] {  };
 
   public delegate int HideKeyboardEventDelegate_0(IntPtr cPtr, int ret_maxsize, IntPtr ret_str);
   /// <summary>

@@ -55,8 +55,8 @@ public class IONotifier : Object
     rebind(ret, true);
     if (HPS_pinvoke.HPSPendingException.Pending) throw HPS_pinvoke.HPSPendingException.Get();
   }
-  public override System.Type ObjectType() {
-    System.Type ret = HPS_pinvoke.HPS_IONotifier_ObjectType(cptr);
+  public override HPS.Type ObjectType() {
+    HPS.Type ret = HPS_pinvoke.HPS_IONotifier_ObjectType(cptr);
     if (HPS_pinvoke.HPSPendingException.Pending) throw HPS_pinvoke.HPSPendingException.Get();
     return ret;
   }

@@ -95,7 +95,7 @@ public class ImageKit : Kit {
   /// Null or non-ImageKit objects compare unequal; otherwise the typed Equals does the native
   /// comparison.
   /// </summary>
-  public override bool Equals(Object obj) {
+  public override bool Equals(object obj) {
     if (obj == null)
       return false;
     ImageKit that = obj as ImageKit;

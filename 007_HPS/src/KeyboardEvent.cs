@@ -290,7 +290,7 @@ namespace HPS
         /// current codes and action.
         /// </summary>
         public override int GetHashCode() {
-            return new ObjectTuple<KeyboardCode [] , KeyboardEvent.Action>(this.KeyboardCodes, this.CurrentAction).GetHashCode();
+            return (this.KeyboardCodes, this.CurrentAction).GetHashCode();
         }
 
         public override bool Equals(InputEvent in_that) {

@@ -242,7 +242,7 @@ namespace HPS
 		/// <c>true</c> if the specified <see cref="object"/> is equal to the current
 		/// <see cref="HPS.MaterialKit"/>, <c>false</c> if it isn't.
 		/// </returns>
-		public override bool Equals(Object obj)
+		public override bool Equals(object obj)
 		{
 			// A null argument is never equal to a kit, and the native comparison is never reached
 			// for it.

@@ -4,8 +4,8 @@ namespace HPS
 {
     internal class MonoPInvokeCallbackAttribute : Attribute
     {
-        private Type type;
-        public MonoPInvokeCallbackAttribute(Type t)
+        private System.Type type;
+        public MonoPInvokeCallbackAttribute(System.Type t)
         {
             this.type = t;
         }

@@ -11,7 +11,7 @@
 using System;
 using System.Runtime.InteropServices;
 using HPS;
-using HPS.Drawing;
+using static HPS.Drawing;
 
 namespace HPS {
   /// <summary>

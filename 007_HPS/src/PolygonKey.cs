@@ -250,13 +250,13 @@ namespace HPS {
     /// </returns>
     public bool ShowPointsByList(ulong[] in_indices, out HPS.Point[] out_points)
     {
-      bool retval;
+      bool retval; global::System.IntPtr out_points_cptr;
       
       unsafe {fixed (ulong* in_indices_ptr = in_indices)
       {
         // Pinning keeps the index array in place for the call, and its length tells the native
         // side how many indices to look up.
-        retval = HPS_pinvoke.HPS_PolygonKey_ShowPointsByList(cptr, (ulong) in_indices.Length, (global::System.IntPtr)in_indices_ptr, out global::System.IntPtr out_points_cptr);
+        retval = HPS_pinvoke.HPS_PolygonKey_ShowPointsByList(cptr, (ulong) in_indices.Length, (global::System.IntPtr)in_indices_ptr, out out_points_cptr);
         if(HPS_pinvoke.HPSPendingException.Pending) throw HPS_pinvoke.HPSPendingException.Get();
       }}
       // The same copy-then-free step as ShowPoints, so out_points is assigned even when the index

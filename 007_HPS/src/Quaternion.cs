@@ -77,7 +77,7 @@ namespace HPS
         }
         public override
         bool
-        Equals(Object obj)
+        Equals(object obj)
         {
             // Only the exact Quaternion type matches, and the unboxed value is then compared
             // through ==.

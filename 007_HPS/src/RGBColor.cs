@@ -180,5 +180,9 @@ namespace HPS
 			HPS_pinvoke.HPS_RGBColor_HIC(in_hue, in_intensity, in_chromaticity, out red, out green, out blue);
 			return new RGBColor(red, green, blue);
 		}
+
+		public float red;
+		public float green;
+		public float blue;
     }
 } // namespace HPS

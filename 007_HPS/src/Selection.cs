@@ -83,6 +83,7 @@ namespace HPS
     public enum Algorithm : uint {
       Visual = 0,
       Analytic = 1,
+      Bounding = 2,
     }
     /// <summary>
     /// A null argument leaves a wrapper with a zero handle. The native copy becomes owned before

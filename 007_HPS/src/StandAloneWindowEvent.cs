@@ -223,9 +223,9 @@ namespace HPS
 		/// </summary>
 		public override int GetHashCode()
 		{
-			// The hash comes only from the action value, via af<Action>, so two events with the
+			// The hash comes only from the action value, so two events with the
 			// same action get the same hash.
-			af<Action> h = new af<Action>(action);
+			var h = System.ValueTuple.Create(action);
 			return h.GetHashCode();
 		}
 

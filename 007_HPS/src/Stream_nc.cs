@@ -75,7 +75,7 @@ namespace HPS
                 return GetType().IsSubclassOf(typeof(ExportEventHandler));
             }
 
-            protected virtual bool DerivedClassHasMethod(string methodName, Type[] methodTypes)
+            protected virtual bool DerivedClassHasMethod(string methodName, System.Type[] methodTypes)
             {
                 System.Reflection.MethodInfo methodInfo = GetType().GetMethod(methodName,
                   System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public |
@@ -90,7 +90,7 @@ namespace HPS
                 HPS.Stream.ExportEventHandler obj = (HPS.Stream.ExportEventHandler)FindCachedObject(cPtr);
                 obj.Handle(HPS.Stream.ExportEvent.NewCachedObject(in_event, false));
             }
-            static private Type[] methodTypes0 = new Type[] { typeof(HPS.Stream.ExportEvent) };
+            static private System.Type[] methodTypes0 = new System.Type[] { typeof(HPS.Stream.ExportEvent) };
             protected static ReaderWriterLockSlim mapLock = new ReaderWriterLockSlim(LockRecursionPolicy.SupportsRecursion);
             protected static Dictionary<HPS.Stream.ExportEventHandler, System.Collections.Generic.Dictionary<System.IntPtr, System.Collections.Generic.HashSet<System.IntPtr>>> cachedObjects = new Dictionary<HPS.Stream.ExportEventHandler, System.Collections.Generic.Dictionary<System.IntPtr, System.Collections.Generic.HashSet<System.IntPtr>>>();
 
@@ -380,7 +380,7 @@ namespace HPS
                 return GetType().IsSubclassOf(typeof(ExportStartedEvent));
             }
 
-            protected override bool DerivedClassHasMethod(string methodName, Type[] methodTypes)
+            protected override bool DerivedClassHasMethod(string methodName, System.Type[] methodTypes)
             {
                 System.Reflection.MethodInfo methodInfo = GetType().GetMethod(methodName,
                   System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public |
@@ -427,10 +427,10 @@ namespace HPS
                 System.IntPtr tmpptr = HPS_pinvoke.HPS_Stream_ExportStartedEvent_nondirector_classid();
                 return tmpptr;
             }
-            static private Type[] methodTypes0 = new Type[] { };
-            static private Type[] methodTypes1 = new Type[] { };
-            static private Type[] methodTypes2 = new Type[] { typeof(HPS.Event) };
-            static private Type[] methodTypes3 = new Type[] { };
+            static private System.Type[] methodTypes0 = new System.Type[] { };
+            static private System.Type[] methodTypes1 = new System.Type[] { };
+            static private System.Type[] methodTypes2 = new System.Type[] { typeof(HPS.Event) };
+            static private System.Type[] methodTypes3 = new System.Type[] { };
             private DtorDelegate hpsDtorDelegate;
             public delegate int ExportStartedEventDelegate_0(IntPtr cPtr, int ret_maxsize, System.IntPtr ret_str);
             private ExportStartedEventDelegate_0 hpsDelegate0;
@@ -598,7 +598,7 @@ namespace HPS
                 return GetType().IsSubclassOf(typeof(ImportEvent));
             }
 
-            protected virtual bool DerivedClassHasMethod(string methodName, Type[] methodTypes)
+            protected virtual bool DerivedClassHasMethod(string methodName, System.Type[] methodTypes)
             {
                 System.Reflection.MethodInfo methodInfo = GetType().GetMethod(methodName,
                   System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public |

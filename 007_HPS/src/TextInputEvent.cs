@@ -80,7 +80,7 @@ namespace HPS {
 			// The internal constructor leaves a zero, unowned pointer, so the wrapper must rebind
 			// to the native object before DirectorConnect, which registers callbacks against cptr.
 			global::System.IntPtr jarg1 = HPS_pinvoke.HPS_TextInputEvent_TextInputEvent_0();
-			rebind(jarg1, owner: true);
+			rebind(jarg1, true);
 			DirectorConnect();
 			if (HPS_pinvoke.HPSPendingException.Pending) throw HPS_pinvoke.HPSPendingException.Get();
 		}
@@ -88,7 +88,7 @@ namespace HPS {
 		/// <include file="TextInputEvent.xml" path="TextInputEvent/TextInputEvent/*" />
 		public TextInputEvent(string in_text) : this(global::System.IntPtr.Zero, false) {
 			global::System.IntPtr jarg1 = HPS_pinvoke.HPS_TextInputEvent_TextInputEvent_1(in_text);
-			rebind(jarg1, owner: true);
+			rebind(jarg1, true);
 			DirectorConnect();
 			if (HPS_pinvoke.HPSPendingException.Pending) throw HPS_pinvoke.HPSPendingException.Get();
 		}
@@ -98,8 +98,8 @@ namespace HPS {
 			// A null argument returns early, leaving a wrapper with a zero pointer, no native
 			// object and no registered callbacks.
 			if (in_event == null) return;
-			global::System.IntPtr jarg1 = HPS_pinvoke.HPS_TextInputEvent_TextInputEvent_2(Event.getCPtr(in_event, inherited: false));
-			rebind(jarg1, owner: true);
+			global::System.IntPtr jarg1 = HPS_pinvoke.HPS_TextInputEvent_TextInputEvent_2(Event.getCPtr(in_event, false));
+			rebind(jarg1, true);
 			DirectorConnect();
 			if (HPS_pinvoke.HPSPendingException.Pending) throw HPS_pinvoke.HPSPendingException.Get();
 		}
@@ -109,8 +109,8 @@ namespace HPS {
 			// As with the Event overload, a null source yields an empty wrapper rather than an
 			// exception.
 			if (in_that == null) return;
-			global::System.IntPtr jarg1 = HPS_pinvoke.HPS_TextInputEvent_TextInputEvent_3(TextInputEvent.getCPtr(in_that, inherited: false));
-			rebind(jarg1, owner: true);
+			global::System.IntPtr jarg1 = HPS_pinvoke.HPS_TextInputEvent_TextInputEvent_3(TextInputEvent.getCPtr(in_that, false));
+			rebind(jarg1, true);
 			DirectorConnect();
 			if (HPS_pinvoke.HPSPendingException.Pending) throw HPS_pinvoke.HPSPendingException.Get();
 		}
@@ -146,8 +146,7 @@ namespace HPS {
 
 		public override int GetHashCode() {
 			// The hash is built from text alone, which is fetched from native code on each call.
-			return new
-				Hasher<string>(text)
+			return System.ValueTuple.Create(text)
 				.GetHashCode();
 		}
 
@@ -156,7 +155,7 @@ namespace HPS {
 			// Exact TextInputEvent instances use the plain native Equals. Any subclass, including
 			// one that calls base.Equals from its own override, goes through ExplicitEquals
 			// instead.
-			bool result = ((GetType() == typeof(TextInputEvent)) ? HPS_pinvoke.HPS_TextInputEvent_Equals(cptr, TextInputEvent.getCPtr(in_that, inherited: false)) : HPS_pinvoke.HPS_TextInputEvent_ExplicitEquals(cptr, TextInputEvent.getCPtr(in_that, inherited: false)));
+			bool result = ((GetType() == typeof(TextInputEvent)) ? HPS_pinvoke.HPS_TextInputEvent_Equals(cptr, TextInputEvent.getCPtr(in_that, false)) : HPS_pinvoke.HPS_TextInputEvent_ExplicitEquals(cptr, TextInputEvent.getCPtr(in_that, false)));
 			if (HPS_pinvoke.HPSPendingException.Pending) throw HPS_pinvoke.HPSPendingException.Get();
 			return result;
 		}

@@ -58,14 +58,14 @@ namespace HPS
 	  /// Type and ObjectType both come from the native object; other wrappers compare the two to
 	  /// decide whether a recast is needed.
 	  /// </summary>
-	  public override System.Type Type() {
-		System.Type ret = HPS_pinvoke.HPS_TextureMatrixControl_Type(cptr);
+	  public override HPS.Type Type() {
+		HPS.Type ret = HPS_pinvoke.HPS_TextureMatrixControl_Type(cptr);
 		if (HPS_pinvoke.HPSPendingException.Pending) throw HPS_pinvoke.HPSPendingException.Get();
 		return ret;
 	  }
 
-	  public override System.Type ObjectType() {
-		System.Type ret = HPS_pinvoke.HPS_TextureMatrixControl_ObjectType(cptr);
+	  public override HPS.Type ObjectType() {
+		HPS.Type ret = HPS_pinvoke.HPS_TextureMatrixControl_ObjectType(cptr);
 		if (HPS_pinvoke.HPSPendingException.Pending) throw HPS_pinvoke.HPSPendingException.Get();
 		return ret;
 	  }

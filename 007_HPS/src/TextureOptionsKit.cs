@@ -54,8 +54,8 @@ namespace HPS
 			if (HPS_pinvoke.HPSPendingException.Pending) throw HPS_pinvoke.HPSPendingException.Get();
 	  }
 
-	  public override System.Type ObjectType() {
-		System.Type ret = HPS_pinvoke.HPS_TextureOptionsKit_ObjectType(cptr);
+	  public override HPS.Type ObjectType() {
+		HPS.Type ret = HPS_pinvoke.HPS_TextureOptionsKit_ObjectType(cptr);
 		if (HPS_pinvoke.HPSPendingException.Pending) throw HPS_pinvoke.HPSPendingException.Get();
 		return ret;
 	  }

@@ -105,7 +105,7 @@ namespace HPS
     /// types, then checks whether its declaring class lies below TimerTickEvent. Example: a
     /// subclass that overrides only Clone gets true for Clone and false for ClassName.
     /// </summary>
-    protected override bool DerivedClassHasMethod(string methodName, Type [] methodTypes) { System.Reflection.MethodInfo methodInfo = GetType().GetMethod(methodName, System.Reflection.BindingFlags.NonPublic|System.Reflection.BindingFlags.Public|System.Reflection.BindingFlags.Instance, null, methodTypes, null); return methodInfo.DeclaringType.IsSubclassOf(typeof(TimerTickEvent));}
+    protected override bool DerivedClassHasMethod(string methodName, System.Type[] methodTypes) { System.Reflection.MethodInfo methodInfo = GetType().GetMethod(methodName, System.Reflection.BindingFlags.NonPublic|System.Reflection.BindingFlags.Public|System.Reflection.BindingFlags.Instance, null, methodTypes, null); return methodInfo.DeclaringType.IsSubclassOf(typeof(TimerTickEvent));}
 
     /// <summary>
     /// The engine calls this to get the class name. It finds the managed object for cPtr, UTF-8

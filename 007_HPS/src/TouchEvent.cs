@@ -283,7 +283,7 @@ namespace HPS
     /// Example: a subclass that declares only Equals(InputEvent) finds that method declared on
     /// itself and fills slot 2. ClassName still resolves to TouchEvent, so its slot stays null.
     /// </summary>
-    protected override bool DerivedClassHasMethod(string methodName, Type [] methodTypes) { System.Reflection.MethodInfo methodInfo = GetType().GetMethod(methodName, System.Reflection.BindingFlags.NonPublic|System.Reflection.BindingFlags.Public|System.Reflection.BindingFlags.Instance, null, methodTypes, null); return methodInfo.DeclaringType.IsSubclassOf(typeof(TouchEvent));}
+    protected override bool DerivedClassHasMethod(string methodName, System.Type[] methodTypes) { System.Reflection.MethodInfo methodInfo = GetType().GetMethod(methodName, System.Reflection.BindingFlags.NonPublic|System.Reflection.BindingFlags.Public|System.Reflection.BindingFlags.Instance, null, methodTypes, null); return methodInfo.DeclaringType.IsSubclassOf(typeof(TouchEvent));}
 
     /// <summary>
     /// Cuts the UTF-8 class name to the buffer size the engine passes and reports how many bytes

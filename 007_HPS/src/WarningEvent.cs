@@ -175,7 +175,7 @@ namespace HPS
 		/// changes if either property is set later.
 		/// </summary>
 		public override int GetHashCode() {
-			return new ab<string, Info.Code>(message, code).GetHashCode();
+			return (message, code).GetHashCode();
 		}
 
 		public virtual bool Equals(WarningEvent in_that) {
@@ -240,7 +240,7 @@ namespace HPS
 		/// Looks up the method with exactly the parameter types in the matching methodTypes array.
 		/// It reports whether the type that declares that method lies below WarningEvent.
 		/// </summary>
-		protected override bool DerivedClassHasMethod(string methodName, Type[] methodTypes) {
+		protected override bool DerivedClassHasMethod(string methodName, System.Type[] methodTypes) {
 			var method = GetType().GetMethod(methodName,
 				System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public |
 				System.Reflection.BindingFlags.NonPublic, null, methodTypes, null);

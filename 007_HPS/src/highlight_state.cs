@@ -66,8 +66,8 @@ public class HighlightState : Object
     rebind(ret, true);
     if (HPS_pinvoke.HPSPendingException.Pending) throw HPS_pinvoke.HPSPendingException.Get();
   }
-  public override System.Type ObjectType() {
-    System.Type ret = HPS_pinvoke.HPS_HighlightState_ObjectType(cptr);
+  public override HPS.Type ObjectType() {
+    HPS.Type ret = HPS_pinvoke.HPS_HighlightState_ObjectType(cptr);
     if (HPS_pinvoke.HPSPendingException.Pending) throw HPS_pinvoke.HPSPendingException.Get();
     return ret;
   }
@@ -164,7 +164,7 @@ public class IOException : Exception
   public IOException(string message, IOResult in_result) : base(message) {
     result = in_result;
   }
-  public IOException(string message, IOResult in_result, Exception inner) : base(message, inner) {
+  public IOException(string message, IOResult in_result, System.Exception inner) : base(message, inner) {
     result = in_result;
   }
   protected IOException(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : base(info, context) {}

@@ -172,8 +172,8 @@ public class Image : IDisposable
       rebind(ret, true);
       if (HPS_pinvoke.HPSPendingException.Pending) throw HPS_pinvoke.HPSPendingException.Get();
     }
-    public override System.Type ObjectType() {
-      System.Type ret = HPS_pinvoke.HPS_Image_ExportOptionsKit_ObjectType(cptr);
+    public override HPS.Type ObjectType() {
+      HPS.Type ret = HPS_pinvoke.HPS_Image_ExportOptionsKit_ObjectType(cptr);
       if (HPS_pinvoke.HPSPendingException.Pending) throw HPS_pinvoke.HPSPendingException.Get();
       return ret;
     }
@@ -360,8 +360,8 @@ public class Image : IDisposable
       rebind(ret, true);
       if (HPS_pinvoke.HPSPendingException.Pending) throw HPS_pinvoke.HPSPendingException.Get();
     }
-    public override System.Type ObjectType() {
-      System.Type ret = HPS_pinvoke.HPS_Image_ImportOptionsKit_ObjectType(cptr);
+    public override HPS.Type ObjectType() {
+      HPS.Type ret = HPS_pinvoke.HPS_Image_ImportOptionsKit_ObjectType(cptr);
       if (HPS_pinvoke.HPSPendingException.Pending) throw HPS_pinvoke.HPSPendingException.Get();
       return ret;
     }

@@ -2,7 +2,6 @@ namespace HPS
 {
     using System;
     using System.Runtime.InteropServices;
-    using MonoPInvokeCallbackAttribute = HPS.MonoPInvokeCallbackAttribute;
 
     internal class HPS_pinvoke_hps_sprk_sketchup
     {

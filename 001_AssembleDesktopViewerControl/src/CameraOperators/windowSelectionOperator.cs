@@ -1,4 +1,3 @@
-using HPS = global::HOOPS.HPS;
 
 namespace Assemble.Desktop.ViewerControl.CameraOperators
 {

@@ -2,16 +2,16 @@
  * Wraps one native material-mapping object and drives it entirely through P/Invoke. A public
  * constructor either creates that object for a segment key or copies another control's, and every
  * later call passes the shared cptr handle to one native entry point per overload. After each
- * native call the code checks RALTERIXPendingException.Pending and rethrows the stored exception,
+ * native call the code checks HPSPendingException.Pending and rethrows the stored exception,
  * so a failure surfaces only once native code has returned. Set and Unset methods return this, so
  * calls chain until the first one throws. Show methods return the native bool plus out values,
  * turning returned text into managed strings and re-casting returned kits. Dispose deletes the
  * native object only when this wrapper owns it.
  */
-namespace RALTERIX
+namespace HPS
 {
 
-using RALTERIX;
+using HPS;
 
 /// <summary>
 /// All state lives in the inherited cptr handle and cMemOwn flag, and nothing set here is cached in
@@ -35,7 +35,7 @@ public class MaterialMappingControl : Control {
   protected internal override
   void deleteCptr()
   {
-    RALTERIX_pinvoke.RALTERIX_MaterialMappingControl_delete(cptr);
+    HPS_pinvoke.HPS_MaterialMappingControl_delete(cptr);
   }
 
   /// <summary>
@@ -82,16 +82,16 @@ public class MaterialMappingControl : Control {
   {
     // A null segment leaves the zero handle and false ownership set by the chained constructor.
     // Later calls then pass a zero cptr to native code, and Dispose finds nothing to delete.
-    if (((RALTERIX.Key)(in_seg)) == null) return;
-    System.IntPtr cPtr = RALTERIX_pinvoke.RALTERIX_MaterialMappingControl_MaterialMappingControl_0(Object.getCPtr(in_seg, false));
+    if (((HPS.Key)(in_seg)) == null) return;
+    System.IntPtr cPtr = HPS_pinvoke.HPS_MaterialMappingControl_MaterialMappingControl_0(Object.getCPtr(in_seg, false));
     // Ownership is recorded before the pending check, so the returned pointer counts as owned even
     // when this constructor goes on to throw.
     rebind(cPtr, true);
     // Native errors come back as a stored exception, not through return values. Pending tells
     // whether one exists and Get hands it over to be rethrown here. Every method in this class
     // repeats this check straight after its native call and before touching any results.
-    if (RALTERIX_pinvoke.RALTERIXPendingException.Pending) {
-      throw RALTERIX_pinvoke.RALTERIXPendingException.Get();
+    if (HPS_pinvoke.HPSPendingException.Pending) {
+      throw HPS_pinvoke.HPSPendingException.Get();
     }
   }
 
@@ -107,10 +107,10 @@ public class MaterialMappingControl : Control {
     if (in_that == null) return;
     // Only in_that's native pointer is passed on. The copy is made on the native side, not field
     // by field in C#.
-    System.IntPtr cPtr = RALTERIX_pinvoke.RALTERIX_MaterialMappingControl_MaterialMappingControl_1(Object.getCPtr(in_that, false));
+    System.IntPtr cPtr = HPS_pinvoke.HPS_MaterialMappingControl_MaterialMappingControl_1(Object.getCPtr(in_that, false));
     rebind(cPtr, true);
-    if (RALTERIX_pinvoke.RALTERIXPendingException.Pending) {
-      throw RALTERIX_pinvoke.RALTERIXPendingException.Get();
+    if (HPS_pinvoke.HPSPendingException.Pending) {
+      throw HPS_pinvoke.HPSPendingException.Get();
     }
   }
 
@@ -119,10 +119,10 @@ public class MaterialMappingControl : Control {
   /// before the value is handed back.
   /// </summary>
   public override
-  RALTERIX.Type Type() {
-    RALTERIX.Type retVal = RALTERIX_pinvoke.RALTERIX_MaterialMappingControl_Type(cptr);
-    if (RALTERIX_pinvoke.RALTERIXPendingException.Pending) {
-      throw RALTERIX_pinvoke.RALTERIXPendingException.Get();
+  HPS.Type Type() {
+    HPS.Type retVal = HPS_pinvoke.HPS_MaterialMappingControl_Type(cptr);
+    if (HPS_pinvoke.HPSPendingException.Pending) {
+      throw HPS_pinvoke.HPSPendingException.Get();
     }
     return retVal;
   }
@@ -132,10 +132,10 @@ public class MaterialMappingControl : Control {
   /// MaterialKit and re-cast the kit when the two tags disagree.
   /// </summary>
   public override
-  RALTERIX.Type ObjectType() {
-    RALTERIX.Type retVal = RALTERIX_pinvoke.RALTERIX_MaterialMappingControl_ObjectType(cptr);
-    if (RALTERIX_pinvoke.RALTERIXPendingException.Pending) {
-      throw RALTERIX_pinvoke.RALTERIXPendingException.Get();
+  HPS.Type ObjectType() {
+    HPS.Type retVal = HPS_pinvoke.HPS_MaterialMappingControl_ObjectType(cptr);
+    if (HPS_pinvoke.HPSPendingException.Pending) {
+      throw HPS_pinvoke.HPSPendingException.Get();
     }
     return retVal;
   }
@@ -147,9 +147,9 @@ public class MaterialMappingControl : Control {
   /// </summary>
   public
   MaterialMappingControl SetAmbientLightUpColor(RGBAColor in_rgba_color) {
-    RALTERIX_pinvoke.RALTERIX_MaterialMappingControl_SetAmbientLightUpColor(cptr, ref in_rgba_color);
-    if (RALTERIX_pinvoke.RALTERIXPendingException.Pending) {
-      throw RALTERIX_pinvoke.RALTERIXPendingException.Get();
+    HPS_pinvoke.HPS_MaterialMappingControl_SetAmbientLightUpColor(cptr, ref in_rgba_color);
+    if (HPS_pinvoke.HPSPendingException.Pending) {
+      throw HPS_pinvoke.HPSPendingException.Get();
     }
     return this;
   }
@@ -160,9 +160,9 @@ public class MaterialMappingControl : Control {
   /// </summary>
   public
   MaterialMappingControl SetAmbientLightUpMaterialByIndex(float in_material_index) {
-    RALTERIX_pinvoke.RALTERIX_MaterialMappingControl_SetAmbientLightUpMaterialByIndex(cptr, in_material_index);
-    if (RALTERIX_pinvoke.RALTERIXPendingException.Pending) {
-      throw RALTERIX_pinvoke.RALTERIXPendingException.Get();
+    HPS_pinvoke.HPS_MaterialMappingControl_SetAmbientLightUpMaterialByIndex(cptr, in_material_index);
+    if (HPS_pinvoke.HPSPendingException.Pending) {
+      throw HPS_pinvoke.HPSPendingException.Get();
     }
     return this;
   }
@@ -172,9 +172,9 @@ public class MaterialMappingControl : Control {
   /// </summary>
   public
   MaterialMappingControl SetAmbientLightDownColor(RGBAColor in_rgba_color) {
-    RALTERIX_pinvoke.RALTERIX_MaterialMappingControl_SetAmbientLightDownColor(cptr, ref in_rgba_color);
-    if (RALTERIX_pinvoke.RALTERIXPendingException.Pending) {
-      throw RALTERIX_pinvoke.RALTERIXPendingException.Get();
+    HPS_pinvoke.HPS_MaterialMappingControl_SetAmbientLightDownColor(cptr, ref in_rgba_color);
+    if (HPS_pinvoke.HPSPendingException.Pending) {
+      throw HPS_pinvoke.HPSPendingException.Get();
     }
     return this;
   }
@@ -185,9 +185,9 @@ public class MaterialMappingControl : Control {
   /// </summary>
   public
   MaterialMappingControl SetAmbientLightDownMaterialByIndex(float in_material_index) {
-    RALTERIX_pinvoke.RALTERIX_MaterialMappingControl_SetAmbientLightDownMaterialByIndex(cptr, in_material_index);
-    if (RALTERIX_pinvoke.RALTERIXPendingException.Pending) {
-      throw RALTERIX_pinvoke.RALTERIXPendingException.Get();
+    HPS_pinvoke.HPS_MaterialMappingControl_SetAmbientLightDownMaterialByIndex(cptr, in_material_index);
+    if (HPS_pinvoke.HPSPendingException.Pending) {
+      throw HPS_pinvoke.HPSPendingException.Get();
     }
     return this;
   }
@@ -198,9 +198,9 @@ public class MaterialMappingControl : Control {
   /// </summary>
   public
   MaterialMappingControl SetBackFaceAlpha(float in_alpha) {
-    RALTERIX_pinvoke.RALTERIX_MaterialMappingControl_SetBackFaceAlpha(cptr, in_alpha);
-    if (RALTERIX_pinvoke.RALTERIXPendingException.Pending) {
-      throw RALTERIX_pinvoke.RALTERIXPendingException.Get();
+    HPS_pinvoke.HPS_MaterialMappingControl_SetBackFaceAlpha(cptr, in_alpha);
+    if (HPS_pinvoke.HPSPendingException.Pending) {
+      throw HPS_pinvoke.HPSPendingException.Get();
     }
     return this;
   }
@@ -211,9 +211,9 @@ public class MaterialMappingControl : Control {
   /// </summary>
   public
   MaterialMappingControl SetBackFaceColor(RGBAColor in_rgba_color, Material.Color.Channel in_channel) {
-    RALTERIX_pinvoke.RALTERIX_MaterialMappingControl_SetBackFaceColor_0(cptr, ref in_rgba_color, in_channel);
-    if (RALTERIX_pinvoke.RALTERIXPendingException.Pending) {
-      throw RALTERIX_pinvoke.RALTERIXPendingException.Get();
+    HPS_pinvoke.HPS_MaterialMappingControl_SetBackFaceColor_0(cptr, ref in_rgba_color, in_channel);
+    if (HPS_pinvoke.HPSPendingException.Pending) {
+      throw HPS_pinvoke.HPSPendingException.Get();
     }
     return this;
   }
@@ -224,9 +224,9 @@ public class MaterialMappingControl : Control {
   /// </summary>
   public
   MaterialMappingControl SetBackFaceColor(RGBAColor in_rgba_color) {
-    RALTERIX_pinvoke.RALTERIX_MaterialMappingControl_SetBackFaceColor_1(cptr, ref in_rgba_color);
-    if (RALTERIX_pinvoke.RALTERIXPendingException.Pending) {
-      throw RALTERIX_pinvoke.RALTERIXPendingException.Get();
+    HPS_pinvoke.HPS_MaterialMappingControl_SetBackFaceColor_1(cptr, ref in_rgba_color);
+    if (HPS_pinvoke.HPSPendingException.Pending) {
+      throw HPS_pinvoke.HPSPendingException.Get();
     }
     return this;
   }
@@ -238,9 +238,9 @@ public class MaterialMappingControl : Control {
   /// </summary>
   public
   MaterialMappingControl SetBackFaceTexture(string in_texture_name, Material.Texture.Channel in_channel, ulong in_layer) {
-    RALTERIX_pinvoke.RALTERIX_MaterialMappingControl_SetBackFaceTexture_0(cptr, in_texture_name, in_channel, in_layer);
-    if (RALTERIX_pinvoke.RALTERIXPendingException.Pending) {
-      throw RALTERIX_pinvoke.RALTERIXPendingException.Get();
+    HPS_pinvoke.HPS_MaterialMappingControl_SetBackFaceTexture_0(cptr, in_texture_name, in_channel, in_layer);
+    if (HPS_pinvoke.HPSPendingException.Pending) {
+      throw HPS_pinvoke.HPSPendingException.Get();
     }
     return this;
   }
@@ -251,9 +251,9 @@ public class MaterialMappingControl : Control {
   /// </summary>
   public
   MaterialMappingControl SetBackFaceTexture(string in_texture_name, Material.Texture.Channel in_channel) {
-    RALTERIX_pinvoke.RALTERIX_MaterialMappingControl_SetBackFaceTexture_1(cptr, in_texture_name, in_channel);
-    if (RALTERIX_pinvoke.RALTERIXPendingException.Pending) {
-      throw RALTERIX_pinvoke.RALTERIXPendingException.Get();
+    HPS_pinvoke.HPS_MaterialMappingControl_SetBackFaceTexture_1(cptr, in_texture_name, in_channel);
+    if (HPS_pinvoke.HPSPendingException.Pending) {
+      throw HPS_pinvoke.HPSPendingException.Get();
     }
     return this;
   }
@@ -264,9 +264,9 @@ public class MaterialMappingControl : Control {
   /// </summary>
   public
   MaterialMappingControl SetBackFaceTexture(string in_texture_name) {
-    RALTERIX_pinvoke.RALTERIX_MaterialMappingControl_SetBackFaceTexture_2(cptr, in_texture_name);
-    if (RALTERIX_pinvoke.RALTERIXPendingException.Pending) {
-      throw RALTERIX_pinvoke.RALTERIXPendingException.Get();
+    HPS_pinvoke.HPS_MaterialMappingControl_SetBackFaceTexture_2(cptr, in_texture_name);
+    if (HPS_pinvoke.HPSPendingException.Pending) {
+      throw HPS_pinvoke.HPSPendingException.Get();
     }
     return this;
   }
@@ -277,9 +277,9 @@ public class MaterialMappingControl : Control {
   /// </summary>
   public
   MaterialMappingControl SetBackFaceModulatedTexture(string in_texture_name, RGBAColor in_modulating_color, Material.Texture.Channel in_channel, ulong in_layer) {
-    RALTERIX_pinvoke.RALTERIX_MaterialMappingControl_SetBackFaceModulatedTexture_0(cptr, in_texture_name, ref in_modulating_color, in_channel, in_layer);
-    if (RALTERIX_pinvoke.RALTERIXPendingException.Pending) {
-      throw RALTERIX_pinvoke.RALTERIXPendingException.Get();
+    HPS_pinvoke.HPS_MaterialMappingControl_SetBackFaceModulatedTexture_0(cptr, in_texture_name, ref in_modulating_color, in_channel, in_layer);
+    if (HPS_pinvoke.HPSPendingException.Pending) {
+      throw HPS_pinvoke.HPSPendingException.Get();
     }
     return this;
   }
@@ -290,9 +290,9 @@ public class MaterialMappingControl : Control {
   /// </summary>
   public
   MaterialMappingControl SetBackFaceModulatedTexture(string in_texture_name, RGBAColor in_modulating_color, Material.Texture.Channel in_channel) {
-    RALTERIX_pinvoke.RALTERIX_MaterialMappingControl_SetBackFaceModulatedTexture_1(cptr, in_texture_name, ref in_modulating_color, in_channel);
-    if (RALTERIX_pinvoke.RALTERIXPendingException.Pending) {
-      throw RALTERIX_pinvoke.RALTERIXPendingException.Get();
+    HPS_pinvoke.HPS_MaterialMappingControl_SetBackFaceModulatedTexture_1(cptr, in_texture_name, ref in_modulating_color, in_channel);
+    if (HPS_pinvoke.HPSPendingException.Pending) {
+      throw HPS_pinvoke.HPSPendingException.Get();
     }
     return this;
   }
@@ -302,9 +302,9 @@ public class MaterialMappingControl : Control {
   /// </summary>
   public
   MaterialMappingControl SetBackFaceModulatedTexture(string in_texture_name, RGBAColor in_modulating_color) {
-    RALTERIX_pinvoke.RALTERIX_MaterialMappingControl_SetBackFaceModulatedTexture_2(cptr, in_texture_name, ref in_modulating_color);
-    if (RALTERIX_pinvoke.RALTERIXPendingException.Pending) {
-      throw RALTERIX_pinvoke.RALTERIXPendingException.Get();
+    HPS_pinvoke.HPS_MaterialMappingControl_SetBackFaceModulatedTexture_2(cptr, in_texture_name, ref in_modulating_color);
+    if (HPS_pinvoke.HPSPendingException.Pending) {
+      throw HPS_pinvoke.HPSPendingException.Get();
     }
     return this;
   }
@@ -314,9 +314,9 @@ public class MaterialMappingControl : Control {
   /// </summary>
   public
   MaterialMappingControl SetBackFaceGloss(float in_value) {
-    RALTERIX_pinvoke.RALTERIX_MaterialMappingControl_SetBackFaceGloss(cptr, in_value);
-    if (RALTERIX_pinvoke.RALTERIXPendingException.Pending) {
-      throw RALTERIX_pinvoke.RALTERIXPendingException.Get();
+    HPS_pinvoke.HPS_MaterialMappingControl_SetBackFaceGloss(cptr, in_value);
+    if (HPS_pinvoke.HPSPendingException.Pending) {
+      throw HPS_pinvoke.HPSPendingException.Get();
     }
     return this;
   }
@@ -327,9 +327,9 @@ public class MaterialMappingControl : Control {
   /// </summary>
   public
   MaterialMappingControl SetBackFaceMaterial(MaterialKit in_material) {
-    RALTERIX_pinvoke.RALTERIX_MaterialMappingControl_SetBackFaceMaterial(cptr, Object.getCPtr(in_material, false));
-    if (RALTERIX_pinvoke.RALTERIXPendingException.Pending) {
-      throw RALTERIX_pinvoke.RALTERIXPendingException.Get();
+    HPS_pinvoke.HPS_MaterialMappingControl_SetBackFaceMaterial(cptr, Object.getCPtr(in_material, false));
+    if (HPS_pinvoke.HPSPendingException.Pending) {
+      throw HPS_pinvoke.HPSPendingException.Get();
     }
     return this;
   }
@@ -339,9 +339,9 @@ public class MaterialMappingControl : Control {
   /// </summary>
   public
   MaterialMappingControl SetBackFaceMaterialByIndex(float in_material_index) {
-    RALTERIX_pinvoke.RALTERIX_MaterialMappingControl_SetBackFaceMaterialByIndex(cptr, in_material_index);
-    if (RALTERIX_pinvoke.RALTERIXPendingException.Pending) {
-      throw RALTERIX_pinvoke.RALTERIXPendingException.Get();
+    HPS_pinvoke.HPS_MaterialMappingControl_SetBackFaceMaterialByIndex(cptr, in_material_index);
+    if (HPS_pinvoke.HPSPendingException.Pending) {
+      throw HPS_pinvoke.HPSPendingException.Get();
     }
     return this;
   }
@@ -352,9 +352,9 @@ public class MaterialMappingControl : Control {
   /// </summary>
   public
   MaterialMappingControl SetFrontFaceAlpha(float in_alpha) {
-    RALTERIX_pinvoke.RALTERIX_MaterialMappingControl_SetFrontFaceAlpha(cptr, in_alpha);
-    if (RALTERIX_pinvoke.RALTERIXPendingException.Pending) {
-      throw RALTERIX_pinvoke.RALTERIXPendingException.Get();
+    HPS_pinvoke.HPS_MaterialMappingControl_SetFrontFaceAlpha(cptr, in_alpha);
+    if (HPS_pinvoke.HPSPendingException.Pending) {
+      throw HPS_pinvoke.HPSPendingException.Get();
     }
     return this;
   }
@@ -366,18 +366,18 @@ public class MaterialMappingControl : Control {
   /// </summary>
   public
   MaterialMappingControl SetFrontFaceColor(RGBAColor in_rgba_color, Material.Color.Channel in_channel) {
-    RALTERIX_pinvoke.RALTERIX_MaterialMappingControl_SetFrontFaceColor_0(cptr, ref in_rgba_color, in_channel);
-    if (RALTERIX_pinvoke.RALTERIXPendingException.Pending) {
-      throw RALTERIX_pinvoke.RALTERIXPendingException.Get();
+    HPS_pinvoke.HPS_MaterialMappingControl_SetFrontFaceColor_0(cptr, ref in_rgba_color, in_channel);
+    if (HPS_pinvoke.HPSPendingException.Pending) {
+      throw HPS_pinvoke.HPSPendingException.Get();
     }
     return this;
   }
 
   public
   MaterialMappingControl SetFrontFaceColor(RGBAColor in_rgba_color) {
-    RALTERIX_pinvoke.RALTERIX_MaterialMappingControl_SetFrontFaceColor_1(cptr, ref in_rgba_color);
-    if (RALTERIX_pinvoke.RALTERIXPendingException.Pending) {
-      throw RALTERIX_pinvoke.RALTERIXPendingException.Get();
+    HPS_pinvoke.HPS_MaterialMappingControl_SetFrontFaceColor_1(cptr, ref in_rgba_color);
+    if (HPS_pinvoke.HPSPendingException.Pending) {
+      throw HPS_pinvoke.HPSPendingException.Get();
     }
     return this;
   }
@@ -388,27 +388,27 @@ public class MaterialMappingControl : Control {
   /// </summary>
   public
   MaterialMappingControl SetFrontFaceTexture(string in_texture_name, Material.Texture.Channel in_channel, ulong in_layer) {
-    RALTERIX_pinvoke.RALTERIX_MaterialMappingControl_SetFrontFaceTexture_0(cptr, in_texture_name, in_channel, in_layer);
-    if (RALTERIX_pinvoke.RALTERIXPendingException.Pending) {
-      throw RALTERIX_pinvoke.RALTERIXPendingException.Get();
+    HPS_pinvoke.HPS_MaterialMappingControl_SetFrontFaceTexture_0(cptr, in_texture_name, in_channel, in_layer);
+    if (HPS_pinvoke.HPSPendingException.Pending) {
+      throw HPS_pinvoke.HPSPendingException.Get();
     }
     return this;
   }
 
   public
   MaterialMappingControl SetFrontFaceTexture(string in_texture_name, Material.Texture.Channel in_channel) {
-    RALTERIX_pinvoke.RALTERIX_MaterialMappingControl_SetFrontFaceTexture_1(cptr, in_texture_name, in_channel);
-    if (RALTERIX_pinvoke.RALTERIXPendingException.Pending) {
-      throw RALTERIX_pinvoke.RALTERIXPendingException.Get();
+    HPS_pinvoke.HPS_MaterialMappingControl_SetFrontFaceTexture_1(cptr, in_texture_name, in_channel);
+    if (HPS_pinvoke.HPSPendingException.Pending) {
+      throw HPS_pinvoke.HPSPendingException.Get();
     }
     return this;
   }
 
   public
   MaterialMappingControl SetFrontFaceTexture(string in_texture_name) {
-    RALTERIX_pinvoke.RALTERIX_MaterialMappingControl_SetFrontFaceTexture_2(cptr, in_texture_name);
-    if (RALTERIX_pinvoke.RALTERIXPendingException.Pending) {
-      throw RALTERIX_pinvoke.RALTERIXPendingException.Get();
+    HPS_pinvoke.HPS_MaterialMappingControl_SetFrontFaceTexture_2(cptr, in_texture_name);
+    if (HPS_pinvoke.HPSPendingException.Pending) {
+      throw HPS_pinvoke.HPSPendingException.Get();
     }
     return this;
   }
@@ -419,27 +419,27 @@ public class MaterialMappingControl : Control {
   /// </summary>
   public
   MaterialMappingControl SetFrontFaceModulatedTexture(string in_texture_name, RGBAColor in_modulating_color, Material.Texture.Channel in_channel, ulong in_layer) {
-    RALTERIX_pinvoke.RALTERIX_MaterialMappingControl_SetFrontFaceModulatedTexture_0(cptr, in_texture_name, ref in_modulating_color, in_channel, in_layer);
-    if (RALTERIX_pinvoke.RALTERIXPendingException.Pending) {
-      throw RALTERIX_pinvoke.RALTERIXPendingException.Get();
+    HPS_pinvoke.HPS_MaterialMappingControl_SetFrontFaceModulatedTexture_0(cptr, in_texture_name, ref in_modulating_color, in_channel, in_layer);
+    if (HPS_pinvoke.HPSPendingException.Pending) {
+      throw HPS_pinvoke.HPSPendingException.Get();
     }
     return this;
   }
 
   public
   MaterialMappingControl SetFrontFaceModulatedTexture(string in_texture_name, RGBAColor in_modulating_color, Material.Texture.Channel in_channel) {
-    RALTERIX_pinvoke.RALTERIX_MaterialMappingControl_SetFrontFaceModulatedTexture_1(cptr, in_texture_name, ref in_modulating_color, in_channel);
-    if (RALTERIX_pinvoke.RALTERIXPendingException.Pending) {
-      throw RALTERIX_pinvoke.RALTERIXPendingException.Get();
+    HPS_pinvoke.HPS_MaterialMappingControl_SetFrontFaceModulatedTexture_1(cptr, in_texture_name, ref in_modulating_color, in_channel);
+    if (HPS_pinvoke.HPSPendingException.Pending) {
+      throw HPS_pinvoke.HPSPendingException.Get();
     }
     return this;
   }
 
   public
   MaterialMappingControl SetFrontFaceModulatedTexture(string in_texture_name, RGBAColor in_modulating_color) {
-    RALTERIX_pinvoke.RALTERIX_MaterialMappingControl_SetFrontFaceModulatedTexture_2(cptr, in_texture_name, ref in_modulating_color);
-    if (RALTERIX_pinvoke.RALTERIXPendingException.Pending) {
-      throw RALTERIX_pinvoke.RALTERIXPendingException.Get();
+    HPS_pinvoke.HPS_MaterialMappingControl_SetFrontFaceModulatedTexture_2(cptr, in_texture_name, ref in_modulating_color);
+    if (HPS_pinvoke.HPSPendingException.Pending) {
+      throw HPS_pinvoke.HPSPendingException.Get();
     }
     return this;
   }
@@ -449,9 +449,9 @@ public class MaterialMappingControl : Control {
   /// </summary>
   public
   MaterialMappingControl SetFrontFaceGloss(float in_value) {
-    RALTERIX_pinvoke.RALTERIX_MaterialMappingControl_SetFrontFaceGloss(cptr, in_value);
-    if (RALTERIX_pinvoke.RALTERIXPendingException.Pending) {
-      throw RALTERIX_pinvoke.RALTERIXPendingException.Get();
+    HPS_pinvoke.HPS_MaterialMappingControl_SetFrontFaceGloss(cptr, in_value);
+    if (HPS_pinvoke.HPSPendingException.Pending) {
+      throw HPS_pinvoke.HPSPendingException.Get();
     }
     return this;
   }
@@ -462,9 +462,9 @@ public class MaterialMappingControl : Control {
   /// </summary>
   public
   MaterialMappingControl SetFrontFaceMaterial(MaterialKit in_material) {
-    RALTERIX_pinvoke.RALTERIX_MaterialMappingControl_SetFrontFaceMaterial(cptr, Object.getCPtr(in_material, false));
-    if (RALTERIX_pinvoke.RALTERIXPendingException.Pending) {
-      throw RALTERIX_pinvoke.RALTERIXPendingException.Get();
+    HPS_pinvoke.HPS_MaterialMappingControl_SetFrontFaceMaterial(cptr, Object.getCPtr(in_material, false));
+    if (HPS_pinvoke.HPSPendingException.Pending) {
+      throw HPS_pinvoke.HPSPendingException.Get();
     }
     return this;
   }
@@ -475,9 +475,9 @@ public class MaterialMappingControl : Control {
   /// </summary>
   public
   MaterialMappingControl SetFrontFaceMaterialByIndex(float in_material_index) {
-    RALTERIX_pinvoke.RALTERIX_MaterialMappingControl_SetFrontFaceMaterialByIndex(cptr, in_material_index);
-    if (RALTERIX_pinvoke.RALTERIXPendingException.Pending) {
-      throw RALTERIX_pinvoke.RALTERIXPendingException.Get();
+    HPS_pinvoke.HPS_MaterialMappingControl_SetFrontFaceMaterialByIndex(cptr, in_material_index);
+    if (HPS_pinvoke.HPSPendingException.Pending) {
+      throw HPS_pinvoke.HPSPendingException.Get();
     }
     return this;
   }
@@ -488,18 +488,18 @@ public class MaterialMappingControl : Control {
   /// </summary>
   public
   MaterialMappingControl SetCutEdgeColor(RGBAColor in_rgba_color) {
-    RALTERIX_pinvoke.RALTERIX_MaterialMappingControl_SetCutEdgeColor(cptr, ref in_rgba_color);
-    if (RALTERIX_pinvoke.RALTERIXPendingException.Pending) {
-      throw RALTERIX_pinvoke.RALTERIXPendingException.Get();
+    HPS_pinvoke.HPS_MaterialMappingControl_SetCutEdgeColor(cptr, ref in_rgba_color);
+    if (HPS_pinvoke.HPSPendingException.Pending) {
+      throw HPS_pinvoke.HPSPendingException.Get();
     }
     return this;
   }
 
   public
   MaterialMappingControl SetCutEdgeMaterialByIndex(float in_material_index) {
-    RALTERIX_pinvoke.RALTERIX_MaterialMappingControl_SetCutEdgeMaterialByIndex(cptr, in_material_index);
-    if (RALTERIX_pinvoke.RALTERIXPendingException.Pending) {
-      throw RALTERIX_pinvoke.RALTERIXPendingException.Get();
+    HPS_pinvoke.HPS_MaterialMappingControl_SetCutEdgeMaterialByIndex(cptr, in_material_index);
+    if (HPS_pinvoke.HPSPendingException.Pending) {
+      throw HPS_pinvoke.HPSPendingException.Get();
     }
     return this;
   }
@@ -510,9 +510,9 @@ public class MaterialMappingControl : Control {
   /// </summary>
   public
   MaterialMappingControl SetCutFaceAlpha(float in_alpha) {
-    RALTERIX_pinvoke.RALTERIX_MaterialMappingControl_SetCutFaceAlpha(cptr, in_alpha);
-    if (RALTERIX_pinvoke.RALTERIXPendingException.Pending) {
-      throw RALTERIX_pinvoke.RALTERIXPendingException.Get();
+    HPS_pinvoke.HPS_MaterialMappingControl_SetCutFaceAlpha(cptr, in_alpha);
+    if (HPS_pinvoke.HPSPendingException.Pending) {
+      throw HPS_pinvoke.HPSPendingException.Get();
     }
     return this;
   }
@@ -523,18 +523,18 @@ public class MaterialMappingControl : Control {
   /// </summary>
   public
   MaterialMappingControl SetCutFaceColor(RGBAColor in_rgba_color, Material.Color.Channel in_channel) {
-    RALTERIX_pinvoke.RALTERIX_MaterialMappingControl_SetCutFaceColor_0(cptr, ref in_rgba_color, in_channel);
-    if (RALTERIX_pinvoke.RALTERIXPendingException.Pending) {
-      throw RALTERIX_pinvoke.RALTERIXPendingException.Get();
+    HPS_pinvoke.HPS_MaterialMappingControl_SetCutFaceColor_0(cptr, ref in_rgba_color, in_channel);
+    if (HPS_pinvoke.HPSPendingException.Pending) {
+      throw HPS_pinvoke.HPSPendingException.Get();
     }
     return this;
   }
 
   public
   MaterialMappingControl SetCutFaceColor(RGBAColor in_rgba_color) {
-    RALTERIX_pinvoke.RALTERIX_MaterialMappingControl_SetCutFaceColor_1(cptr, ref in_rgba_color);
-    if (RALTERIX_pinvoke.RALTERIXPendingException.Pending) {
-      throw RALTERIX_pinvoke.RALTERIXPendingException.Get();
+    HPS_pinvoke.HPS_MaterialMappingControl_SetCutFaceColor_1(cptr, ref in_rgba_color);
+    if (HPS_pinvoke.HPSPendingException.Pending) {
+      throw HPS_pinvoke.HPSPendingException.Get();
     }
     return this;
   }
@@ -544,27 +544,27 @@ public class MaterialMappingControl : Control {
   /// </summary>
   public
   MaterialMappingControl SetCutFaceTexture(string in_texture_name, Material.Texture.Channel in_channel, ulong in_layer) {
-    RALTERIX_pinvoke.RALTERIX_MaterialMappingControl_SetCutFaceTexture_0(cptr, in_texture_name, in_channel, in_layer);
-    if (RALTERIX_pinvoke.RALTERIXPendingException.Pending) {
-      throw RALTERIX_pinvoke.RALTERIXPendingException.Get();
+    HPS_pinvoke.HPS_MaterialMappingControl_SetCutFaceTexture_0(cptr, in_texture_name, in_channel, in_layer);
+    if (HPS_pinvoke.HPSPendingException.Pending) {
+      throw HPS_pinvoke.HPSPendingException.Get();
     }
     return this;
   }
 
   public
   MaterialMappingControl SetCutFaceTexture(string in_texture_name, Material.Texture.Channel in_channel) {
-    RALTERIX_pinvoke.RALTERIX_MaterialMappingControl_SetCutFaceTexture_1(cptr, in_texture_name, in_channel);
-    if (RALTERIX_pinvoke.RALTERIXPendingException.Pending) {
-      throw RALTERIX_pinvoke.RALTERIXPendingException.Get();
+    HPS_pinvoke.HPS_MaterialMappingControl_SetCutFaceTexture_1(cptr, in_texture_name, in_channel);
+    if (HPS_pinvoke.HPSPendingException.Pending) {
+      throw HPS_pinvoke.HPSPendingException.Get();
     }
     return this;
   }
 
   public
   MaterialMappingControl SetCutFaceTexture(string in_texture_name) {
-    RALTERIX_pinvoke.RALTERIX_MaterialMappingControl_SetCutFaceTexture_2(cptr, in_texture_name);
-    if (RALTERIX_pinvoke.RALTERIXPendingException.Pending) {
-      throw RALTERIX_pinvoke.RALTERIXPendingException.Get();
+    HPS_pinvoke.HPS_MaterialMappingControl_SetCutFaceTexture_2(cptr, in_texture_name);
+    if (HPS_pinvoke.HPSPendingException.Pending) {
+      throw HPS_pinvoke.HPSPendingException.Get();
     }
     return this;
   }
@@ -575,27 +575,27 @@ public class MaterialMappingControl : Control {
   /// </summary>
   public
   MaterialMappingControl SetCutFaceModulatedTexture(string in_texture_name, RGBAColor in_modulating_color, Material.Texture.Channel in_channel, ulong in_layer) {
-    RALTERIX_pinvoke.RALTERIX_MaterialMappingControl_SetCutFaceModulatedTexture_0(cptr, in_texture_name, ref in_modulating_color, in_channel, in_layer);
-    if (RALTERIX_pinvoke.RALTERIXPendingException.Pending) {
-      throw RALTERIX_pinvoke.RALTERIXPendingException.Get();
+    HPS_pinvoke.HPS_MaterialMappingControl_SetCutFaceModulatedTexture_0(cptr, in_texture_name, ref in_modulating_color, in_channel, in_layer);
+    if (HPS_pinvoke.HPSPendingException.Pending) {
+      throw HPS_pinvoke.HPSPendingException.Get();
     }
     return this;
   }
 
   public
   MaterialMappingControl SetCutFaceModulatedTexture(string in_texture_name, RGBAColor in_modulating_color, Material.Texture.Channel in_channel) {
-    RALTERIX_pinvoke.RALTERIX_MaterialMappingControl_SetCutFaceModulatedTexture_1(cptr, in_texture_name, ref in_modulating_color, in_channel);
-    if (RALTERIX_pinvoke.RALTERIXPendingException.Pending) {
-      throw RALTERIX_pinvoke.RALTERIXPendingException.Get();
+    HPS_pinvoke.HPS_MaterialMappingControl_SetCutFaceModulatedTexture_1(cptr, in_texture_name, ref in_modulating_color, in_channel);
+    if (HPS_pinvoke.HPSPendingException.Pending) {
+      throw HPS_pinvoke.HPSPendingException.Get();
     }
     return this;
   }
 
   public
   MaterialMappingControl SetCutFaceModulatedTexture(string in_texture_name, RGBAColor in_modulating_color) {
-    RALTERIX_pinvoke.RALTERIX_MaterialMappingControl_SetCutFaceModulatedTexture_2(cptr, in_texture_name, ref in_modulating_color);
-    if (RALTERIX_pinvoke.RALTERIXPendingException.Pending) {
-      throw RALTERIX_pinvoke.RALTERIXPendingException.Get();
+    HPS_pinvoke.HPS_MaterialMappingControl_SetCutFaceModulatedTexture_2(cptr, in_texture_name, ref in_modulating_color);
+    if (HPS_pinvoke.HPSPendingException.Pending) {
+      throw HPS_pinvoke.HPSPendingException.Get();
     }
     return this;
   }
@@ -605,9 +605,9 @@ public class MaterialMappingControl : Control {
   /// </summary>
   public
   MaterialMappingControl SetCutFaceGloss(float in_value) {
-    RALTERIX_pinvoke.RALTERIX_MaterialMappingControl_SetCutFaceGloss(cptr, in_value);
-    if (RALTERIX_pinvoke.RALTERIXPendingException.Pending) {
-      throw RALTERIX_pinvoke.RALTERIXPendingException.Get();
+    HPS_pinvoke.HPS_MaterialMappingControl_SetCutFaceGloss(cptr, in_value);
+    if (HPS_pinvoke.HPSPendingException.Pending) {
+      throw HPS_pinvoke.HPSPendingException.Get();
     }
     return this;
   }
@@ -617,18 +617,18 @@ public class MaterialMappingControl : Control {
   /// </summary>
   public
   MaterialMappingControl SetCutFaceMaterial(MaterialKit in_material) {
-    RALTERIX_pinvoke.RALTERIX_MaterialMappingControl_SetCutFaceMaterial(cptr, Object.getCPtr(in_material, false));
-    if (RALTERIX_pinvoke.RALTERIXPendingException.Pending) {
-      throw RALTERIX_pinvoke.RALTERIXPendingException.Get();
+    HPS_pinvoke.HPS_MaterialMappingControl_SetCutFaceMaterial(cptr, Object.getCPtr(in_material, false));
+    if (HPS_pinvoke.HPSPendingException.Pending) {
+      throw HPS_pinvoke.HPSPendingException.Get();
     }
     return this;
   }
 
   public
   MaterialMappingControl SetCutFaceMaterialByIndex(float in_material_index) {
-    RALTERIX_pinvoke.RALTERIX_MaterialMappingControl_SetCutFaceMaterialByIndex(cptr, in_material_index);
-    if (RALTERIX_pinvoke.RALTERIXPendingException.Pending) {
-      throw RALTERIX_pinvoke.RALTERIXPendingException.Get();
+    HPS_pinvoke.HPS_MaterialMappingControl_SetCutFaceMaterialByIndex(cptr, in_material_index);
+    if (HPS_pinvoke.HPSPendingException.Pending) {
+      throw HPS_pinvoke.HPSPendingException.Get();
     }
     return this;
   }
@@ -639,9 +639,9 @@ public class MaterialMappingControl : Control {
   /// </summary>
   public
   MaterialMappingControl SetEdgeAlpha(float in_alpha) {
-    RALTERIX_pinvoke.RALTERIX_MaterialMappingControl_SetEdgeAlpha(cptr, in_alpha);
-    if (RALTERIX_pinvoke.RALTERIXPendingException.Pending) {
-      throw RALTERIX_pinvoke.RALTERIXPendingException.Get();
+    HPS_pinvoke.HPS_MaterialMappingControl_SetEdgeAlpha(cptr, in_alpha);
+    if (HPS_pinvoke.HPSPendingException.Pending) {
+      throw HPS_pinvoke.HPSPendingException.Get();
     }
     return this;
   }
@@ -651,18 +651,18 @@ public class MaterialMappingControl : Control {
   /// </summary>
   public
   MaterialMappingControl SetEdgeColor(RGBAColor in_rgba_color, Material.Color.Channel in_channel) {
-    RALTERIX_pinvoke.RALTERIX_MaterialMappingControl_SetEdgeColor_0(cptr, ref in_rgba_color, in_channel);
-    if (RALTERIX_pinvoke.RALTERIXPendingException.Pending) {
-      throw RALTERIX_pinvoke.RALTERIXPendingException.Get();
+    HPS_pinvoke.HPS_MaterialMappingControl_SetEdgeColor_0(cptr, ref in_rgba_color, in_channel);
+    if (HPS_pinvoke.HPSPendingException.Pending) {
+      throw HPS_pinvoke.HPSPendingException.Get();
     }
     return this;
   }
 
   public
   MaterialMappingControl SetEdgeColor(RGBAColor in_rgba_color) {
-    RALTERIX_pinvoke.RALTERIX_MaterialMappingControl_SetEdgeColor_1(cptr, ref in_rgba_color);
-    if (RALTERIX_pinvoke.RALTERIXPendingException.Pending) {
-      throw RALTERIX_pinvoke.RALTERIXPendingException.Get();
+    HPS_pinvoke.HPS_MaterialMappingControl_SetEdgeColor_1(cptr, ref in_rgba_color);
+    if (HPS_pinvoke.HPSPendingException.Pending) {
+      throw HPS_pinvoke.HPSPendingException.Get();
     }
     return this;
   }
@@ -673,27 +673,27 @@ public class MaterialMappingControl : Control {
   /// </summary>
   public
   MaterialMappingControl SetEdgeTexture(string in_texture_name, Material.Texture.Channel in_channel, ulong in_layer) {
-    RALTERIX_pinvoke.RALTERIX_MaterialMappingControl_SetEdgeTexture_0(cptr, in_texture_name, in_channel, in_layer);
-    if (RALTERIX_pinvoke.RALTERIXPendingException.Pending) {
-      throw RALTERIX_pinvoke.RALTERIXPendingException.Get();
+    HPS_pinvoke.HPS_MaterialMappingControl_SetEdgeTexture_0(cptr, in_texture_name, in_channel, in_layer);
+    if (HPS_pinvoke.HPSPendingException.Pending) {
+      throw HPS_pinvoke.HPSPendingException.Get();
     }
     return this;
   }
 
   public
   MaterialMappingControl SetEdgeTexture(string in_texture_name, Material.Texture.Channel in_channel) {
-    RALTERIX_pinvoke.RALTERIX_MaterialMappingControl_SetEdgeTexture_1(cptr, in_texture_name, in_channel);
-    if (RALTERIX_pinvoke.RALTERIXPendingException.Pending) {
-      throw RALTERIX_pinvoke.RALTERIXPendingException.Get();
+    HPS_pinvoke.HPS_MaterialMappingControl_SetEdgeTexture_1(cptr, in_texture_name, in_channel);
+    if (HPS_pinvoke.HPSPendingException.Pending) {
+      throw HPS_pinvoke.HPSPendingException.Get();
     }
     return this;
   }
 
   public
   MaterialMappingControl SetEdgeTexture(string in_texture_name) {
-    RALTERIX_pinvoke.RALTERIX_MaterialMappingControl_SetEdgeTexture_2(cptr, in_texture_name);
-    if (RALTERIX_pinvoke.RALTERIXPendingException.Pending) {
-      throw RALTERIX_pinvoke.RALTERIXPendingException.Get();
+    HPS_pinvoke.HPS_MaterialMappingControl_SetEdgeTexture_2(cptr, in_texture_name);
+    if (HPS_pinvoke.HPSPendingException.Pending) {
+      throw HPS_pinvoke.HPSPendingException.Get();
     }
     return this;
   }
@@ -703,36 +703,36 @@ public class MaterialMappingControl : Control {
   /// </summary>
   public
   MaterialMappingControl SetEdgeModulatedTexture(string in_texture_name, RGBAColor in_modulating_color, Material.Texture.Channel in_channel, ulong in_layer) {
-    RALTERIX_pinvoke.RALTERIX_MaterialMappingControl_SetEdgeModulatedTexture_0(cptr, in_texture_name, ref in_modulating_color, in_channel, in_layer);
-    if (RALTERIX_pinvoke.RALTERIXPendingException.Pending) {
-      throw RALTERIX_pinvoke.RALTERIXPendingException.Get();
+    HPS_pinvoke.HPS_MaterialMappingControl_SetEdgeModulatedTexture_0(cptr, in_texture_name, ref in_modulating_color, in_channel, in_layer);
+    if (HPS_pinvoke.HPSPendingException.Pending) {
+      throw HPS_pinvoke.HPSPendingException.Get();
     }
     return this;
   }
 
   public
   MaterialMappingControl SetEdgeModulatedTexture(string in_texture_name, RGBAColor in_modulating_color, Material.Texture.Channel in_channel) {
-    RALTERIX_pinvoke.RALTERIX_MaterialMappingControl_SetEdgeModulatedTexture_1(cptr, in_texture_name, ref in_modulating_color, in_channel);
-    if (RALTERIX_pinvoke.RALTERIXPendingException.Pending) {
-      throw RALTERIX_pinvoke.RALTERIXPendingException.Get();
+    HPS_pinvoke.HPS_MaterialMappingControl_SetEdgeModulatedTexture_1(cptr, in_texture_name, ref in_modulating_color, in_channel);
+    if (HPS_pinvoke.HPSPendingException.Pending) {
+      throw HPS_pinvoke.HPSPendingException.Get();
     }
     return this;
   }
 
   public
   MaterialMappingControl SetEdgeModulatedTexture(string in_texture_name, RGBAColor in_modulating_color) {
-    RALTERIX_pinvoke.RALTERIX_MaterialMappingControl_SetEdgeModulatedTexture_2(cptr, in_texture_name, ref in_modulating_color);
-    if (RALTERIX_pinvoke.RALTERIXPendingException.Pending) {
-      throw RALTERIX_pinvoke.RALTERIXPendingException.Get();
+    HPS_pinvoke.HPS_MaterialMappingControl_SetEdgeModulatedTexture_2(cptr, in_texture_name, ref in_modulating_color);
+    if (HPS_pinvoke.HPSPendingException.Pending) {
+      throw HPS_pinvoke.HPSPendingException.Get();
     }
     return this;
   }
 
   public
   MaterialMappingControl SetEdgeGloss(float in_value) {
-    RALTERIX_pinvoke.RALTERIX_MaterialMappingControl_SetEdgeGloss(cptr, in_value);
-    if (RALTERIX_pinvoke.RALTERIXPendingException.Pending) {
-      throw RALTERIX_pinvoke.RALTERIXPendingException.Get();
+    HPS_pinvoke.HPS_MaterialMappingControl_SetEdgeGloss(cptr, in_value);
+    if (HPS_pinvoke.HPSPendingException.Pending) {
+      throw HPS_pinvoke.HPSPendingException.Get();
     }
     return this;
   }
@@ -742,18 +742,18 @@ public class MaterialMappingControl : Control {
   /// </summary>
   public
   MaterialMappingControl SetEdgeMaterial(MaterialKit in_material) {
-    RALTERIX_pinvoke.RALTERIX_MaterialMappingControl_SetEdgeMaterial(cptr, Object.getCPtr(in_material, false));
-    if (RALTERIX_pinvoke.RALTERIXPendingException.Pending) {
-      throw RALTERIX_pinvoke.RALTERIXPendingException.Get();
+    HPS_pinvoke.HPS_MaterialMappingControl_SetEdgeMaterial(cptr, Object.getCPtr(in_material, false));
+    if (HPS_pinvoke.HPSPendingException.Pending) {
+      throw HPS_pinvoke.HPSPendingException.Get();
     }
     return this;
   }
 
   public
   MaterialMappingControl SetEdgeMaterialByIndex(float in_material_index) {
-    RALTERIX_pinvoke.RALTERIX_MaterialMappingControl_SetEdgeMaterialByIndex(cptr, in_material_index);
-    if (RALTERIX_pinvoke.RALTERIXPendingException.Pending) {
-      throw RALTERIX_pinvoke.RALTERIXPendingException.Get();
+    HPS_pinvoke.HPS_MaterialMappingControl_SetEdgeMaterialByIndex(cptr, in_material_index);
+    if (HPS_pinvoke.HPSPendingException.Pending) {
+      throw HPS_pinvoke.HPSPendingException.Get();
     }
     return this;
   }
@@ -764,9 +764,9 @@ public class MaterialMappingControl : Control {
   /// </summary>
   public
   MaterialMappingControl SetFaceAlpha(float in_alpha) {
-    RALTERIX_pinvoke.RALTERIX_MaterialMappingControl_SetFaceAlpha(cptr, in_alpha);
-    if (RALTERIX_pinvoke.RALTERIXPendingException.Pending) {
-      throw RALTERIX_pinvoke.RALTERIXPendingException.Get();
+    HPS_pinvoke.HPS_MaterialMappingControl_SetFaceAlpha(cptr, in_alpha);
+    if (HPS_pinvoke.HPSPendingException.Pending) {
+      throw HPS_pinvoke.HPSPendingException.Get();
     }
     return this;
   }
@@ -776,18 +776,18 @@ public class MaterialMappingControl : Control {
   /// </summary>
   public
   MaterialMappingControl SetFaceColor(RGBAColor in_rgba_color, Material.Color.Channel in_channel) {
-    RALTERIX_pinvoke.RALTERIX_MaterialMappingControl_SetFaceColor_0(cptr, ref in_rgba_color, in_channel);
-    if (RALTERIX_pinvoke.RALTERIXPendingException.Pending) {
-      throw RALTERIX_pinvoke.RALTERIXPendingException.Get();
+    HPS_pinvoke.HPS_MaterialMappingControl_SetFaceColor_0(cptr, ref in_rgba_color, in_channel);
+    if (HPS_pinvoke.HPSPendingException.Pending) {
+      throw HPS_pinvoke.HPSPendingException.Get();
     }
     return this;
   }
 
   public
   MaterialMappingControl SetFaceColor(RGBAColor in_rgba_color) {
-    RALTERIX_pinvoke.RALTERIX_MaterialMappingControl_SetFaceColor_1(cptr, ref in_rgba_color);
-    if (RALTERIX_pinvoke.RALTERIXPendingException.Pending) {
-      throw RALTERIX_pinvoke.RALTERIXPendingException.Get();
+    HPS_pinvoke.HPS_MaterialMappingControl_SetFaceColor_1(cptr, ref in_rgba_color);
+    if (HPS_pinvoke.HPSPendingException.Pending) {
+      throw HPS_pinvoke.HPSPendingException.Get();
     }
     return this;
   }
@@ -798,27 +798,27 @@ public class MaterialMappingControl : Control {
   /// </summary>
   public
   MaterialMappingControl SetFaceTexture(string in_texture_name, Material.Texture.Channel in_channel, ulong in_layer) {
-    RALTERIX_pinvoke.RALTERIX_MaterialMappingControl_SetFaceTexture_0(cptr, in_texture_name, in_channel, in_layer);
-    if (RALTERIX_pinvoke.RALTERIXPendingException.Pending) {
-      throw RALTERIX_pinvoke.RALTERIXPendingException.Get();
+    HPS_pinvoke.HPS_MaterialMappingControl_SetFaceTexture_0(cptr, in_texture_name, in_channel, in_layer);
+    if (HPS_pinvoke.HPSPendingException.Pending) {
+      throw HPS_pinvoke.HPSPendingException.Get();
     }
     return this;
   }
 
   public
   MaterialMappingControl SetFaceTexture(string in_texture_name, Material.Texture.Channel in_channel) {
-    RALTERIX_pinvoke.RALTERIX_MaterialMappingControl_SetFaceTexture_1(cptr, in_texture_name, in_channel);
-    if (RALTERIX_pinvoke.RALTERIXPendingException.Pending) {
-      throw RALTERIX_pinvoke.RALTERIXPendingException.Get();
+    HPS_pinvoke.HPS_MaterialMappingControl_SetFaceTexture_1(cptr, in_texture_name, in_channel);
+    if (HPS_pinvoke.HPSPendingException.Pending) {
+      throw HPS_pinvoke.HPSPendingException.Get();
     }
     return this;
   }
 
   public
   MaterialMappingControl SetFaceTexture(string in_texture_name) {
-    RALTERIX_pinvoke.RALTERIX_MaterialMappingControl_SetFaceTexture_2(cptr, in_texture_name);
-    if (RALTERIX_pinvoke.RALTERIXPendingException.Pending) {
-      throw RALTERIX_pinvoke.RALTERIXPendingException.Get();
+    HPS_pinvoke.HPS_MaterialMappingControl_SetFaceTexture_2(cptr, in_texture_name);
+    if (HPS_pinvoke.HPSPendingException.Pending) {
+      throw HPS_pinvoke.HPSPendingException.Get();
     }
     return this;
   }
@@ -829,36 +829,36 @@ public class MaterialMappingControl : Control {
   /// </summary>
   public
   MaterialMappingControl SetFaceModulatedTexture(string in_texture_name, RGBAColor in_modulating_color, Material.Texture.Channel in_channel, ulong in_layer) {
-    RALTERIX_pinvoke.RALTERIX_MaterialMappingControl_SetFaceModulatedTexture_0(cptr, in_texture_name, ref in_modulating_color, in_channel, in_layer);
-    if (RALTERIX_pinvoke.RALTERIXPendingException.Pending) {
-      throw RALTERIX_pinvoke.RALTERIXPendingException.Get();
+    HPS_pinvoke.HPS_MaterialMappingControl_SetFaceModulatedTexture_0(cptr, in_texture_name, ref in_modulating_color, in_channel, in_layer);
+    if (HPS_pinvoke.HPSPendingException.Pending) {
+      throw HPS_pinvoke.HPSPendingException.Get();
     }
     return this;
   }
 
   public
   MaterialMappingControl SetFaceModulatedTexture(string in_texture_name, RGBAColor in_modulating_color, Material.Texture.Channel in_channel) {
-    RALTERIX_pinvoke.RALTERIX_MaterialMappingControl_SetFaceModulatedTexture_1(cptr, in_texture_name, ref in_modulating_color, in_channel);
-    if (RALTERIX_pinvoke.RALTERIXPendingException.Pending) {
-      throw RALTERIX_pinvoke.RALTERIXPendingException.Get();
+    HPS_pinvoke.HPS_MaterialMappingControl_SetFaceModulatedTexture_1(cptr, in_texture_name, ref in_modulating_color, in_channel);
+    if (HPS_pinvoke.HPSPendingException.Pending) {
+      throw HPS_pinvoke.HPSPendingException.Get();
     }
     return this;
   }
 
   public
   MaterialMappingControl SetFaceModulatedTexture(string in_texture_name, RGBAColor in_modulating_color) {
-    RALTERIX_pinvoke.RALTERIX_MaterialMappingControl_SetFaceModulatedTexture_2(cptr, in_texture_name, ref in_modulating_color);
-    if (RALTERIX_pinvoke.RALTERIXPendingException.Pending) {
-      throw RALTERIX_pinvoke.RALTERIXPendingException.Get();
+    HPS_pinvoke.HPS_MaterialMappingControl_SetFaceModulatedTexture_2(cptr, in_texture_name, ref in_modulating_color);
+    if (HPS_pinvoke.HPSPendingException.Pending) {
+      throw HPS_pinvoke.HPSPendingException.Get();
     }
     return this;
   }
 
   public
   MaterialMappingControl SetFaceGloss(float in_value) {
-    RALTERIX_pinvoke.RALTERIX_MaterialMappingControl_SetFaceGloss(cptr, in_value);
-    if (RALTERIX_pinvoke.RALTERIXPendingException.Pending) {
-      throw RALTERIX_pinvoke.RALTERIXPendingException.Get();
+    HPS_pinvoke.HPS_MaterialMappingControl_SetFaceGloss(cptr, in_value);
+    if (HPS_pinvoke.HPSPendingException.Pending) {
+      throw HPS_pinvoke.HPSPendingException.Get();
     }
     return this;
   }
@@ -868,9 +868,9 @@ public class MaterialMappingControl : Control {
   /// </summary>
   public
   MaterialMappingControl SetFaceMaterial(MaterialKit in_material) {
-    RALTERIX_pinvoke.RALTERIX_MaterialMappingControl_SetFaceMaterial(cptr, Object.getCPtr(in_material, false));
-    if (RALTERIX_pinvoke.RALTERIXPendingException.Pending) {
-      throw RALTERIX_pinvoke.RALTERIXPendingException.Get();
+    HPS_pinvoke.HPS_MaterialMappingControl_SetFaceMaterial(cptr, Object.getCPtr(in_material, false));
+    if (HPS_pinvoke.HPSPendingException.Pending) {
+      throw HPS_pinvoke.HPSPendingException.Get();
     }
     return this;
   }
@@ -880,9 +880,9 @@ public class MaterialMappingControl : Control {
   /// </summary>
   public
   MaterialMappingControl SetFaceMaterialByIndex(float in_material_index) {
-    RALTERIX_pinvoke.RALTERIX_MaterialMappingControl_SetFaceMaterialByIndex(cptr, in_material_index);
-    if (RALTERIX_pinvoke.RALTERIXPendingException.Pending) {
-      throw RALTERIX_pinvoke.RALTERIXPendingException.Get();
+    HPS_pinvoke.HPS_MaterialMappingControl_SetFaceMaterialByIndex(cptr, in_material_index);
+    if (HPS_pinvoke.HPSPendingException.Pending) {
+      throw HPS_pinvoke.HPSPendingException.Get();
     }
     return this;
   }
@@ -893,9 +893,9 @@ public class MaterialMappingControl : Control {
   /// </summary>
   public
   MaterialMappingControl SetFaceLegacyShader(string in_legacy_shader_name) {
-    RALTERIX_pinvoke.RALTERIX_MaterialMappingControl_SetFaceLegacyShader(cptr, in_legacy_shader_name);
-    if (RALTERIX_pinvoke.RALTERIXPendingException.Pending) {
-      throw RALTERIX_pinvoke.RALTERIXPendingException.Get();
+    HPS_pinvoke.HPS_MaterialMappingControl_SetFaceLegacyShader(cptr, in_legacy_shader_name);
+    if (HPS_pinvoke.HPSPendingException.Pending) {
+      throw HPS_pinvoke.HPSPendingException.Get();
     }
     return this;
   }
@@ -906,18 +906,18 @@ public class MaterialMappingControl : Control {
   /// </summary>
   public
   MaterialMappingControl SetLightColor(RGBAColor in_rgba_color) {
-    RALTERIX_pinvoke.RALTERIX_MaterialMappingControl_SetLightColor(cptr, ref in_rgba_color);
-    if (RALTERIX_pinvoke.RALTERIXPendingException.Pending) {
-      throw RALTERIX_pinvoke.RALTERIXPendingException.Get();
+    HPS_pinvoke.HPS_MaterialMappingControl_SetLightColor(cptr, ref in_rgba_color);
+    if (HPS_pinvoke.HPSPendingException.Pending) {
+      throw HPS_pinvoke.HPSPendingException.Get();
     }
     return this;
   }
 
   public
   MaterialMappingControl SetLightMaterialByIndex(float in_material_index) {
-    RALTERIX_pinvoke.RALTERIX_MaterialMappingControl_SetLightMaterialByIndex(cptr, in_material_index);
-    if (RALTERIX_pinvoke.RALTERIXPendingException.Pending) {
-      throw RALTERIX_pinvoke.RALTERIXPendingException.Get();
+    HPS_pinvoke.HPS_MaterialMappingControl_SetLightMaterialByIndex(cptr, in_material_index);
+    if (HPS_pinvoke.HPSPendingException.Pending) {
+      throw HPS_pinvoke.HPSPendingException.Get();
     }
     return this;
   }
@@ -928,9 +928,9 @@ public class MaterialMappingControl : Control {
   /// </summary>
   public
   MaterialMappingControl SetLineAlpha(float in_alpha) {
-    RALTERIX_pinvoke.RALTERIX_MaterialMappingControl_SetLineAlpha(cptr, in_alpha);
-    if (RALTERIX_pinvoke.RALTERIXPendingException.Pending) {
-      throw RALTERIX_pinvoke.RALTERIXPendingException.Get();
+    HPS_pinvoke.HPS_MaterialMappingControl_SetLineAlpha(cptr, in_alpha);
+    if (HPS_pinvoke.HPSPendingException.Pending) {
+      throw HPS_pinvoke.HPSPendingException.Get();
     }
     return this;
   }
@@ -940,18 +940,18 @@ public class MaterialMappingControl : Control {
   /// </summary>
   public
   MaterialMappingControl SetLineColor(RGBAColor in_rgba_color) {
-    RALTERIX_pinvoke.RALTERIX_MaterialMappingControl_SetLineColor(cptr, ref in_rgba_color);
-    if (RALTERIX_pinvoke.RALTERIXPendingException.Pending) {
-      throw RALTERIX_pinvoke.RALTERIXPendingException.Get();
+    HPS_pinvoke.HPS_MaterialMappingControl_SetLineColor(cptr, ref in_rgba_color);
+    if (HPS_pinvoke.HPSPendingException.Pending) {
+      throw HPS_pinvoke.HPSPendingException.Get();
     }
     return this;
   }
 
   public
   MaterialMappingControl SetLineMaterialByIndex(float in_material_index) {
-    RALTERIX_pinvoke.RALTERIX_MaterialMappingControl_SetLineMaterialByIndex(cptr, in_material_index);
-    if (RALTERIX_pinvoke.RALTERIXPendingException.Pending) {
-      throw RALTERIX_pinvoke.RALTERIXPendingException.Get();
+    HPS_pinvoke.HPS_MaterialMappingControl_SetLineMaterialByIndex(cptr, in_material_index);
+    if (HPS_pinvoke.HPSPendingException.Pending) {
+      throw HPS_pinvoke.HPSPendingException.Get();
     }
     return this;
   }
@@ -961,18 +961,18 @@ public class MaterialMappingControl : Control {
   /// </summary>
   public
   MaterialMappingControl SetMarkerColor(RGBAColor in_rgba_color) {
-    RALTERIX_pinvoke.RALTERIX_MaterialMappingControl_SetMarkerColor(cptr, ref in_rgba_color);
-    if (RALTERIX_pinvoke.RALTERIXPendingException.Pending) {
-      throw RALTERIX_pinvoke.RALTERIXPendingException.Get();
+    HPS_pinvoke.HPS_MaterialMappingControl_SetMarkerColor(cptr, ref in_rgba_color);
+    if (HPS_pinvoke.HPSPendingException.Pending) {
+      throw HPS_pinvoke.HPSPendingException.Get();
     }
     return this;
   }
 
   public
   MaterialMappingControl SetMarkerMaterialByIndex(float in_material_index) {
-    RALTERIX_pinvoke.RALTERIX_MaterialMappingControl_SetMarkerMaterialByIndex(cptr, in_material_index);
-    if (RALTERIX_pinvoke.RALTERIXPendingException.Pending) {
-      throw RALTERIX_pinvoke.RALTERIXPendingException.Get();
+    HPS_pinvoke.HPS_MaterialMappingControl_SetMarkerMaterialByIndex(cptr, in_material_index);
+    if (HPS_pinvoke.HPSPendingException.Pending) {
+      throw HPS_pinvoke.HPSPendingException.Get();
     }
     return this;
   }
@@ -982,18 +982,18 @@ public class MaterialMappingControl : Control {
   /// </summary>
   public
   MaterialMappingControl SetTextColor(RGBAColor in_rgba_color) {
-    RALTERIX_pinvoke.RALTERIX_MaterialMappingControl_SetTextColor(cptr, ref in_rgba_color);
-    if (RALTERIX_pinvoke.RALTERIXPendingException.Pending) {
-      throw RALTERIX_pinvoke.RALTERIXPendingException.Get();
+    HPS_pinvoke.HPS_MaterialMappingControl_SetTextColor(cptr, ref in_rgba_color);
+    if (HPS_pinvoke.HPSPendingException.Pending) {
+      throw HPS_pinvoke.HPSPendingException.Get();
     }
     return this;
   }
 
   public
   MaterialMappingControl SetTextMaterialByIndex(float in_material_index) {
-    RALTERIX_pinvoke.RALTERIX_MaterialMappingControl_SetTextMaterialByIndex(cptr, in_material_index);
-    if (RALTERIX_pinvoke.RALTERIXPendingException.Pending) {
-      throw RALTERIX_pinvoke.RALTERIXPendingException.Get();
+    HPS_pinvoke.HPS_MaterialMappingControl_SetTextMaterialByIndex(cptr, in_material_index);
+    if (HPS_pinvoke.HPSPendingException.Pending) {
+      throw HPS_pinvoke.HPSPendingException.Get();
     }
     return this;
   }
@@ -1003,9 +1003,9 @@ public class MaterialMappingControl : Control {
   /// </summary>
   public
   MaterialMappingControl SetVertexAlpha(float in_alpha) {
-    RALTERIX_pinvoke.RALTERIX_MaterialMappingControl_SetVertexAlpha(cptr, in_alpha);
-    if (RALTERIX_pinvoke.RALTERIXPendingException.Pending) {
-      throw RALTERIX_pinvoke.RALTERIXPendingException.Get();
+    HPS_pinvoke.HPS_MaterialMappingControl_SetVertexAlpha(cptr, in_alpha);
+    if (HPS_pinvoke.HPSPendingException.Pending) {
+      throw HPS_pinvoke.HPSPendingException.Get();
     }
     return this;
   }
@@ -1015,18 +1015,18 @@ public class MaterialMappingControl : Control {
   /// </summary>
   public
   MaterialMappingControl SetVertexColor(RGBAColor in_rgba_color, Material.Color.Channel in_channel) {
-    RALTERIX_pinvoke.RALTERIX_MaterialMappingControl_SetVertexColor_0(cptr, ref in_rgba_color, in_channel);
-    if (RALTERIX_pinvoke.RALTERIXPendingException.Pending) {
-      throw RALTERIX_pinvoke.RALTERIXPendingException.Get();
+    HPS_pinvoke.HPS_MaterialMappingControl_SetVertexColor_0(cptr, ref in_rgba_color, in_channel);
+    if (HPS_pinvoke.HPSPendingException.Pending) {
+      throw HPS_pinvoke.HPSPendingException.Get();
     }
     return this;
   }
 
   public
   MaterialMappingControl SetVertexColor(RGBAColor in_rgba_color) {
-    RALTERIX_pinvoke.RALTERIX_MaterialMappingControl_SetVertexColor_1(cptr, ref in_rgba_color);
-    if (RALTERIX_pinvoke.RALTERIXPendingException.Pending) {
-      throw RALTERIX_pinvoke.RALTERIXPendingException.Get();
+    HPS_pinvoke.HPS_MaterialMappingControl_SetVertexColor_1(cptr, ref in_rgba_color);
+    if (HPS_pinvoke.HPSPendingException.Pending) {
+      throw HPS_pinvoke.HPSPendingException.Get();
     }
     return this;
   }
@@ -1036,27 +1036,27 @@ public class MaterialMappingControl : Control {
   /// </summary>
   public
   MaterialMappingControl SetVertexTexture(string in_texture_name, Material.Texture.Channel in_channel, ulong in_layer) {
-    RALTERIX_pinvoke.RALTERIX_MaterialMappingControl_SetVertexTexture_0(cptr, in_texture_name, in_channel, in_layer);
-    if (RALTERIX_pinvoke.RALTERIXPendingException.Pending) {
-      throw RALTERIX_pinvoke.RALTERIXPendingException.Get();
+    HPS_pinvoke.HPS_MaterialMappingControl_SetVertexTexture_0(cptr, in_texture_name, in_channel, in_layer);
+    if (HPS_pinvoke.HPSPendingException.Pending) {
+      throw HPS_pinvoke.HPSPendingException.Get();
     }
     return this;
   }
 
   public
   MaterialMappingControl SetVertexTexture(string in_texture_name, Material.Texture.Channel in_channel) {
-    RALTERIX_pinvoke.RALTERIX_MaterialMappingControl_SetVertexTexture_1(cptr, in_texture_name, in_channel);
-    if (RALTERIX_pinvoke.RALTERIXPendingException.Pending) {
-      throw RALTERIX_pinvoke.RALTERIXPendingException.Get();
+    HPS_pinvoke.HPS_MaterialMappingControl_SetVertexTexture_1(cptr, in_texture_name, in_channel);
+    if (HPS_pinvoke.HPSPendingException.Pending) {
+      throw HPS_pinvoke.HPSPendingException.Get();
     }
     return this;
   }
 
   public
   MaterialMappingControl SetVertexTexture(string in_texture_name) {
-    RALTERIX_pinvoke.RALTERIX_MaterialMappingControl_SetVertexTexture_2(cptr, in_texture_name);
-    if (RALTERIX_pinvoke.RALTERIXPendingException.Pending) {
-      throw RALTERIX_pinvoke.RALTERIXPendingException.Get();
+    HPS_pinvoke.HPS_MaterialMappingControl_SetVertexTexture_2(cptr, in_texture_name);
+    if (HPS_pinvoke.HPSPendingException.Pending) {
+      throw HPS_pinvoke.HPSPendingException.Get();
     }
     return this;
   }
@@ -1066,36 +1066,36 @@ public class MaterialMappingControl : Control {
   /// </summary>
   public
   MaterialMappingControl SetVertexModulatedTexture(string in_texture_name, RGBAColor in_modulating_color, Material.Texture.Channel in_channel, ulong in_layer) {
-    RALTERIX_pinvoke.RALTERIX_MaterialMappingControl_SetVertexModulatedTexture_0(cptr, in_texture_name, ref in_modulating_color, in_channel, in_layer);
-    if (RALTERIX_pinvoke.RALTERIXPendingException.Pending) {
-      throw RALTERIX_pinvoke.RALTERIXPendingException.Get();
+    HPS_pinvoke.HPS_MaterialMappingControl_SetVertexModulatedTexture_0(cptr, in_texture_name, ref in_modulating_color, in_channel, in_layer);
+    if (HPS_pinvoke.HPSPendingException.Pending) {
+      throw HPS_pinvoke.HPSPendingException.Get();
     }
     return this;
   }
 
   public
   MaterialMappingControl SetVertexModulatedTexture(string in_texture_name, RGBAColor in_modulating_color, Material.Texture.Channel in_channel) {
-    RALTERIX_pinvoke.RALTERIX_MaterialMappingControl_SetVertexModulatedTexture_1(cptr, in_texture_name, ref in_modulating_color, in_channel);
-    if (RALTERIX_pinvoke.RALTERIXPendingException.Pending) {
-      throw RALTERIX_pinvoke.RALTERIXPendingException.Get();
+    HPS_pinvoke.HPS_MaterialMappingControl_SetVertexModulatedTexture_1(cptr, in_texture_name, ref in_modulating_color, in_channel);
+    if (HPS_pinvoke.HPSPendingException.Pending) {
+      throw HPS_pinvoke.HPSPendingException.Get();
     }
     return this;
   }
 
   public
   MaterialMappingControl SetVertexModulatedTexture(string in_texture_name, RGBAColor in_modulating_color) {
-    RALTERIX_pinvoke.RALTERIX_MaterialMappingControl_SetVertexModulatedTexture_2(cptr, in_texture_name, ref in_modulating_color);
-    if (RALTERIX_pinvoke.RALTERIXPendingException.Pending) {
-      throw RALTERIX_pinvoke.RALTERIXPendingException.Get();
+    HPS_pinvoke.HPS_MaterialMappingControl_SetVertexModulatedTexture_2(cptr, in_texture_name, ref in_modulating_color);
+    if (HPS_pinvoke.HPSPendingException.Pending) {
+      throw HPS_pinvoke.HPSPendingException.Get();
     }
     return this;
   }
 
   public
   MaterialMappingControl SetVertexGloss(float in_value) {
-    RALTERIX_pinvoke.RALTERIX_MaterialMappingControl_SetVertexGloss(cptr, in_value);
-    if (RALTERIX_pinvoke.RALTERIXPendingException.Pending) {
-      throw RALTERIX_pinvoke.RALTERIXPendingException.Get();
+    HPS_pinvoke.HPS_MaterialMappingControl_SetVertexGloss(cptr, in_value);
+    if (HPS_pinvoke.HPSPendingException.Pending) {
+      throw HPS_pinvoke.HPSPendingException.Get();
     }
     return this;
   }
@@ -1105,18 +1105,18 @@ public class MaterialMappingControl : Control {
   /// </summary>
   public
   MaterialMappingControl SetVertexMaterial(MaterialKit in_material) {
-    RALTERIX_pinvoke.RALTERIX_MaterialMappingControl_SetVertexMaterial(cptr, Object.getCPtr(in_material, false));
-    if (RALTERIX_pinvoke.RALTERIXPendingException.Pending) {
-      throw RALTERIX_pinvoke.RALTERIXPendingException.Get();
+    HPS_pinvoke.HPS_MaterialMappingControl_SetVertexMaterial(cptr, Object.getCPtr(in_material, false));
+    if (HPS_pinvoke.HPSPendingException.Pending) {
+      throw HPS_pinvoke.HPSPendingException.Get();
     }
     return this;
   }
 
   public
   MaterialMappingControl SetVertexMaterialByIndex(float in_material_index) {
-    RALTERIX_pinvoke.RALTERIX_MaterialMappingControl_SetVertexMaterialByIndex(cptr, in_material_index);
-    if (RALTERIX_pinvoke.RALTERIXPendingException.Pending) {
-      throw RALTERIX_pinvoke.RALTERIXPendingException.Get();
+    HPS_pinvoke.HPS_MaterialMappingControl_SetVertexMaterialByIndex(cptr, in_material_index);
+    if (HPS_pinvoke.HPSPendingException.Pending) {
+      throw HPS_pinvoke.HPSPendingException.Get();
     }
     return this;
   }
@@ -1126,9 +1126,9 @@ public class MaterialMappingControl : Control {
   /// </summary>
   public
   MaterialMappingControl SetVertexLegacyShader(string in_legacy_shader_name) {
-    RALTERIX_pinvoke.RALTERIX_MaterialMappingControl_SetVertexLegacyShader(cptr, in_legacy_shader_name);
-    if (RALTERIX_pinvoke.RALTERIXPendingException.Pending) {
-      throw RALTERIX_pinvoke.RALTERIXPendingException.Get();
+    HPS_pinvoke.HPS_MaterialMappingControl_SetVertexLegacyShader(cptr, in_legacy_shader_name);
+    if (HPS_pinvoke.HPSPendingException.Pending) {
+      throw HPS_pinvoke.HPSPendingException.Get();
     }
     return this;
   }
@@ -1138,18 +1138,18 @@ public class MaterialMappingControl : Control {
   /// </summary>
   public
   MaterialMappingControl SetWindowColor(RGBAColor in_rgba_color) {
-    RALTERIX_pinvoke.RALTERIX_MaterialMappingControl_SetWindowColor(cptr, ref in_rgba_color);
-    if (RALTERIX_pinvoke.RALTERIXPendingException.Pending) {
-      throw RALTERIX_pinvoke.RALTERIXPendingException.Get();
+    HPS_pinvoke.HPS_MaterialMappingControl_SetWindowColor(cptr, ref in_rgba_color);
+    if (HPS_pinvoke.HPSPendingException.Pending) {
+      throw HPS_pinvoke.HPSPendingException.Get();
     }
     return this;
   }
 
   public
   MaterialMappingControl SetWindowMaterialByIndex(float in_material_index) {
-    RALTERIX_pinvoke.RALTERIX_MaterialMappingControl_SetWindowMaterialByIndex(cptr, in_material_index);
-    if (RALTERIX_pinvoke.RALTERIXPendingException.Pending) {
-      throw RALTERIX_pinvoke.RALTERIXPendingException.Get();
+    HPS_pinvoke.HPS_MaterialMappingControl_SetWindowMaterialByIndex(cptr, in_material_index);
+    if (HPS_pinvoke.HPSPendingException.Pending) {
+      throw HPS_pinvoke.HPSPendingException.Get();
     }
     return this;
   }
@@ -1160,18 +1160,18 @@ public class MaterialMappingControl : Control {
   /// </summary>
   public
   MaterialMappingControl SetWindowContrastColor(RGBAColor in_rgba_color) {
-    RALTERIX_pinvoke.RALTERIX_MaterialMappingControl_SetWindowContrastColor(cptr, ref in_rgba_color);
-    if (RALTERIX_pinvoke.RALTERIXPendingException.Pending) {
-      throw RALTERIX_pinvoke.RALTERIXPendingException.Get();
+    HPS_pinvoke.HPS_MaterialMappingControl_SetWindowContrastColor(cptr, ref in_rgba_color);
+    if (HPS_pinvoke.HPSPendingException.Pending) {
+      throw HPS_pinvoke.HPSPendingException.Get();
     }
     return this;
   }
 
   public
   MaterialMappingControl SetWindowContrastMaterialByIndex(float in_material_index) {
-    RALTERIX_pinvoke.RALTERIX_MaterialMappingControl_SetWindowContrastMaterialByIndex(cptr, in_material_index);
-    if (RALTERIX_pinvoke.RALTERIXPendingException.Pending) {
-      throw RALTERIX_pinvoke.RALTERIXPendingException.Get();
+    HPS_pinvoke.HPS_MaterialMappingControl_SetWindowContrastMaterialByIndex(cptr, in_material_index);
+    if (HPS_pinvoke.HPSPendingException.Pending) {
+      throw HPS_pinvoke.HPSPendingException.Get();
     }
     return this;
   }
@@ -1181,9 +1181,9 @@ public class MaterialMappingControl : Control {
   /// </summary>
   public
   MaterialMappingControl SetCutGeometryColor(RGBAColor in_rgba_color) {
-    RALTERIX_pinvoke.RALTERIX_MaterialMappingControl_SetCutGeometryColor(cptr, ref in_rgba_color);
-    if (RALTERIX_pinvoke.RALTERIXPendingException.Pending) {
-      throw RALTERIX_pinvoke.RALTERIXPendingException.Get();
+    HPS_pinvoke.HPS_MaterialMappingControl_SetCutGeometryColor(cptr, ref in_rgba_color);
+    if (HPS_pinvoke.HPSPendingException.Pending) {
+      throw HPS_pinvoke.HPSPendingException.Get();
     }
     return this;
   }
@@ -1194,9 +1194,9 @@ public class MaterialMappingControl : Control {
   /// </summary>
   public
   MaterialMappingControl SetCutGeometryMaterialByIndex(float in_color_index) {
-    RALTERIX_pinvoke.RALTERIX_MaterialMappingControl_SetCutGeometryMaterialByIndex(cptr, in_color_index);
-    if (RALTERIX_pinvoke.RALTERIXPendingException.Pending) {
-      throw RALTERIX_pinvoke.RALTERIXPendingException.Get();
+    HPS_pinvoke.HPS_MaterialMappingControl_SetCutGeometryMaterialByIndex(cptr, in_color_index);
+    if (HPS_pinvoke.HPSPendingException.Pending) {
+      throw HPS_pinvoke.HPSPendingException.Get();
     }
     return this;
   }
@@ -1207,9 +1207,9 @@ public class MaterialMappingControl : Control {
   /// </summary>
   public
   MaterialMappingControl SetAmbientLightColor(RGBAColor in_rgba_color) {
-    RALTERIX_pinvoke.RALTERIX_MaterialMappingControl_SetAmbientLightColor(cptr, ref in_rgba_color);
-    if (RALTERIX_pinvoke.RALTERIXPendingException.Pending) {
-      throw RALTERIX_pinvoke.RALTERIXPendingException.Get();
+    HPS_pinvoke.HPS_MaterialMappingControl_SetAmbientLightColor(cptr, ref in_rgba_color);
+    if (HPS_pinvoke.HPSPendingException.Pending) {
+      throw HPS_pinvoke.HPSPendingException.Get();
     }
     return this;
   }
@@ -1219,9 +1219,9 @@ public class MaterialMappingControl : Control {
   /// </summary>
   public
   MaterialMappingControl SetAmbientLightMaterialByIndex(float in_material_index) {
-    RALTERIX_pinvoke.RALTERIX_MaterialMappingControl_SetAmbientLightMaterialByIndex(cptr, in_material_index);
-    if (RALTERIX_pinvoke.RALTERIXPendingException.Pending) {
-      throw RALTERIX_pinvoke.RALTERIXPendingException.Get();
+    HPS_pinvoke.HPS_MaterialMappingControl_SetAmbientLightMaterialByIndex(cptr, in_material_index);
+    if (HPS_pinvoke.HPSPendingException.Pending) {
+      throw HPS_pinvoke.HPSPendingException.Get();
     }
     return this;
   }
@@ -1232,9 +1232,9 @@ public class MaterialMappingControl : Control {
   /// </summary>
   public
   MaterialMappingControl SetGeometryColor(RGBAColor in_rgba_color) {
-    RALTERIX_pinvoke.RALTERIX_MaterialMappingControl_SetGeometryColor(cptr, ref in_rgba_color);
-    if (RALTERIX_pinvoke.RALTERIXPendingException.Pending) {
-      throw RALTERIX_pinvoke.RALTERIXPendingException.Get();
+    HPS_pinvoke.HPS_MaterialMappingControl_SetGeometryColor(cptr, ref in_rgba_color);
+    if (HPS_pinvoke.HPSPendingException.Pending) {
+      throw HPS_pinvoke.HPSPendingException.Get();
     }
     return this;
   }
@@ -1245,9 +1245,9 @@ public class MaterialMappingControl : Control {
   /// </summary>
   public
   MaterialMappingControl UnsetAmbientLightUpColor() {
-    RALTERIX_pinvoke.RALTERIX_MaterialMappingControl_UnsetAmbientLightUpColor(cptr);
-    if (RALTERIX_pinvoke.RALTERIXPendingException.Pending) {
-      throw RALTERIX_pinvoke.RALTERIXPendingException.Get();
+    HPS_pinvoke.HPS_MaterialMappingControl_UnsetAmbientLightUpColor(cptr);
+    if (HPS_pinvoke.HPSPendingException.Pending) {
+      throw HPS_pinvoke.HPSPendingException.Get();
     }
     return this;
   }
@@ -1258,9 +1258,9 @@ public class MaterialMappingControl : Control {
   /// </summary>
   public
   MaterialMappingControl UnsetAmbientLightDownColor() {
-    RALTERIX_pinvoke.RALTERIX_MaterialMappingControl_UnsetAmbientLightDownColor(cptr);
-    if (RALTERIX_pinvoke.RALTERIXPendingException.Pending) {
-      throw RALTERIX_pinvoke.RALTERIXPendingException.Get();
+    HPS_pinvoke.HPS_MaterialMappingControl_UnsetAmbientLightDownColor(cptr);
+    if (HPS_pinvoke.HPSPendingException.Pending) {
+      throw HPS_pinvoke.HPSPendingException.Get();
     }
     return this;
   }
@@ -1271,9 +1271,9 @@ public class MaterialMappingControl : Control {
   /// </summary>
   public
   MaterialMappingControl UnsetFrontFaceMaterial() {
-    RALTERIX_pinvoke.RALTERIX_MaterialMappingControl_UnsetFrontFaceMaterial(cptr);
-    if (RALTERIX_pinvoke.RALTERIXPendingException.Pending) {
-      throw RALTERIX_pinvoke.RALTERIXPendingException.Get();
+    HPS_pinvoke.HPS_MaterialMappingControl_UnsetFrontFaceMaterial(cptr);
+    if (HPS_pinvoke.HPSPendingException.Pending) {
+      throw HPS_pinvoke.HPSPendingException.Get();
     }
     return this;
   }
@@ -1283,9 +1283,9 @@ public class MaterialMappingControl : Control {
   /// </summary>
   public
   MaterialMappingControl UnsetFrontFaceChannel(Material.Channel in_channel) {
-    RALTERIX_pinvoke.RALTERIX_MaterialMappingControl_UnsetFrontFaceChannel_0(cptr, in_channel);
-    if (RALTERIX_pinvoke.RALTERIXPendingException.Pending) {
-      throw RALTERIX_pinvoke.RALTERIXPendingException.Get();
+    HPS_pinvoke.HPS_MaterialMappingControl_UnsetFrontFaceChannel_0(cptr, in_channel);
+    if (HPS_pinvoke.HPSPendingException.Pending) {
+      throw HPS_pinvoke.HPSPendingException.Get();
     }
     return this;
   }
@@ -1296,9 +1296,9 @@ public class MaterialMappingControl : Control {
   /// </summary>
   public
   MaterialMappingControl UnsetFrontFaceChannel(Material.Channel in_channel, ulong in_layer) {
-    RALTERIX_pinvoke.RALTERIX_MaterialMappingControl_UnsetFrontFaceChannel_1(cptr, in_channel, in_layer);
-    if (RALTERIX_pinvoke.RALTERIXPendingException.Pending) {
-      throw RALTERIX_pinvoke.RALTERIXPendingException.Get();
+    HPS_pinvoke.HPS_MaterialMappingControl_UnsetFrontFaceChannel_1(cptr, in_channel, in_layer);
+    if (HPS_pinvoke.HPSPendingException.Pending) {
+      throw HPS_pinvoke.HPSPendingException.Get();
     }
     return this;
   }
@@ -1308,27 +1308,27 @@ public class MaterialMappingControl : Control {
   /// </summary>
   public
   MaterialMappingControl UnsetBackFaceMaterial() {
-    RALTERIX_pinvoke.RALTERIX_MaterialMappingControl_UnsetBackFaceMaterial(cptr);
-    if (RALTERIX_pinvoke.RALTERIXPendingException.Pending) {
-      throw RALTERIX_pinvoke.RALTERIXPendingException.Get();
+    HPS_pinvoke.HPS_MaterialMappingControl_UnsetBackFaceMaterial(cptr);
+    if (HPS_pinvoke.HPSPendingException.Pending) {
+      throw HPS_pinvoke.HPSPendingException.Get();
     }
     return this;
   }
 
   public
   MaterialMappingControl UnsetBackFaceChannel(Material.Channel in_channel) {
-    RALTERIX_pinvoke.RALTERIX_MaterialMappingControl_UnsetBackFaceChannel_0(cptr, in_channel);
-    if (RALTERIX_pinvoke.RALTERIXPendingException.Pending) {
-      throw RALTERIX_pinvoke.RALTERIXPendingException.Get();
+    HPS_pinvoke.HPS_MaterialMappingControl_UnsetBackFaceChannel_0(cptr, in_channel);
+    if (HPS_pinvoke.HPSPendingException.Pending) {
+      throw HPS_pinvoke.HPSPendingException.Get();
     }
     return this;
   }
 
   public
   MaterialMappingControl UnsetBackFaceChannel(Material.Channel in_channel, ulong in_layer) {
-    RALTERIX_pinvoke.RALTERIX_MaterialMappingControl_UnsetBackFaceChannel_1(cptr, in_channel, in_layer);
-    if (RALTERIX_pinvoke.RALTERIXPendingException.Pending) {
-      throw RALTERIX_pinvoke.RALTERIXPendingException.Get();
+    HPS_pinvoke.HPS_MaterialMappingControl_UnsetBackFaceChannel_1(cptr, in_channel, in_layer);
+    if (HPS_pinvoke.HPSPendingException.Pending) {
+      throw HPS_pinvoke.HPSPendingException.Get();
     }
     return this;
   }
@@ -1338,9 +1338,9 @@ public class MaterialMappingControl : Control {
   /// </summary>
   public
   MaterialMappingControl UnsetCutEdgeColor() {
-    RALTERIX_pinvoke.RALTERIX_MaterialMappingControl_UnsetCutEdgeColor(cptr);
-    if (RALTERIX_pinvoke.RALTERIXPendingException.Pending) {
-      throw RALTERIX_pinvoke.RALTERIXPendingException.Get();
+    HPS_pinvoke.HPS_MaterialMappingControl_UnsetCutEdgeColor(cptr);
+    if (HPS_pinvoke.HPSPendingException.Pending) {
+      throw HPS_pinvoke.HPSPendingException.Get();
     }
     return this;
   }
@@ -1350,27 +1350,27 @@ public class MaterialMappingControl : Control {
   /// </summary>
   public
   MaterialMappingControl UnsetCutFaceMaterial() {
-    RALTERIX_pinvoke.RALTERIX_MaterialMappingControl_UnsetCutFaceMaterial(cptr);
-    if (RALTERIX_pinvoke.RALTERIXPendingException.Pending) {
-      throw RALTERIX_pinvoke.RALTERIXPendingException.Get();
+    HPS_pinvoke.HPS_MaterialMappingControl_UnsetCutFaceMaterial(cptr);
+    if (HPS_pinvoke.HPSPendingException.Pending) {
+      throw HPS_pinvoke.HPSPendingException.Get();
     }
     return this;
   }
 
   public
   MaterialMappingControl UnsetCutFaceChannel(Material.Channel in_channel) {
-    RALTERIX_pinvoke.RALTERIX_MaterialMappingControl_UnsetCutFaceChannel_0(cptr, in_channel);
-    if (RALTERIX_pinvoke.RALTERIXPendingException.Pending) {
-      throw RALTERIX_pinvoke.RALTERIXPendingException.Get();
+    HPS_pinvoke.HPS_MaterialMappingControl_UnsetCutFaceChannel_0(cptr, in_channel);
+    if (HPS_pinvoke.HPSPendingException.Pending) {
+      throw HPS_pinvoke.HPSPendingException.Get();
     }
     return this;
   }
 
   public
   MaterialMappingControl UnsetCutFaceChannel(Material.Channel in_channel, ulong in_layer) {
-    RALTERIX_pinvoke.RALTERIX_MaterialMappingControl_UnsetCutFaceChannel_1(cptr, in_channel, in_layer);
-    if (RALTERIX_pinvoke.RALTERIXPendingException.Pending) {
-      throw RALTERIX_pinvoke.RALTERIXPendingException.Get();
+    HPS_pinvoke.HPS_MaterialMappingControl_UnsetCutFaceChannel_1(cptr, in_channel, in_layer);
+    if (HPS_pinvoke.HPSPendingException.Pending) {
+      throw HPS_pinvoke.HPSPendingException.Get();
     }
     return this;
   }
@@ -1380,27 +1380,27 @@ public class MaterialMappingControl : Control {
   /// </summary>
   public
   MaterialMappingControl UnsetEdgeMaterial() {
-    RALTERIX_pinvoke.RALTERIX_MaterialMappingControl_UnsetEdgeMaterial(cptr);
-    if (RALTERIX_pinvoke.RALTERIXPendingException.Pending) {
-      throw RALTERIX_pinvoke.RALTERIXPendingException.Get();
+    HPS_pinvoke.HPS_MaterialMappingControl_UnsetEdgeMaterial(cptr);
+    if (HPS_pinvoke.HPSPendingException.Pending) {
+      throw HPS_pinvoke.HPSPendingException.Get();
     }
     return this;
   }
 
   public
   MaterialMappingControl UnsetEdgeChannel(Material.Channel in_channel) {
-    RALTERIX_pinvoke.RALTERIX_MaterialMappingControl_UnsetEdgeChannel_0(cptr, in_channel);
-    if (RALTERIX_pinvoke.RALTERIXPendingException.Pending) {
-      throw RALTERIX_pinvoke.RALTERIXPendingException.Get();
+    HPS_pinvoke.HPS_MaterialMappingControl_UnsetEdgeChannel_0(cptr, in_channel);
+    if (HPS_pinvoke.HPSPendingException.Pending) {
+      throw HPS_pinvoke.HPSPendingException.Get();
     }
     return this;
   }
 
   public
   MaterialMappingControl UnsetEdgeChannel(Material.Channel in_channel, ulong in_layer) {
-    RALTERIX_pinvoke.RALTERIX_MaterialMappingControl_UnsetEdgeChannel_1(cptr, in_channel, in_layer);
-    if (RALTERIX_pinvoke.RALTERIXPendingException.Pending) {
-      throw RALTERIX_pinvoke.RALTERIXPendingException.Get();
+    HPS_pinvoke.HPS_MaterialMappingControl_UnsetEdgeChannel_1(cptr, in_channel, in_layer);
+    if (HPS_pinvoke.HPSPendingException.Pending) {
+      throw HPS_pinvoke.HPSPendingException.Get();
     }
     return this;
   }
@@ -1411,27 +1411,27 @@ public class MaterialMappingControl : Control {
   /// </summary>
   public
   MaterialMappingControl UnsetFaceMaterial() {
-    RALTERIX_pinvoke.RALTERIX_MaterialMappingControl_UnsetFaceMaterial(cptr);
-    if (RALTERIX_pinvoke.RALTERIXPendingException.Pending) {
-      throw RALTERIX_pinvoke.RALTERIXPendingException.Get();
+    HPS_pinvoke.HPS_MaterialMappingControl_UnsetFaceMaterial(cptr);
+    if (HPS_pinvoke.HPSPendingException.Pending) {
+      throw HPS_pinvoke.HPSPendingException.Get();
     }
     return this;
   }
 
   public
   MaterialMappingControl UnsetFaceChannel(Material.Channel in_channel) {
-    RALTERIX_pinvoke.RALTERIX_MaterialMappingControl_UnsetFaceChannel_0(cptr, in_channel);
-    if (RALTERIX_pinvoke.RALTERIXPendingException.Pending) {
-      throw RALTERIX_pinvoke.RALTERIXPendingException.Get();
+    HPS_pinvoke.HPS_MaterialMappingControl_UnsetFaceChannel_0(cptr, in_channel);
+    if (HPS_pinvoke.HPSPendingException.Pending) {
+      throw HPS_pinvoke.HPSPendingException.Get();
     }
     return this;
   }
 
   public
   MaterialMappingControl UnsetFaceChannel(Material.Channel in_channel, ulong in_layer) {
-    RALTERIX_pinvoke.RALTERIX_MaterialMappingControl_UnsetFaceChannel_1(cptr, in_channel, in_layer);
-    if (RALTERIX_pinvoke.RALTERIXPendingException.Pending) {
-      throw RALTERIX_pinvoke.RALTERIXPendingException.Get();
+    HPS_pinvoke.HPS_MaterialMappingControl_UnsetFaceChannel_1(cptr, in_channel, in_layer);
+    if (HPS_pinvoke.HPSPendingException.Pending) {
+      throw HPS_pinvoke.HPSPendingException.Get();
     }
     return this;
   }
@@ -1441,9 +1441,9 @@ public class MaterialMappingControl : Control {
   /// </summary>
   public
   MaterialMappingControl UnsetLightColor() {
-    RALTERIX_pinvoke.RALTERIX_MaterialMappingControl_UnsetLightColor(cptr);
-    if (RALTERIX_pinvoke.RALTERIXPendingException.Pending) {
-      throw RALTERIX_pinvoke.RALTERIXPendingException.Get();
+    HPS_pinvoke.HPS_MaterialMappingControl_UnsetLightColor(cptr);
+    if (HPS_pinvoke.HPSPendingException.Pending) {
+      throw HPS_pinvoke.HPSPendingException.Get();
     }
     return this;
   }
@@ -1453,9 +1453,9 @@ public class MaterialMappingControl : Control {
   /// </summary>
   public
   MaterialMappingControl UnsetLineAlpha() {
-    RALTERIX_pinvoke.RALTERIX_MaterialMappingControl_UnsetLineAlpha(cptr);
-    if (RALTERIX_pinvoke.RALTERIXPendingException.Pending) {
-      throw RALTERIX_pinvoke.RALTERIXPendingException.Get();
+    HPS_pinvoke.HPS_MaterialMappingControl_UnsetLineAlpha(cptr);
+    if (HPS_pinvoke.HPSPendingException.Pending) {
+      throw HPS_pinvoke.HPSPendingException.Get();
     }
     return this;
   }
@@ -1465,27 +1465,27 @@ public class MaterialMappingControl : Control {
   /// </summary>
   public
   MaterialMappingControl UnsetLineColor() {
-    RALTERIX_pinvoke.RALTERIX_MaterialMappingControl_UnsetLineColor(cptr);
-    if (RALTERIX_pinvoke.RALTERIXPendingException.Pending) {
-      throw RALTERIX_pinvoke.RALTERIXPendingException.Get();
+    HPS_pinvoke.HPS_MaterialMappingControl_UnsetLineColor(cptr);
+    if (HPS_pinvoke.HPSPendingException.Pending) {
+      throw HPS_pinvoke.HPSPendingException.Get();
     }
     return this;
   }
 
   public
   MaterialMappingControl UnsetMarkerColor() {
-    RALTERIX_pinvoke.RALTERIX_MaterialMappingControl_UnsetMarkerColor(cptr);
-    if (RALTERIX_pinvoke.RALTERIXPendingException.Pending) {
-      throw RALTERIX_pinvoke.RALTERIXPendingException.Get();
+    HPS_pinvoke.HPS_MaterialMappingControl_UnsetMarkerColor(cptr);
+    if (HPS_pinvoke.HPSPendingException.Pending) {
+      throw HPS_pinvoke.HPSPendingException.Get();
     }
     return this;
   }
 
   public
   MaterialMappingControl UnsetTextColor() {
-    RALTERIX_pinvoke.RALTERIX_MaterialMappingControl_UnsetTextColor(cptr);
-    if (RALTERIX_pinvoke.RALTERIXPendingException.Pending) {
-      throw RALTERIX_pinvoke.RALTERIXPendingException.Get();
+    HPS_pinvoke.HPS_MaterialMappingControl_UnsetTextColor(cptr);
+    if (HPS_pinvoke.HPSPendingException.Pending) {
+      throw HPS_pinvoke.HPSPendingException.Get();
     }
     return this;
   }
@@ -1495,27 +1495,27 @@ public class MaterialMappingControl : Control {
   /// </summary>
   public
   MaterialMappingControl UnsetVertexMaterial() {
-    RALTERIX_pinvoke.RALTERIX_MaterialMappingControl_UnsetVertexMaterial(cptr);
-    if (RALTERIX_pinvoke.RALTERIXPendingException.Pending) {
-      throw RALTERIX_pinvoke.RALTERIXPendingException.Get();
+    HPS_pinvoke.HPS_MaterialMappingControl_UnsetVertexMaterial(cptr);
+    if (HPS_pinvoke.HPSPendingException.Pending) {
+      throw HPS_pinvoke.HPSPendingException.Get();
     }
     return this;
   }
 
   public
   MaterialMappingControl UnsetVertexChannel(Material.Channel in_channel) {
-    RALTERIX_pinvoke.RALTERIX_MaterialMappingControl_UnsetVertexChannel_0(cptr, in_channel);
-    if (RALTERIX_pinvoke.RALTERIXPendingException.Pending) {
-      throw RALTERIX_pinvoke.RALTERIXPendingException.Get();
+    HPS_pinvoke.HPS_MaterialMappingControl_UnsetVertexChannel_0(cptr, in_channel);
+    if (HPS_pinvoke.HPSPendingException.Pending) {
+      throw HPS_pinvoke.HPSPendingException.Get();
     }
     return this;
   }
 
   public
   MaterialMappingControl UnsetVertexChannel(Material.Channel in_channel, ulong in_layer) {
-    RALTERIX_pinvoke.RALTERIX_MaterialMappingControl_UnsetVertexChannel_1(cptr, in_channel, in_layer);
-    if (RALTERIX_pinvoke.RALTERIXPendingException.Pending) {
-      throw RALTERIX_pinvoke.RALTERIXPendingException.Get();
+    HPS_pinvoke.HPS_MaterialMappingControl_UnsetVertexChannel_1(cptr, in_channel, in_layer);
+    if (HPS_pinvoke.HPSPendingException.Pending) {
+      throw HPS_pinvoke.HPSPendingException.Get();
     }
     return this;
   }
@@ -1525,18 +1525,18 @@ public class MaterialMappingControl : Control {
   /// </summary>
   public
   MaterialMappingControl UnsetWindowColor() {
-    RALTERIX_pinvoke.RALTERIX_MaterialMappingControl_UnsetWindowColor(cptr);
-    if (RALTERIX_pinvoke.RALTERIXPendingException.Pending) {
-      throw RALTERIX_pinvoke.RALTERIXPendingException.Get();
+    HPS_pinvoke.HPS_MaterialMappingControl_UnsetWindowColor(cptr);
+    if (HPS_pinvoke.HPSPendingException.Pending) {
+      throw HPS_pinvoke.HPSPendingException.Get();
     }
     return this;
   }
 
   public
   MaterialMappingControl UnsetWindowContrastColor() {
-    RALTERIX_pinvoke.RALTERIX_MaterialMappingControl_UnsetWindowContrastColor(cptr);
-    if (RALTERIX_pinvoke.RALTERIXPendingException.Pending) {
-      throw RALTERIX_pinvoke.RALTERIXPendingException.Get();
+    HPS_pinvoke.HPS_MaterialMappingControl_UnsetWindowContrastColor(cptr);
+    if (HPS_pinvoke.HPSPendingException.Pending) {
+      throw HPS_pinvoke.HPSPendingException.Get();
     }
     return this;
   }
@@ -1546,9 +1546,9 @@ public class MaterialMappingControl : Control {
   /// </summary>
   public
   MaterialMappingControl UnsetCutGeometryColor() {
-    RALTERIX_pinvoke.RALTERIX_MaterialMappingControl_UnsetCutGeometryColor(cptr);
-    if (RALTERIX_pinvoke.RALTERIXPendingException.Pending) {
-      throw RALTERIX_pinvoke.RALTERIXPendingException.Get();
+    HPS_pinvoke.HPS_MaterialMappingControl_UnsetCutGeometryColor(cptr);
+    if (HPS_pinvoke.HPSPendingException.Pending) {
+      throw HPS_pinvoke.HPSPendingException.Get();
     }
     return this;
   }
@@ -1558,9 +1558,9 @@ public class MaterialMappingControl : Control {
   /// </summary>
   public
   MaterialMappingControl UnsetAmbientLightColor() {
-    RALTERIX_pinvoke.RALTERIX_MaterialMappingControl_UnsetAmbientLightColor(cptr);
-    if (RALTERIX_pinvoke.RALTERIXPendingException.Pending) {
-      throw RALTERIX_pinvoke.RALTERIXPendingException.Get();
+    HPS_pinvoke.HPS_MaterialMappingControl_UnsetAmbientLightColor(cptr);
+    if (HPS_pinvoke.HPSPendingException.Pending) {
+      throw HPS_pinvoke.HPSPendingException.Get();
     }
     return this;
   }
@@ -1571,9 +1571,9 @@ public class MaterialMappingControl : Control {
   /// </summary>
   public
   MaterialMappingControl UnsetEverything() {
-    RALTERIX_pinvoke.RALTERIX_MaterialMappingControl_UnsetEverything(cptr);
-    if (RALTERIX_pinvoke.RALTERIXPendingException.Pending) {
-      throw RALTERIX_pinvoke.RALTERIXPendingException.Get();
+    HPS_pinvoke.HPS_MaterialMappingControl_UnsetEverything(cptr);
+    if (HPS_pinvoke.HPSPendingException.Pending) {
+      throw HPS_pinvoke.HPSPendingException.Get();
     }
     return this;
   }
@@ -1584,9 +1584,9 @@ public class MaterialMappingControl : Control {
   /// </summary>
   public
   bool ShowAmbientLightUpColor(out Material.Type out_type, out RGBAColor out_rgba_color, out float out_value) {
-    bool retval = RALTERIX_pinvoke.RALTERIX_MaterialMappingControl_ShowAmbientLightUpColor(cptr, out out_type, out out_rgba_color, out out_value);
-    if (RALTERIX_pinvoke.RALTERIXPendingException.Pending) {
-      throw RALTERIX_pinvoke.RALTERIXPendingException.Get();
+    bool retval = HPS_pinvoke.HPS_MaterialMappingControl_ShowAmbientLightUpColor(cptr, out out_type, out out_rgba_color, out out_value);
+    if (HPS_pinvoke.HPSPendingException.Pending) {
+      throw HPS_pinvoke.HPSPendingException.Get();
     }
     return retval;
   }
@@ -1596,9 +1596,9 @@ public class MaterialMappingControl : Control {
   /// </summary>
   public
   bool ShowAmbientLightDownColor(out Material.Type out_type, out RGBAColor out_rgba_color, out float out_value) {
-    bool retval = RALTERIX_pinvoke.RALTERIX_MaterialMappingControl_ShowAmbientLightDownColor(cptr, out out_type, out out_rgba_color, out out_value);
-    if (RALTERIX_pinvoke.RALTERIXPendingException.Pending) {
-      throw RALTERIX_pinvoke.RALTERIXPendingException.Get();
+    bool retval = HPS_pinvoke.HPS_MaterialMappingControl_ShowAmbientLightDownColor(cptr, out out_type, out out_rgba_color, out out_value);
+    if (HPS_pinvoke.HPSPendingException.Pending) {
+      throw HPS_pinvoke.HPSPendingException.Get();
     }
     return retval;
   }
@@ -1611,9 +1611,9 @@ public class MaterialMappingControl : Control {
   bool ShowBackFaceChannel(Material.Channel in_channel, out Material.Type out_type, out RGBAColor out_rgba_color, out string out_texture_name, out float out_value) {
     // Holds the raw pointer to the native text until it is converted below.
     System.IntPtr out_texture_namePtr;
-    bool retval = RALTERIX_pinvoke.RALTERIX_MaterialMappingControl_ShowBackFaceChannel_0(cptr, in_channel, out out_type, out out_rgba_color, out out_texture_namePtr, out out_value);
-    if (RALTERIX_pinvoke.RALTERIXPendingException.Pending) {
-      throw RALTERIX_pinvoke.RALTERIXPendingException.Get();
+    bool retval = HPS_pinvoke.HPS_MaterialMappingControl_ShowBackFaceChannel_0(cptr, in_channel, out out_type, out out_rgba_color, out out_texture_namePtr, out out_value);
+    if (HPS_pinvoke.HPSPendingException.Pending) {
+      throw HPS_pinvoke.HPSPendingException.Get();
     }
     // The pointer is wrapped in an InternalString created with true and disposed right after
     // ToString. The managed string from ToString stays valid after that disposal.
@@ -1630,9 +1630,9 @@ public class MaterialMappingControl : Control {
   public
   bool ShowBackFaceChannel(Material.Channel in_channel, ulong in_layer, out Material.Type out_type, out RGBAColor out_rgba_color, out string out_texture_name, out float out_value) {
     System.IntPtr out_texture_namePtr;
-    bool retval = RALTERIX_pinvoke.RALTERIX_MaterialMappingControl_ShowBackFaceChannel_1(cptr, in_channel, in_layer, out out_type, out out_rgba_color, out out_texture_namePtr, out out_value);
-    if (RALTERIX_pinvoke.RALTERIXPendingException.Pending) {
-      throw RALTERIX_pinvoke.RALTERIXPendingException.Get();
+    bool retval = HPS_pinvoke.HPS_MaterialMappingControl_ShowBackFaceChannel_1(cptr, in_channel, in_layer, out out_type, out out_rgba_color, out out_texture_namePtr, out out_value);
+    if (HPS_pinvoke.HPSPendingException.Pending) {
+      throw HPS_pinvoke.HPSPendingException.Get();
     }
     InternalString internal_out_texture_name = new InternalString(out_texture_namePtr, true);
     out_texture_name = internal_out_texture_name.ToString();
@@ -1648,13 +1648,13 @@ public class MaterialMappingControl : Control {
     // A fresh kit is allocated before the native call, and its pointer is passed for native code
     // to fill. A caller-supplied kit is never used.
     out_kit = new MaterialKit();
-    bool retval = RALTERIX_pinvoke.RALTERIX_MaterialMappingControl_ShowBackFaceMaterial(cptr, out out_type, Object.getCPtr(out_kit, false), out out_value);
-    if (RALTERIX_pinvoke.RALTERIXPendingException.Pending) {
-      throw RALTERIX_pinvoke.RALTERIXPendingException.Get();
+    bool retval = HPS_pinvoke.HPS_MaterialMappingControl_ShowBackFaceMaterial(cptr, out out_type, Object.getCPtr(out_kit, false), out out_value);
+    if (HPS_pinvoke.HPSPendingException.Pending) {
+      throw HPS_pinvoke.HPSPendingException.Get();
     }
     // When the kit's Type differs from its ObjectType, out_kit is replaced by castObject's result,
     // hard-cast to MaterialKit. When the tags agree, the kit allocated above is returned as is.
-    if(out_kit.Type() != out_kit.ObjectType()) out_kit = (MaterialKit)(RALTERIX.ralterix.RALTERIXInternalTypeCast.castObject(out_kit));
+    if(out_kit.Type() != out_kit.ObjectType()) out_kit = (MaterialKit)(HPS.hps.HPSInternalTypeCast.castObject(out_kit));
     return retval;
   }
 
@@ -1665,9 +1665,9 @@ public class MaterialMappingControl : Control {
   public
   bool ShowFrontFaceChannel(Material.Channel in_channel, out Material.Type out_type, out RGBAColor out_rgba_color, out string out_texture_name, out float out_value) {
     System.IntPtr out_texture_namePtr;
-    bool retval = RALTERIX_pinvoke.RALTERIX_MaterialMappingControl_ShowFrontFaceChannel_0(cptr, in_channel, out out_type, out out_rgba_color, out out_texture_namePtr, out out_value);
-    if (RALTERIX_pinvoke.RALTERIXPendingException.Pending) {
-      throw RALTERIX_pinvoke.RALTERIXPendingException.Get();
+    bool retval = HPS_pinvoke.HPS_MaterialMappingControl_ShowFrontFaceChannel_0(cptr, in_channel, out out_type, out out_rgba_color, out out_texture_namePtr, out out_value);
+    if (HPS_pinvoke.HPSPendingException.Pending) {
+      throw HPS_pinvoke.HPSPendingException.Get();
     }
     InternalString internal_out_texture_name = new InternalString(out_texture_namePtr, true);
     out_texture_name = internal_out_texture_name.ToString();
@@ -1681,9 +1681,9 @@ public class MaterialMappingControl : Control {
   public
   bool ShowFrontFaceChannel(Material.Channel in_channel, ulong in_layer, out Material.Type out_type, out RGBAColor out_rgba_color, out string out_texture_name, out float out_value) {
     System.IntPtr out_texture_namePtr;
-    bool retval = RALTERIX_pinvoke.RALTERIX_MaterialMappingControl_ShowFrontFaceChannel_1(cptr, in_channel, in_layer, out out_type, out out_rgba_color, out out_texture_namePtr, out out_value);
-    if (RALTERIX_pinvoke.RALTERIXPendingException.Pending) {
-      throw RALTERIX_pinvoke.RALTERIXPendingException.Get();
+    bool retval = HPS_pinvoke.HPS_MaterialMappingControl_ShowFrontFaceChannel_1(cptr, in_channel, in_layer, out out_type, out out_rgba_color, out out_texture_namePtr, out out_value);
+    if (HPS_pinvoke.HPSPendingException.Pending) {
+      throw HPS_pinvoke.HPSPendingException.Get();
     }
     InternalString internal_out_texture_name = new InternalString(out_texture_namePtr, true);
     out_texture_name = internal_out_texture_name.ToString();
@@ -1698,11 +1698,11 @@ public class MaterialMappingControl : Control {
   public
   bool ShowFrontFaceMaterial(out Material.Type out_type, out MaterialKit out_kit, out float out_value) {
     out_kit = new MaterialKit();
-    bool retval = RALTERIX_pinvoke.RALTERIX_MaterialMappingControl_ShowFrontFaceMaterial(cptr, out out_type, Object.getCPtr(out_kit, false), out out_value);
-    if (RALTERIX_pinvoke.RALTERIXPendingException.Pending) {
-      throw RALTERIX_pinvoke.RALTERIXPendingException.Get();
+    bool retval = HPS_pinvoke.HPS_MaterialMappingControl_ShowFrontFaceMaterial(cptr, out out_type, Object.getCPtr(out_kit, false), out out_value);
+    if (HPS_pinvoke.HPSPendingException.Pending) {
+      throw HPS_pinvoke.HPSPendingException.Get();
     }
-    if(out_kit.Type() != out_kit.ObjectType()) out_kit = (MaterialKit)(RALTERIX.ralterix.RALTERIXInternalTypeCast.castObject(out_kit));
+    if(out_kit.Type() != out_kit.ObjectType()) out_kit = (MaterialKit)(HPS.hps.HPSInternalTypeCast.castObject(out_kit));
     return retval;
   }
 
@@ -1711,9 +1711,9 @@ public class MaterialMappingControl : Control {
   /// </summary>
   public
   bool ShowCutEdgeColor(out Material.Type out_type, out RGBAColor out_rgba_color, out float out_value) {
-    bool retval = RALTERIX_pinvoke.RALTERIX_MaterialMappingControl_ShowCutEdgeColor(cptr, out out_type, out out_rgba_color, out out_value);
-    if (RALTERIX_pinvoke.RALTERIXPendingException.Pending) {
-      throw RALTERIX_pinvoke.RALTERIXPendingException.Get();
+    bool retval = HPS_pinvoke.HPS_MaterialMappingControl_ShowCutEdgeColor(cptr, out out_type, out out_rgba_color, out out_value);
+    if (HPS_pinvoke.HPSPendingException.Pending) {
+      throw HPS_pinvoke.HPSPendingException.Get();
     }
     return retval;
   }
@@ -1724,9 +1724,9 @@ public class MaterialMappingControl : Control {
   public
   bool ShowCutFaceChannel(Material.Channel in_channel, out Material.Type out_type, out RGBAColor out_rgba_color, out string out_texture_name, out float out_value) {
     System.IntPtr out_texture_namePtr;
-    bool retval = RALTERIX_pinvoke.RALTERIX_MaterialMappingControl_ShowCutFaceChannel_0(cptr, in_channel, out out_type, out out_rgba_color, out out_texture_namePtr, out out_value);
-    if (RALTERIX_pinvoke.RALTERIXPendingException.Pending) {
-      throw RALTERIX_pinvoke.RALTERIXPendingException.Get();
+    bool retval = HPS_pinvoke.HPS_MaterialMappingControl_ShowCutFaceChannel_0(cptr, in_channel, out out_type, out out_rgba_color, out out_texture_namePtr, out out_value);
+    if (HPS_pinvoke.HPSPendingException.Pending) {
+      throw HPS_pinvoke.HPSPendingException.Get();
     }
     InternalString internal_out_texture_name = new InternalString(out_texture_namePtr, true);
     out_texture_name = internal_out_texture_name.ToString();
@@ -1737,9 +1737,9 @@ public class MaterialMappingControl : Control {
   public
   bool ShowCutFaceChannel(Material.Channel in_channel, ulong in_layer, out Material.Type out_type, out RGBAColor out_rgba_color, out string out_texture_name, out float out_value) {
     System.IntPtr out_texture_namePtr;
-    bool retval = RALTERIX_pinvoke.RALTERIX_MaterialMappingControl_ShowCutFaceChannel_1(cptr, in_channel, in_layer, out out_type, out out_rgba_color, out out_texture_namePtr, out out_value);
-    if (RALTERIX_pinvoke.RALTERIXPendingException.Pending) {
-      throw RALTERIX_pinvoke.RALTERIXPendingException.Get();
+    bool retval = HPS_pinvoke.HPS_MaterialMappingControl_ShowCutFaceChannel_1(cptr, in_channel, in_layer, out out_type, out out_rgba_color, out out_texture_namePtr, out out_value);
+    if (HPS_pinvoke.HPSPendingException.Pending) {
+      throw HPS_pinvoke.HPSPendingException.Get();
     }
     InternalString internal_out_texture_name = new InternalString(out_texture_namePtr, true);
     out_texture_name = internal_out_texture_name.ToString();
@@ -1754,11 +1754,11 @@ public class MaterialMappingControl : Control {
   public
   bool ShowCutFaceMaterial(out Material.Type out_type, out MaterialKit out_kit, out float out_value) {
     out_kit = new MaterialKit();
-    bool retval = RALTERIX_pinvoke.RALTERIX_MaterialMappingControl_ShowCutFaceMaterial(cptr, out out_type, Object.getCPtr(out_kit, false), out out_value);
-    if (RALTERIX_pinvoke.RALTERIXPendingException.Pending) {
-      throw RALTERIX_pinvoke.RALTERIXPendingException.Get();
+    bool retval = HPS_pinvoke.HPS_MaterialMappingControl_ShowCutFaceMaterial(cptr, out out_type, Object.getCPtr(out_kit, false), out out_value);
+    if (HPS_pinvoke.HPSPendingException.Pending) {
+      throw HPS_pinvoke.HPSPendingException.Get();
     }
-    if(out_kit.Type() != out_kit.ObjectType()) out_kit = (MaterialKit)(RALTERIX.ralterix.RALTERIXInternalTypeCast.castObject(out_kit));
+    if(out_kit.Type() != out_kit.ObjectType()) out_kit = (MaterialKit)(HPS.hps.HPSInternalTypeCast.castObject(out_kit));
     return retval;
   }
 
@@ -1768,9 +1768,9 @@ public class MaterialMappingControl : Control {
   public
   bool ShowEdgeChannel(Material.Channel in_channel, out Material.Type out_type, out RGBAColor out_rgba_color, out string out_texture_name, out float out_value) {
     System.IntPtr out_texture_namePtr;
-    bool retval = RALTERIX_pinvoke.RALTERIX_MaterialMappingControl_ShowEdgeChannel_0(cptr, in_channel, out out_type, out out_rgba_color, out out_texture_namePtr, out out_value);
-    if (RALTERIX_pinvoke.RALTERIXPendingException.Pending) {
-      throw RALTERIX_pinvoke.RALTERIXPendingException.Get();
+    bool retval = HPS_pinvoke.HPS_MaterialMappingControl_ShowEdgeChannel_0(cptr, in_channel, out out_type, out out_rgba_color, out out_texture_namePtr, out out_value);
+    if (HPS_pinvoke.HPSPendingException.Pending) {
+      throw HPS_pinvoke.HPSPendingException.Get();
     }
     InternalString internal_out_texture_name = new InternalString(out_texture_namePtr, true);
     out_texture_name = internal_out_texture_name.ToString();
@@ -1781,9 +1781,9 @@ public class MaterialMappingControl : Control {
   public
   bool ShowEdgeChannel(Material.Channel in_channel, ulong in_layer, out Material.Type out_type, out RGBAColor out_rgba_color, out string out_texture_name, out float out_value) {
     System.IntPtr out_texture_namePtr;
-    bool retval = RALTERIX_pinvoke.RALTERIX_MaterialMappingControl_ShowEdgeChannel_1(cptr, in_channel, in_layer, out out_type, out out_rgba_color, out out_texture_namePtr, out out_value);
-    if (RALTERIX_pinvoke.RALTERIXPendingException.Pending) {
-      throw RALTERIX_pinvoke.RALTERIXPendingException.Get();
+    bool retval = HPS_pinvoke.HPS_MaterialMappingControl_ShowEdgeChannel_1(cptr, in_channel, in_layer, out out_type, out out_rgba_color, out out_texture_namePtr, out out_value);
+    if (HPS_pinvoke.HPSPendingException.Pending) {
+      throw HPS_pinvoke.HPSPendingException.Get();
     }
     InternalString internal_out_texture_name = new InternalString(out_texture_namePtr, true);
     out_texture_name = internal_out_texture_name.ToString();
@@ -1797,11 +1797,11 @@ public class MaterialMappingControl : Control {
   public
   bool ShowEdgeMaterial(out Material.Type out_type, out MaterialKit out_kit, out float out_value) {
     out_kit = new MaterialKit();
-    bool retval = RALTERIX_pinvoke.RALTERIX_MaterialMappingControl_ShowEdgeMaterial(cptr, out out_type, Object.getCPtr(out_kit, false), out out_value);
-    if (RALTERIX_pinvoke.RALTERIXPendingException.Pending) {
-      throw RALTERIX_pinvoke.RALTERIXPendingException.Get();
+    bool retval = HPS_pinvoke.HPS_MaterialMappingControl_ShowEdgeMaterial(cptr, out out_type, Object.getCPtr(out_kit, false), out out_value);
+    if (HPS_pinvoke.HPSPendingException.Pending) {
+      throw HPS_pinvoke.HPSPendingException.Get();
     }
-    if(out_kit.Type() != out_kit.ObjectType()) out_kit = (MaterialKit)(RALTERIX.ralterix.RALTERIXInternalTypeCast.castObject(out_kit));
+    if(out_kit.Type() != out_kit.ObjectType()) out_kit = (MaterialKit)(HPS.hps.HPSInternalTypeCast.castObject(out_kit));
     return retval;
   }
 
@@ -1811,9 +1811,9 @@ public class MaterialMappingControl : Control {
   public
   bool ShowFaceChannel(Material.Channel in_channel, out Material.Type out_type, out RGBAColor out_rgba_color, out string out_texture_name, out float out_value) {
     System.IntPtr out_texture_namePtr;
-    bool retval = RALTERIX_pinvoke.RALTERIX_MaterialMappingControl_ShowFaceChannel_0(cptr, in_channel, out out_type, out out_rgba_color, out out_texture_namePtr, out out_value);
-    if (RALTERIX_pinvoke.RALTERIXPendingException.Pending) {
-      throw RALTERIX_pinvoke.RALTERIXPendingException.Get();
+    bool retval = HPS_pinvoke.HPS_MaterialMappingControl_ShowFaceChannel_0(cptr, in_channel, out out_type, out out_rgba_color, out out_texture_namePtr, out out_value);
+    if (HPS_pinvoke.HPSPendingException.Pending) {
+      throw HPS_pinvoke.HPSPendingException.Get();
     }
     InternalString internal_out_texture_name = new InternalString(out_texture_namePtr, true);
     out_texture_name = internal_out_texture_name.ToString();
@@ -1824,9 +1824,9 @@ public class MaterialMappingControl : Control {
   public
   bool ShowFaceChannel(Material.Channel in_channel, ulong in_layer, out Material.Type out_type, out RGBAColor out_rgba_color, out string out_texture_name, out float out_value) {
     System.IntPtr out_texture_namePtr;
-    bool retval = RALTERIX_pinvoke.RALTERIX_MaterialMappingControl_ShowFaceChannel_1(cptr, in_channel, in_layer, out out_type, out out_rgba_color, out out_texture_namePtr, out out_value);
-    if (RALTERIX_pinvoke.RALTERIXPendingException.Pending) {
-      throw RALTERIX_pinvoke.RALTERIXPendingException.Get();
+    bool retval = HPS_pinvoke.HPS_MaterialMappingControl_ShowFaceChannel_1(cptr, in_channel, in_layer, out out_type, out out_rgba_color, out out_texture_namePtr, out out_value);
+    if (HPS_pinvoke.HPSPendingException.Pending) {
+      throw HPS_pinvoke.HPSPendingException.Get();
     }
     InternalString internal_out_texture_name = new InternalString(out_texture_namePtr, true);
     out_texture_name = internal_out_texture_name.ToString();
@@ -1840,11 +1840,11 @@ public class MaterialMappingControl : Control {
   public
   bool ShowFaceMaterial(out Material.Type out_type, out MaterialKit out_kit, out float out_value) {
     out_kit = new MaterialKit();
-    bool retval = RALTERIX_pinvoke.RALTERIX_MaterialMappingControl_ShowFaceMaterial(cptr, out out_type, Object.getCPtr(out_kit, false), out out_value);
-    if (RALTERIX_pinvoke.RALTERIXPendingException.Pending) {
-      throw RALTERIX_pinvoke.RALTERIXPendingException.Get();
+    bool retval = HPS_pinvoke.HPS_MaterialMappingControl_ShowFaceMaterial(cptr, out out_type, Object.getCPtr(out_kit, false), out out_value);
+    if (HPS_pinvoke.HPSPendingException.Pending) {
+      throw HPS_pinvoke.HPSPendingException.Get();
     }
-    if(out_kit.Type() != out_kit.ObjectType()) out_kit = (MaterialKit)(RALTERIX.ralterix.RALTERIXInternalTypeCast.castObject(out_kit));
+    if(out_kit.Type() != out_kit.ObjectType()) out_kit = (MaterialKit)(HPS.hps.HPSInternalTypeCast.castObject(out_kit));
     return retval;
   }
 
@@ -1853,9 +1853,9 @@ public class MaterialMappingControl : Control {
   /// </summary>
   public
   bool ShowLightColor(out Material.Type out_type, out RGBAColor out_rgba_color, out float out_value) {
-    bool retval = RALTERIX_pinvoke.RALTERIX_MaterialMappingControl_ShowLightColor(cptr, out out_type, out out_rgba_color, out out_value);
-    if (RALTERIX_pinvoke.RALTERIXPendingException.Pending) {
-      throw RALTERIX_pinvoke.RALTERIXPendingException.Get();
+    bool retval = HPS_pinvoke.HPS_MaterialMappingControl_ShowLightColor(cptr, out out_type, out out_rgba_color, out out_value);
+    if (HPS_pinvoke.HPSPendingException.Pending) {
+      throw HPS_pinvoke.HPSPendingException.Get();
     }
     return retval;
   }
@@ -1865,9 +1865,9 @@ public class MaterialMappingControl : Control {
   /// </summary>
   public
   bool ShowLineAlpha(out float out_alpha) {
-    bool retval = RALTERIX_pinvoke.RALTERIX_MaterialMappingControl_ShowLineAlpha(cptr, out out_alpha);
-    if (RALTERIX_pinvoke.RALTERIXPendingException.Pending) {
-      throw RALTERIX_pinvoke.RALTERIXPendingException.Get();
+    bool retval = HPS_pinvoke.HPS_MaterialMappingControl_ShowLineAlpha(cptr, out out_alpha);
+    if (HPS_pinvoke.HPSPendingException.Pending) {
+      throw HPS_pinvoke.HPSPendingException.Get();
     }
     return retval;
   }
@@ -1877,9 +1877,9 @@ public class MaterialMappingControl : Control {
   /// </summary>
   public
   bool ShowLineColor(out Material.Type out_type, out RGBAColor out_rgba_color, out float out_value) {
-    bool retval = RALTERIX_pinvoke.RALTERIX_MaterialMappingControl_ShowLineColor(cptr, out out_type, out out_rgba_color, out out_value);
-    if (RALTERIX_pinvoke.RALTERIXPendingException.Pending) {
-      throw RALTERIX_pinvoke.RALTERIXPendingException.Get();
+    bool retval = HPS_pinvoke.HPS_MaterialMappingControl_ShowLineColor(cptr, out out_type, out out_rgba_color, out out_value);
+    if (HPS_pinvoke.HPSPendingException.Pending) {
+      throw HPS_pinvoke.HPSPendingException.Get();
     }
     return retval;
   }
@@ -1889,9 +1889,9 @@ public class MaterialMappingControl : Control {
   /// </summary>
   public
   bool ShowMarkerColor(out Material.Type out_type, out RGBAColor out_rgba_color, out float out_value) {
-    bool retval = RALTERIX_pinvoke.RALTERIX_MaterialMappingControl_ShowMarkerColor(cptr, out out_type, out out_rgba_color, out out_value);
-    if (RALTERIX_pinvoke.RALTERIXPendingException.Pending) {
-      throw RALTERIX_pinvoke.RALTERIXPendingException.Get();
+    bool retval = HPS_pinvoke.HPS_MaterialMappingControl_ShowMarkerColor(cptr, out out_type, out out_rgba_color, out out_value);
+    if (HPS_pinvoke.HPSPendingException.Pending) {
+      throw HPS_pinvoke.HPSPendingException.Get();
     }
     return retval;
   }
@@ -1901,9 +1901,9 @@ public class MaterialMappingControl : Control {
   /// </summary>
   public
   bool ShowTextColor(out Material.Type out_type, out RGBAColor out_rgba_color, out float out_value) {
-    bool retval = RALTERIX_pinvoke.RALTERIX_MaterialMappingControl_ShowTextColor(cptr, out out_type, out out_rgba_color, out out_value);
-    if (RALTERIX_pinvoke.RALTERIXPendingException.Pending) {
-      throw RALTERIX_pinvoke.RALTERIXPendingException.Get();
+    bool retval = HPS_pinvoke.HPS_MaterialMappingControl_ShowTextColor(cptr, out out_type, out out_rgba_color, out out_value);
+    if (HPS_pinvoke.HPSPendingException.Pending) {
+      throw HPS_pinvoke.HPSPendingException.Get();
     }
     return retval;
   }
@@ -1915,9 +1915,9 @@ public class MaterialMappingControl : Control {
   public
   bool ShowVertexChannel(Material.Channel in_channel, out Material.Type out_type, out RGBAColor out_rgba_color, out string out_texture_name, out float out_value) {
     System.IntPtr out_texture_namePtr;
-    bool retval = RALTERIX_pinvoke.RALTERIX_MaterialMappingControl_ShowVertexChannel_0(cptr, in_channel, out out_type, out out_rgba_color, out out_texture_namePtr, out out_value);
-    if (RALTERIX_pinvoke.RALTERIXPendingException.Pending) {
-      throw RALTERIX_pinvoke.RALTERIXPendingException.Get();
+    bool retval = HPS_pinvoke.HPS_MaterialMappingControl_ShowVertexChannel_0(cptr, in_channel, out out_type, out out_rgba_color, out out_texture_namePtr, out out_value);
+    if (HPS_pinvoke.HPSPendingException.Pending) {
+      throw HPS_pinvoke.HPSPendingException.Get();
     }
     InternalString internal_out_texture_name = new InternalString(out_texture_namePtr, true);
     out_texture_name = internal_out_texture_name.ToString();
@@ -1928,9 +1928,9 @@ public class MaterialMappingControl : Control {
   public
   bool ShowVertexChannel(Material.Channel in_channel, ulong in_layer, out Material.Type out_type, out RGBAColor out_rgba_color, out string out_texture_name, out float out_value) {
     System.IntPtr out_texture_namePtr;
-    bool retval = RALTERIX_pinvoke.RALTERIX_MaterialMappingControl_ShowVertexChannel_1(cptr, in_channel, in_layer, out out_type, out out_rgba_color, out out_texture_namePtr, out out_value);
-    if (RALTERIX_pinvoke.RALTERIXPendingException.Pending) {
-      throw RALTERIX_pinvoke.RALTERIXPendingException.Get();
+    bool retval = HPS_pinvoke.HPS_MaterialMappingControl_ShowVertexChannel_1(cptr, in_channel, in_layer, out out_type, out out_rgba_color, out out_texture_namePtr, out out_value);
+    if (HPS_pinvoke.HPSPendingException.Pending) {
+      throw HPS_pinvoke.HPSPendingException.Get();
     }
     InternalString internal_out_texture_name = new InternalString(out_texture_namePtr, true);
     out_texture_name = internal_out_texture_name.ToString();
@@ -1944,11 +1944,11 @@ public class MaterialMappingControl : Control {
   public
   bool ShowVertexMaterial(out Material.Type out_type, out MaterialKit out_kit, out float out_value) {
     out_kit = new MaterialKit();
-    bool retval = RALTERIX_pinvoke.RALTERIX_MaterialMappingControl_ShowVertexMaterial(cptr, out out_type, Object.getCPtr(out_kit, false), out out_value);
-    if (RALTERIX_pinvoke.RALTERIXPendingException.Pending) {
-      throw RALTERIX_pinvoke.RALTERIXPendingException.Get();
+    bool retval = HPS_pinvoke.HPS_MaterialMappingControl_ShowVertexMaterial(cptr, out out_type, Object.getCPtr(out_kit, false), out out_value);
+    if (HPS_pinvoke.HPSPendingException.Pending) {
+      throw HPS_pinvoke.HPSPendingException.Get();
     }
-    if(out_kit.Type() != out_kit.ObjectType()) out_kit = (MaterialKit)(RALTERIX.ralterix.RALTERIXInternalTypeCast.castObject(out_kit));
+    if(out_kit.Type() != out_kit.ObjectType()) out_kit = (MaterialKit)(HPS.hps.HPSInternalTypeCast.castObject(out_kit));
     return retval;
   }
 
@@ -1957,9 +1957,9 @@ public class MaterialMappingControl : Control {
   /// </summary>
   public
   bool ShowWindowColor(out Material.Type out_type, out RGBAColor out_rgba_color, out float out_value) {
-    bool retval = RALTERIX_pinvoke.RALTERIX_MaterialMappingControl_ShowWindowColor(cptr, out out_type, out out_rgba_color, out out_value);
-    if (RALTERIX_pinvoke.RALTERIXPendingException.Pending) {
-      throw RALTERIX_pinvoke.RALTERIXPendingException.Get();
+    bool retval = HPS_pinvoke.HPS_MaterialMappingControl_ShowWindowColor(cptr, out out_type, out out_rgba_color, out out_value);
+    if (HPS_pinvoke.HPSPendingException.Pending) {
+      throw HPS_pinvoke.HPSPendingException.Get();
     }
     return retval;
   }
@@ -1969,9 +1969,9 @@ public class MaterialMappingControl : Control {
   /// </summary>
   public
   bool ShowWindowContrastColor(out Material.Type out_type, out RGBAColor out_rgba_color, out float out_value) {
-    bool retval = RALTERIX_pinvoke.RALTERIX_MaterialMappingControl_ShowWindowContrastColor(cptr, out out_type, out out_rgba_color, out out_value);
-    if (RALTERIX_pinvoke.RALTERIXPendingException.Pending) {
-      throw RALTERIX_pinvoke.RALTERIXPendingException.Get();
+    bool retval = HPS_pinvoke.HPS_MaterialMappingControl_ShowWindowContrastColor(cptr, out out_type, out out_rgba_color, out out_value);
+    if (HPS_pinvoke.HPSPendingException.Pending) {
+      throw HPS_pinvoke.HPSPendingException.Get();
     }
     return retval;
   }

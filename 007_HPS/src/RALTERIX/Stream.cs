@@ -1,38 +1,38 @@
 using System;
 using System.Runtime.InteropServices;
 
-namespace RALTERIX
+namespace HPS
 {
 public partial class Stream : IDisposable
 {
-  public partial class MeshImportEvent : RALTERIX.Stream.ImportEvent
+  public partial class MeshImportEvent : HPS.Stream.ImportEvent
   {
     public MeshImportEvent(SegmentKey in_segment_key, MeshKit in_mesh_kit) : this(global::System.IntPtr.Zero, false)
     {
-      IntPtr ptr = RALTERIX_pinvoke.RALTERIX_Stream_MeshImportEvent_MeshImportEvent_1(RALTERIX.Object.getCPtr(in_segment_key, false), RALTERIX.Object.getCPtr(in_mesh_kit, false));
+      IntPtr ptr = HPS_pinvoke.HPS_Stream_MeshImportEvent_MeshImportEvent_1(HPS.Object.getCPtr(in_segment_key, false), HPS.Object.getCPtr(in_mesh_kit, false));
       rebind(ptr, true);
-      if (RALTERIX_pinvoke.RALTERIXPendingException.Pending) throw RALTERIX_pinvoke.RALTERIXPendingException.Get();
+      if (HPS_pinvoke.HPSPendingException.Pending) throw HPS_pinvoke.HPSPendingException.Get();
     }
 
     public IntPtr GetClassID()
     {
-      IntPtr ret = RALTERIX_pinvoke.RALTERIX_Stream_MeshImportEvent_GetClassID();
+      IntPtr ret = HPS_pinvoke.HPS_Stream_MeshImportEvent_GetClassID();
       return ret;
     }
 
   }
 
-  public class MeshInstanceImportEvent : RALTERIX.Stream.ImportEvent
+  public class MeshInstanceImportEvent : HPS.Stream.ImportEvent
   {
     public SegmentKey segment_key
     {
       set
       {
-        RALTERIX_pinvoke.RALTERIX_Stream_MeshInstanceImportEvent_segment_key_set(cptr, RALTERIX.Object.getCPtr(value, false));
+        HPS_pinvoke.HPS_Stream_MeshInstanceImportEvent_segment_key_set(cptr, HPS.Object.getCPtr(value, false));
       } 
       get
       {
-        global::System.IntPtr cPtr = RALTERIX_pinvoke.RALTERIX_Stream_MeshInstanceImportEvent_segment_key_get(cptr);
+        global::System.IntPtr cPtr = HPS_pinvoke.HPS_Stream_MeshInstanceImportEvent_segment_key_get(cptr);
         SegmentKey ret = new SegmentKey(cPtr, false);
         return ret;
       }
@@ -42,11 +42,11 @@ public partial class Stream : IDisposable
     {
       set
       {
-        RALTERIX_pinvoke.RALTERIX_Stream_MeshInstanceImportEvent_mesh_kit_set(cptr, RALTERIX.Object.getCPtr(value, false));
+        HPS_pinvoke.HPS_Stream_MeshInstanceImportEvent_mesh_kit_set(cptr, HPS.Object.getCPtr(value, false));
       } 
       get
       {
-        global::System.IntPtr cPtr = RALTERIX_pinvoke.RALTERIX_Stream_MeshInstanceImportEvent_mesh_kit_get(cptr);
+        global::System.IntPtr cPtr = HPS_pinvoke.HPS_Stream_MeshInstanceImportEvent_mesh_kit_get(cptr);
         MeshKit ret = new MeshKit(cPtr, false);
         return ret;
       }
@@ -56,11 +56,11 @@ public partial class Stream : IDisposable
     {
       set
       {
-        RALTERIX_pinvoke.RALTERIX_Stream_MeshInstanceImportEvent_modelling_matrix_set(cptr, RALTERIX.MatrixKit.getCPtr(value, false));
+        HPS_pinvoke.HPS_Stream_MeshInstanceImportEvent_modelling_matrix_set(cptr, HPS.MatrixKit.getCPtr(value, false));
       } 
       get
       {
-        global::System.IntPtr cPtr = RALTERIX_pinvoke.RALTERIX_Stream_MeshInstanceImportEvent_modelling_matrix_get(cptr);
+        global::System.IntPtr cPtr = HPS_pinvoke.HPS_Stream_MeshInstanceImportEvent_modelling_matrix_get(cptr);
         MatrixKit ret = new MatrixKit(cPtr, false);
         return ret;
       }
@@ -72,7 +72,7 @@ public partial class Stream : IDisposable
 
     protected internal override void deleteCptr()
      {
-        RALTERIX_pinvoke.RALTERIX_Stream_MeshInstanceImportEvent_delete(cptr);
+        HPS_pinvoke.HPS_Stream_MeshInstanceImportEvent_delete(cptr);
      }
 
     ~MeshInstanceImportEvent()
@@ -99,37 +99,37 @@ public partial class Stream : IDisposable
     }
     public MeshInstanceImportEvent() : this(global::System.IntPtr.Zero, false)
     {
-      IntPtr ptr = RALTERIX_pinvoke.RALTERIX_Stream_MeshInstanceImportEvent_MeshInstanceImportEvent_0();
+      IntPtr ptr = HPS_pinvoke.HPS_Stream_MeshInstanceImportEvent_MeshInstanceImportEvent_0();
       rebind(ptr, true);
-      if (RALTERIX_pinvoke.RALTERIXPendingException.Pending) throw RALTERIX_pinvoke.RALTERIXPendingException.Get();
+      if (HPS_pinvoke.HPSPendingException.Pending) throw HPS_pinvoke.HPSPendingException.Get();
     }
 
     public MeshInstanceImportEvent(SegmentKey in_segment_key, MeshKit in_mesh_kit, MatrixKit in_modelling_matrix) : this(global::System.IntPtr.Zero, false)
     {
-      IntPtr ptr = RALTERIX_pinvoke.RALTERIX_Stream_MeshInstanceImportEvent_MeshInstanceImportEvent_1(RALTERIX.Object.getCPtr(in_segment_key, false), RALTERIX.Object.getCPtr(in_mesh_kit, false), RALTERIX.MatrixKit.getCPtr(in_modelling_matrix, false));
+      IntPtr ptr = HPS_pinvoke.HPS_Stream_MeshInstanceImportEvent_MeshInstanceImportEvent_1(HPS.Object.getCPtr(in_segment_key, false), HPS.Object.getCPtr(in_mesh_kit, false), HPS.MatrixKit.getCPtr(in_modelling_matrix, false));
       rebind(ptr, true);
-      if (RALTERIX_pinvoke.RALTERIXPendingException.Pending) throw RALTERIX_pinvoke.RALTERIXPendingException.Get();
+      if (HPS_pinvoke.HPSPendingException.Pending) throw HPS_pinvoke.HPSPendingException.Get();
     }
 
     public IntPtr GetClassID()
     {
-      IntPtr ret = RALTERIX_pinvoke.RALTERIX_Stream_MeshInstanceImportEvent_GetClassID();
+      IntPtr ret = HPS_pinvoke.HPS_Stream_MeshInstanceImportEvent_GetClassID();
       return ret;
     }
 
   }
 
-  public class NamedStyleDefinitionImportEvent : RALTERIX.Stream.ImportEvent
+  public class NamedStyleDefinitionImportEvent : HPS.Stream.ImportEvent
   {
     public PortfolioKey portfolio_key
     {
       set
       {
-        RALTERIX_pinvoke.RALTERIX_Stream_NamedStyleDefinitionImportEvent_portfolio_key_set(cptr, RALTERIX.Object.getCPtr(value, false));
+        HPS_pinvoke.HPS_Stream_NamedStyleDefinitionImportEvent_portfolio_key_set(cptr, HPS.Object.getCPtr(value, false));
       } 
       get
       {
-        global::System.IntPtr cPtr = RALTERIX_pinvoke.RALTERIX_Stream_NamedStyleDefinitionImportEvent_portfolio_key_get(cptr);
+        global::System.IntPtr cPtr = HPS_pinvoke.HPS_Stream_NamedStyleDefinitionImportEvent_portfolio_key_get(cptr);
         PortfolioKey ret = new PortfolioKey(cPtr, false);
         return ret;
       }
@@ -139,16 +139,16 @@ public partial class Stream : IDisposable
     {
       set
       {
-        RALTERIX_pinvoke.RALTERIX_Stream_NamedStyleDefinitionImportEvent_name_set(cptr, value);
+        HPS_pinvoke.HPS_Stream_NamedStyleDefinitionImportEvent_name_set(cptr, value);
       } 
       get
       {
         IntPtr ptr;
-        RALTERIX_pinvoke.RALTERIX_Stream_NamedStyleDefinitionImportEvent_name_get(cptr, out ptr);
+        HPS_pinvoke.HPS_Stream_NamedStyleDefinitionImportEvent_name_get(cptr, out ptr);
         InternalString ret_iterator = new InternalString(ptr, true);
         string ret = ret_iterator.ToString();
         ret_iterator.Dispose();
-        if (RALTERIX_pinvoke.RALTERIXPendingException.Pending) throw RALTERIX_pinvoke.RALTERIXPendingException.Get();
+        if (HPS_pinvoke.HPSPendingException.Pending) throw HPS_pinvoke.HPSPendingException.Get();
         return ret;
       }
     }
@@ -157,11 +157,11 @@ public partial class Stream : IDisposable
     {
       set
       {
-        RALTERIX_pinvoke.RALTERIX_Stream_NamedStyleDefinitionImportEvent_style_key_set(cptr, RALTERIX.Object.getCPtr(value, false));
+        HPS_pinvoke.HPS_Stream_NamedStyleDefinitionImportEvent_style_key_set(cptr, HPS.Object.getCPtr(value, false));
       } 
       get
       {
-        global::System.IntPtr cPtr = RALTERIX_pinvoke.RALTERIX_Stream_NamedStyleDefinitionImportEvent_style_key_get(cptr);
+        global::System.IntPtr cPtr = HPS_pinvoke.HPS_Stream_NamedStyleDefinitionImportEvent_style_key_get(cptr);
         SegmentKey ret = new SegmentKey(cPtr, false);
         return ret;
       }
@@ -173,7 +173,7 @@ public partial class Stream : IDisposable
 
     protected internal override void deleteCptr()
      {
-        RALTERIX_pinvoke.RALTERIX_Stream_NamedStyleDefinitionImportEvent_delete(cptr);
+        HPS_pinvoke.HPS_Stream_NamedStyleDefinitionImportEvent_delete(cptr);
      }
 
     ~NamedStyleDefinitionImportEvent()
@@ -200,37 +200,37 @@ public partial class Stream : IDisposable
     }
     public NamedStyleDefinitionImportEvent() : this(global::System.IntPtr.Zero, false)
     {
-      IntPtr ptr = RALTERIX_pinvoke.RALTERIX_Stream_NamedStyleDefinitionImportEvent_NamedStyleDefinitionImportEvent_0();
+      IntPtr ptr = HPS_pinvoke.HPS_Stream_NamedStyleDefinitionImportEvent_NamedStyleDefinitionImportEvent_0();
       rebind(ptr, true);
-      if (RALTERIX_pinvoke.RALTERIXPendingException.Pending) throw RALTERIX_pinvoke.RALTERIXPendingException.Get();
+      if (HPS_pinvoke.HPSPendingException.Pending) throw HPS_pinvoke.HPSPendingException.Get();
     }
 
     public NamedStyleDefinitionImportEvent(PortfolioKey in_portfolio_key, string in_name, SegmentKey in_style_key) : this(global::System.IntPtr.Zero, false)
     {
-      IntPtr ptr = RALTERIX_pinvoke.RALTERIX_Stream_NamedStyleDefinitionImportEvent_NamedStyleDefinitionImportEvent_1(RALTERIX.Object.getCPtr(in_portfolio_key, false), in_name, RALTERIX.Object.getCPtr(in_style_key, false));
+      IntPtr ptr = HPS_pinvoke.HPS_Stream_NamedStyleDefinitionImportEvent_NamedStyleDefinitionImportEvent_1(HPS.Object.getCPtr(in_portfolio_key, false), in_name, HPS.Object.getCPtr(in_style_key, false));
       rebind(ptr, true);
-      if (RALTERIX_pinvoke.RALTERIXPendingException.Pending) throw RALTERIX_pinvoke.RALTERIXPendingException.Get();
+      if (HPS_pinvoke.HPSPendingException.Pending) throw HPS_pinvoke.HPSPendingException.Get();
     }
 
     public IntPtr GetClassID()
     {
-      IntPtr ret = RALTERIX_pinvoke.RALTERIX_Stream_NamedStyleDefinitionImportEvent_GetClassID();
+      IntPtr ret = HPS_pinvoke.HPS_Stream_NamedStyleDefinitionImportEvent_GetClassID();
       return ret;
     }
 
   }
 
-  public class NamedStyleImportEvent : RALTERIX.Stream.ImportEvent
+  public class NamedStyleImportEvent : HPS.Stream.ImportEvent
   {
     public SegmentKey segment_key
     {
       set
       {
-        RALTERIX_pinvoke.RALTERIX_Stream_NamedStyleImportEvent_segment_key_set(cptr, RALTERIX.Object.getCPtr(value, false));
+        HPS_pinvoke.HPS_Stream_NamedStyleImportEvent_segment_key_set(cptr, HPS.Object.getCPtr(value, false));
       } 
       get
       {
-        global::System.IntPtr cPtr = RALTERIX_pinvoke.RALTERIX_Stream_NamedStyleImportEvent_segment_key_get(cptr);
+        global::System.IntPtr cPtr = HPS_pinvoke.HPS_Stream_NamedStyleImportEvent_segment_key_get(cptr);
         SegmentKey ret = new SegmentKey(cPtr, false);
         return ret;
       }
@@ -240,16 +240,16 @@ public partial class Stream : IDisposable
     {
       set
       {
-        RALTERIX_pinvoke.RALTERIX_Stream_NamedStyleImportEvent_name_set(cptr, value);
+        HPS_pinvoke.HPS_Stream_NamedStyleImportEvent_name_set(cptr, value);
       } 
       get
       {
         IntPtr ptr;
-        RALTERIX_pinvoke.RALTERIX_Stream_NamedStyleImportEvent_name_get(cptr, out ptr);
+        HPS_pinvoke.HPS_Stream_NamedStyleImportEvent_name_get(cptr, out ptr);
         InternalString ret_iterator = new InternalString(ptr, true);
         string ret = ret_iterator.ToString();
         ret_iterator.Dispose();
-        if (RALTERIX_pinvoke.RALTERIXPendingException.Pending) throw RALTERIX_pinvoke.RALTERIXPendingException.Get();
+        if (HPS_pinvoke.HPSPendingException.Pending) throw HPS_pinvoke.HPSPendingException.Get();
         return ret;
       }
     }
@@ -258,33 +258,33 @@ public partial class Stream : IDisposable
     {
       set
       {
-        RALTERIX_pinvoke.RALTERIX_Stream_NamedStyleImportEvent_condition_set(cptr, RALTERIX.Object.getCPtr(value, false));
+        HPS_pinvoke.HPS_Stream_NamedStyleImportEvent_condition_set(cptr, HPS.Object.getCPtr(value, false));
       } 
       get
       {
-        global::System.IntPtr cPtr = RALTERIX_pinvoke.RALTERIX_Stream_NamedStyleImportEvent_condition_get(cptr);
+        global::System.IntPtr cPtr = HPS_pinvoke.HPS_Stream_NamedStyleImportEvent_condition_get(cptr);
         ConditionalExpression ret = new ConditionalExpression(cPtr, false);
         return ret;
       }
     }
 
-    public RALTERIX.AttributeLock.Type[] filter_types
+    public HPS.AttributeLock.Type[] filter_types
     {
       set
       {
         unsafe
         {
-          fixed ( RALTERIX.AttributeLock.Type* pinnedArray = value ) {
-            RALTERIX_pinvoke.RALTERIX_Stream_NamedStyleImportEvent_filter_types_set(cptr, (ulong)value.Length, (IntPtr)pinnedArray);
+          fixed ( HPS.AttributeLock.Type* pinnedArray = value ) {
+            HPS_pinvoke.HPS_Stream_NamedStyleImportEvent_filter_types_set(cptr, (ulong)value.Length, (IntPtr)pinnedArray);
           }
         }
       } 
       get
       {
         IntPtr array_ptr;
-        RALTERIX_pinvoke.RALTERIX_Stream_NamedStyleImportEvent_filter_types_get(cptr, out array_ptr);
-        if (RALTERIX_pinvoke.RALTERIXPendingException.Pending) throw RALTERIX_pinvoke.RALTERIXPendingException.Get();
-        RALTERIX.AttributeLock.Type[] ret;
+        HPS_pinvoke.HPS_Stream_NamedStyleImportEvent_filter_types_get(cptr, out array_ptr);
+        if (HPS_pinvoke.HPSPendingException.Pending) throw HPS_pinvoke.HPSPendingException.Get();
+        HPS.AttributeLock.Type[] ret;
         AttributeLockTypeArray ret_iterator = new AttributeLockTypeArray(array_ptr, true);
         ret_iterator.ShowArray(out ret);
         ret_iterator.Dispose();
@@ -298,7 +298,7 @@ public partial class Stream : IDisposable
 
     protected internal override void deleteCptr()
      {
-        RALTERIX_pinvoke.RALTERIX_Stream_NamedStyleImportEvent_delete(cptr);
+        HPS_pinvoke.HPS_Stream_NamedStyleImportEvent_delete(cptr);
      }
 
     ~NamedStyleImportEvent()
@@ -325,30 +325,30 @@ public partial class Stream : IDisposable
     }
     public NamedStyleImportEvent() : this(global::System.IntPtr.Zero, false)
     {
-      IntPtr ptr = RALTERIX_pinvoke.RALTERIX_Stream_NamedStyleImportEvent_NamedStyleImportEvent();
+      IntPtr ptr = HPS_pinvoke.HPS_Stream_NamedStyleImportEvent_NamedStyleImportEvent();
       rebind(ptr, true);
-      if (RALTERIX_pinvoke.RALTERIXPendingException.Pending) throw RALTERIX_pinvoke.RALTERIXPendingException.Get();
+      if (HPS_pinvoke.HPSPendingException.Pending) throw HPS_pinvoke.HPSPendingException.Get();
     }
 
     public IntPtr GetClassID()
     {
-      IntPtr ret = RALTERIX_pinvoke.RALTERIX_Stream_NamedStyleImportEvent_GetClassID();
+      IntPtr ret = HPS_pinvoke.HPS_Stream_NamedStyleImportEvent_GetClassID();
       return ret;
     }
 
   }
 
-  public class NURBSCurveImportEvent : RALTERIX.Stream.ImportEvent
+  public class NURBSCurveImportEvent : HPS.Stream.ImportEvent
   {
     public SegmentKey segment_key
     {
       set
       {
-        RALTERIX_pinvoke.RALTERIX_Stream_NURBSCurveImportEvent_segment_key_set(cptr, RALTERIX.Object.getCPtr(value, false));
+        HPS_pinvoke.HPS_Stream_NURBSCurveImportEvent_segment_key_set(cptr, HPS.Object.getCPtr(value, false));
       } 
       get
       {
-        global::System.IntPtr cPtr = RALTERIX_pinvoke.RALTERIX_Stream_NURBSCurveImportEvent_segment_key_get(cptr);
+        global::System.IntPtr cPtr = HPS_pinvoke.HPS_Stream_NURBSCurveImportEvent_segment_key_get(cptr);
         SegmentKey ret = new SegmentKey(cPtr, false);
         return ret;
       }
@@ -358,11 +358,11 @@ public partial class Stream : IDisposable
     {
       set
       {
-        RALTERIX_pinvoke.RALTERIX_Stream_NURBSCurveImportEvent_nurbs_curve_kit_set(cptr, RALTERIX.Object.getCPtr(value, false));
+        HPS_pinvoke.HPS_Stream_NURBSCurveImportEvent_nurbs_curve_kit_set(cptr, HPS.Object.getCPtr(value, false));
       } 
       get
       {
-        global::System.IntPtr cPtr = RALTERIX_pinvoke.RALTERIX_Stream_NURBSCurveImportEvent_nurbs_curve_kit_get(cptr);
+        global::System.IntPtr cPtr = HPS_pinvoke.HPS_Stream_NURBSCurveImportEvent_nurbs_curve_kit_get(cptr);
         NURBSCurveKit ret = new NURBSCurveKit(cPtr, false);
         return ret;
       }
@@ -374,7 +374,7 @@ public partial class Stream : IDisposable
 
     protected internal override void deleteCptr()
      {
-        RALTERIX_pinvoke.RALTERIX_Stream_NURBSCurveImportEvent_delete(cptr);
+        HPS_pinvoke.HPS_Stream_NURBSCurveImportEvent_delete(cptr);
      }
 
     ~NURBSCurveImportEvent()
@@ -401,37 +401,37 @@ public partial class Stream : IDisposable
     }
     public NURBSCurveImportEvent() : this(global::System.IntPtr.Zero, false)
     {
-      IntPtr ptr = RALTERIX_pinvoke.RALTERIX_Stream_NURBSCurveImportEvent_NURBSCurveImportEvent_0();
+      IntPtr ptr = HPS_pinvoke.HPS_Stream_NURBSCurveImportEvent_NURBSCurveImportEvent_0();
       rebind(ptr, true);
-      if (RALTERIX_pinvoke.RALTERIXPendingException.Pending) throw RALTERIX_pinvoke.RALTERIXPendingException.Get();
+      if (HPS_pinvoke.HPSPendingException.Pending) throw HPS_pinvoke.HPSPendingException.Get();
     }
 
     public NURBSCurveImportEvent(SegmentKey in_segment_key, NURBSCurveKit in_nurbs_curve_kit) : this(global::System.IntPtr.Zero, false)
     {
-      IntPtr ptr = RALTERIX_pinvoke.RALTERIX_Stream_NURBSCurveImportEvent_NURBSCurveImportEvent_1(RALTERIX.Object.getCPtr(in_segment_key, false), RALTERIX.Object.getCPtr(in_nurbs_curve_kit, false));
+      IntPtr ptr = HPS_pinvoke.HPS_Stream_NURBSCurveImportEvent_NURBSCurveImportEvent_1(HPS.Object.getCPtr(in_segment_key, false), HPS.Object.getCPtr(in_nurbs_curve_kit, false));
       rebind(ptr, true);
-      if (RALTERIX_pinvoke.RALTERIXPendingException.Pending) throw RALTERIX_pinvoke.RALTERIXPendingException.Get();
+      if (HPS_pinvoke.HPSPendingException.Pending) throw HPS_pinvoke.HPSPendingException.Get();
     }
 
     public IntPtr GetClassID()
     {
-      IntPtr ret = RALTERIX_pinvoke.RALTERIX_Stream_NURBSCurveImportEvent_GetClassID();
+      IntPtr ret = HPS_pinvoke.HPS_Stream_NURBSCurveImportEvent_GetClassID();
       return ret;
     }
 
   }
 
-  public class NURBSSurfaceImportEvent : RALTERIX.Stream.ImportEvent
+  public class NURBSSurfaceImportEvent : HPS.Stream.ImportEvent
   {
     public SegmentKey segment_key
     {
       set
       {
-        RALTERIX_pinvoke.RALTERIX_Stream_NURBSSurfaceImportEvent_segment_key_set(cptr, RALTERIX.Object.getCPtr(value, false));
+        HPS_pinvoke.HPS_Stream_NURBSSurfaceImportEvent_segment_key_set(cptr, HPS.Object.getCPtr(value, false));
       } 
       get
       {
-        global::System.IntPtr cPtr = RALTERIX_pinvoke.RALTERIX_Stream_NURBSSurfaceImportEvent_segment_key_get(cptr);
+        global::System.IntPtr cPtr = HPS_pinvoke.HPS_Stream_NURBSSurfaceImportEvent_segment_key_get(cptr);
         SegmentKey ret = new SegmentKey(cPtr, false);
         return ret;
       }
@@ -441,11 +441,11 @@ public partial class Stream : IDisposable
     {
       set
       {
-        RALTERIX_pinvoke.RALTERIX_Stream_NURBSSurfaceImportEvent_nurbs_surface_kit_set(cptr, RALTERIX.Object.getCPtr(value, false));
+        HPS_pinvoke.HPS_Stream_NURBSSurfaceImportEvent_nurbs_surface_kit_set(cptr, HPS.Object.getCPtr(value, false));
       } 
       get
       {
-        global::System.IntPtr cPtr = RALTERIX_pinvoke.RALTERIX_Stream_NURBSSurfaceImportEvent_nurbs_surface_kit_get(cptr);
+        global::System.IntPtr cPtr = HPS_pinvoke.HPS_Stream_NURBSSurfaceImportEvent_nurbs_surface_kit_get(cptr);
         NURBSSurfaceKit ret = new NURBSSurfaceKit(cPtr, false);
         return ret;
       }
@@ -457,7 +457,7 @@ public partial class Stream : IDisposable
 
     protected internal override void deleteCptr()
      {
-        RALTERIX_pinvoke.RALTERIX_Stream_NURBSSurfaceImportEvent_delete(cptr);
+        HPS_pinvoke.HPS_Stream_NURBSSurfaceImportEvent_delete(cptr);
      }
 
     ~NURBSSurfaceImportEvent()
@@ -484,37 +484,37 @@ public partial class Stream : IDisposable
     }
     public NURBSSurfaceImportEvent() : this(global::System.IntPtr.Zero, false)
     {
-      IntPtr ptr = RALTERIX_pinvoke.RALTERIX_Stream_NURBSSurfaceImportEvent_NURBSSurfaceImportEvent_0();
+      IntPtr ptr = HPS_pinvoke.HPS_Stream_NURBSSurfaceImportEvent_NURBSSurfaceImportEvent_0();
       rebind(ptr, true);
-      if (RALTERIX_pinvoke.RALTERIXPendingException.Pending) throw RALTERIX_pinvoke.RALTERIXPendingException.Get();
+      if (HPS_pinvoke.HPSPendingException.Pending) throw HPS_pinvoke.HPSPendingException.Get();
     }
 
     public NURBSSurfaceImportEvent(SegmentKey in_segment_key, NURBSSurfaceKit in_nurbs_surface_kit) : this(global::System.IntPtr.Zero, false)
     {
-      IntPtr ptr = RALTERIX_pinvoke.RALTERIX_Stream_NURBSSurfaceImportEvent_NURBSSurfaceImportEvent_1(RALTERIX.Object.getCPtr(in_segment_key, false), RALTERIX.Object.getCPtr(in_nurbs_surface_kit, false));
+      IntPtr ptr = HPS_pinvoke.HPS_Stream_NURBSSurfaceImportEvent_NURBSSurfaceImportEvent_1(HPS.Object.getCPtr(in_segment_key, false), HPS.Object.getCPtr(in_nurbs_surface_kit, false));
       rebind(ptr, true);
-      if (RALTERIX_pinvoke.RALTERIXPendingException.Pending) throw RALTERIX_pinvoke.RALTERIXPendingException.Get();
+      if (HPS_pinvoke.HPSPendingException.Pending) throw HPS_pinvoke.HPSPendingException.Get();
     }
 
     public IntPtr GetClassID()
     {
-      IntPtr ret = RALTERIX_pinvoke.RALTERIX_Stream_NURBSSurfaceImportEvent_GetClassID();
+      IntPtr ret = HPS_pinvoke.HPS_Stream_NURBSSurfaceImportEvent_GetClassID();
       return ret;
     }
 
   }
 
-  public class NURBSSurfaceAttributeImportEvent : RALTERIX.Stream.ImportEvent
+  public class NURBSSurfaceAttributeImportEvent : HPS.Stream.ImportEvent
   {
     public SegmentKey segment_key
     {
       set
       {
-        RALTERIX_pinvoke.RALTERIX_Stream_NURBSSurfaceAttributeImportEvent_segment_key_set(cptr, RALTERIX.Object.getCPtr(value, false));
+        HPS_pinvoke.HPS_Stream_NURBSSurfaceAttributeImportEvent_segment_key_set(cptr, HPS.Object.getCPtr(value, false));
       } 
       get
       {
-        global::System.IntPtr cPtr = RALTERIX_pinvoke.RALTERIX_Stream_NURBSSurfaceAttributeImportEvent_segment_key_get(cptr);
+        global::System.IntPtr cPtr = HPS_pinvoke.HPS_Stream_NURBSSurfaceAttributeImportEvent_segment_key_get(cptr);
         SegmentKey ret = new SegmentKey(cPtr, false);
         return ret;
       }
@@ -524,11 +524,11 @@ public partial class Stream : IDisposable
     {
       set
       {
-        RALTERIX_pinvoke.RALTERIX_Stream_NURBSSurfaceAttributeImportEvent_nurbs_surface_attribute_kit_set(cptr, RALTERIX.Object.getCPtr(value, false));
+        HPS_pinvoke.HPS_Stream_NURBSSurfaceAttributeImportEvent_nurbs_surface_attribute_kit_set(cptr, HPS.Object.getCPtr(value, false));
       } 
       get
       {
-        global::System.IntPtr cPtr = RALTERIX_pinvoke.RALTERIX_Stream_NURBSSurfaceAttributeImportEvent_nurbs_surface_attribute_kit_get(cptr);
+        global::System.IntPtr cPtr = HPS_pinvoke.HPS_Stream_NURBSSurfaceAttributeImportEvent_nurbs_surface_attribute_kit_get(cptr);
         NURBSSurfaceAttributeKit ret = new NURBSSurfaceAttributeKit(cPtr, false);
         return ret;
       }
@@ -540,7 +540,7 @@ public partial class Stream : IDisposable
 
     protected internal override void deleteCptr()
      {
-        RALTERIX_pinvoke.RALTERIX_Stream_NURBSSurfaceAttributeImportEvent_delete(cptr);
+        HPS_pinvoke.HPS_Stream_NURBSSurfaceAttributeImportEvent_delete(cptr);
      }
 
     ~NURBSSurfaceAttributeImportEvent()
@@ -567,37 +567,37 @@ public partial class Stream : IDisposable
     }
     public NURBSSurfaceAttributeImportEvent() : this(global::System.IntPtr.Zero, false)
     {
-      IntPtr ptr = RALTERIX_pinvoke.RALTERIX_Stream_NURBSSurfaceAttributeImportEvent_NURBSSurfaceAttributeImportEvent_0();
+      IntPtr ptr = HPS_pinvoke.HPS_Stream_NURBSSurfaceAttributeImportEvent_NURBSSurfaceAttributeImportEvent_0();
       rebind(ptr, true);
-      if (RALTERIX_pinvoke.RALTERIXPendingException.Pending) throw RALTERIX_pinvoke.RALTERIXPendingException.Get();
+      if (HPS_pinvoke.HPSPendingException.Pending) throw HPS_pinvoke.HPSPendingException.Get();
     }
 
     public NURBSSurfaceAttributeImportEvent(SegmentKey in_segment_key, NURBSSurfaceAttributeKit in_nurbs_surface_attribute_kit) : this(global::System.IntPtr.Zero, false)
     {
-      IntPtr ptr = RALTERIX_pinvoke.RALTERIX_Stream_NURBSSurfaceAttributeImportEvent_NURBSSurfaceAttributeImportEvent_1(RALTERIX.Object.getCPtr(in_segment_key, false), RALTERIX.Object.getCPtr(in_nurbs_surface_attribute_kit, false));
+      IntPtr ptr = HPS_pinvoke.HPS_Stream_NURBSSurfaceAttributeImportEvent_NURBSSurfaceAttributeImportEvent_1(HPS.Object.getCPtr(in_segment_key, false), HPS.Object.getCPtr(in_nurbs_surface_attribute_kit, false));
       rebind(ptr, true);
-      if (RALTERIX_pinvoke.RALTERIXPendingException.Pending) throw RALTERIX_pinvoke.RALTERIXPendingException.Get();
+      if (HPS_pinvoke.HPSPendingException.Pending) throw HPS_pinvoke.HPSPendingException.Get();
     }
 
     public IntPtr GetClassID()
     {
-      IntPtr ret = RALTERIX_pinvoke.RALTERIX_Stream_NURBSSurfaceAttributeImportEvent_GetClassID();
+      IntPtr ret = HPS_pinvoke.HPS_Stream_NURBSSurfaceAttributeImportEvent_GetClassID();
       return ret;
     }
 
   }
 
-  public class PerformanceImportEvent : RALTERIX.Stream.ImportEvent
+  public class PerformanceImportEvent : HPS.Stream.ImportEvent
   {
     public SegmentKey segment_key
     {
       set
       {
-        RALTERIX_pinvoke.RALTERIX_Stream_PerformanceImportEvent_segment_key_set(cptr, RALTERIX.Object.getCPtr(value, false));
+        HPS_pinvoke.HPS_Stream_PerformanceImportEvent_segment_key_set(cptr, HPS.Object.getCPtr(value, false));
       } 
       get
       {
-        global::System.IntPtr cPtr = RALTERIX_pinvoke.RALTERIX_Stream_PerformanceImportEvent_segment_key_get(cptr);
+        global::System.IntPtr cPtr = HPS_pinvoke.HPS_Stream_PerformanceImportEvent_segment_key_get(cptr);
         SegmentKey ret = new SegmentKey(cPtr, false);
         return ret;
       }
@@ -607,11 +607,11 @@ public partial class Stream : IDisposable
     {
       set
       {
-        RALTERIX_pinvoke.RALTERIX_Stream_PerformanceImportEvent_performance_kit_set(cptr, RALTERIX.Object.getCPtr(value, false));
+        HPS_pinvoke.HPS_Stream_PerformanceImportEvent_performance_kit_set(cptr, HPS.Object.getCPtr(value, false));
       } 
       get
       {
-        global::System.IntPtr cPtr = RALTERIX_pinvoke.RALTERIX_Stream_PerformanceImportEvent_performance_kit_get(cptr);
+        global::System.IntPtr cPtr = HPS_pinvoke.HPS_Stream_PerformanceImportEvent_performance_kit_get(cptr);
         PerformanceKit ret = new PerformanceKit(cPtr, false);
         return ret;
       }
@@ -623,7 +623,7 @@ public partial class Stream : IDisposable
 
     protected internal override void deleteCptr()
      {
-        RALTERIX_pinvoke.RALTERIX_Stream_PerformanceImportEvent_delete(cptr);
+        HPS_pinvoke.HPS_Stream_PerformanceImportEvent_delete(cptr);
      }
 
     ~PerformanceImportEvent()
@@ -650,37 +650,37 @@ public partial class Stream : IDisposable
     }
     public PerformanceImportEvent() : this(global::System.IntPtr.Zero, false)
     {
-      IntPtr ptr = RALTERIX_pinvoke.RALTERIX_Stream_PerformanceImportEvent_PerformanceImportEvent_0();
+      IntPtr ptr = HPS_pinvoke.HPS_Stream_PerformanceImportEvent_PerformanceImportEvent_0();
       rebind(ptr, true);
-      if (RALTERIX_pinvoke.RALTERIXPendingException.Pending) throw RALTERIX_pinvoke.RALTERIXPendingException.Get();
+      if (HPS_pinvoke.HPSPendingException.Pending) throw HPS_pinvoke.HPSPendingException.Get();
     }
 
     public PerformanceImportEvent(SegmentKey in_segment_key, PerformanceKit in_performance_kit) : this(global::System.IntPtr.Zero, false)
     {
-      IntPtr ptr = RALTERIX_pinvoke.RALTERIX_Stream_PerformanceImportEvent_PerformanceImportEvent_1(RALTERIX.Object.getCPtr(in_segment_key, false), RALTERIX.Object.getCPtr(in_performance_kit, false));
+      IntPtr ptr = HPS_pinvoke.HPS_Stream_PerformanceImportEvent_PerformanceImportEvent_1(HPS.Object.getCPtr(in_segment_key, false), HPS.Object.getCPtr(in_performance_kit, false));
       rebind(ptr, true);
-      if (RALTERIX_pinvoke.RALTERIXPendingException.Pending) throw RALTERIX_pinvoke.RALTERIXPendingException.Get();
+      if (HPS_pinvoke.HPSPendingException.Pending) throw HPS_pinvoke.HPSPendingException.Get();
     }
 
     public IntPtr GetClassID()
     {
-      IntPtr ret = RALTERIX_pinvoke.RALTERIX_Stream_PerformanceImportEvent_GetClassID();
+      IntPtr ret = HPS_pinvoke.HPS_Stream_PerformanceImportEvent_GetClassID();
       return ret;
     }
 
   }
 
-  public class PolygonImportEvent : RALTERIX.Stream.ImportEvent
+  public class PolygonImportEvent : HPS.Stream.ImportEvent
   {
     public SegmentKey segment_key
     {
       set
       {
-        RALTERIX_pinvoke.RALTERIX_Stream_PolygonImportEvent_segment_key_set(cptr, RALTERIX.Object.getCPtr(value, false));
+        HPS_pinvoke.HPS_Stream_PolygonImportEvent_segment_key_set(cptr, HPS.Object.getCPtr(value, false));
       } 
       get
       {
-        global::System.IntPtr cPtr = RALTERIX_pinvoke.RALTERIX_Stream_PolygonImportEvent_segment_key_get(cptr);
+        global::System.IntPtr cPtr = HPS_pinvoke.HPS_Stream_PolygonImportEvent_segment_key_get(cptr);
         SegmentKey ret = new SegmentKey(cPtr, false);
         return ret;
       }
@@ -690,11 +690,11 @@ public partial class Stream : IDisposable
     {
       set
       {
-        RALTERIX_pinvoke.RALTERIX_Stream_PolygonImportEvent_polygon_kit_set(cptr, RALTERIX.Object.getCPtr(value, false));
+        HPS_pinvoke.HPS_Stream_PolygonImportEvent_polygon_kit_set(cptr, HPS.Object.getCPtr(value, false));
       } 
       get
       {
-        global::System.IntPtr cPtr = RALTERIX_pinvoke.RALTERIX_Stream_PolygonImportEvent_polygon_kit_get(cptr);
+        global::System.IntPtr cPtr = HPS_pinvoke.HPS_Stream_PolygonImportEvent_polygon_kit_get(cptr);
         PolygonKit ret = new PolygonKit(cPtr, false);
         return ret;
       }
@@ -706,7 +706,7 @@ public partial class Stream : IDisposable
 
     protected internal override void deleteCptr()
      {
-        RALTERIX_pinvoke.RALTERIX_Stream_PolygonImportEvent_delete(cptr);
+        HPS_pinvoke.HPS_Stream_PolygonImportEvent_delete(cptr);
      }
 
     ~PolygonImportEvent()
@@ -733,37 +733,37 @@ public partial class Stream : IDisposable
     }
     public PolygonImportEvent() : this(global::System.IntPtr.Zero, false)
     {
-      IntPtr ptr = RALTERIX_pinvoke.RALTERIX_Stream_PolygonImportEvent_PolygonImportEvent_0();
+      IntPtr ptr = HPS_pinvoke.HPS_Stream_PolygonImportEvent_PolygonImportEvent_0();
       rebind(ptr, true);
-      if (RALTERIX_pinvoke.RALTERIXPendingException.Pending) throw RALTERIX_pinvoke.RALTERIXPendingException.Get();
+      if (HPS_pinvoke.HPSPendingException.Pending) throw HPS_pinvoke.HPSPendingException.Get();
     }
 
     public PolygonImportEvent(SegmentKey in_segment_key, PolygonKit in_polygon_kit) : this(global::System.IntPtr.Zero, false)
     {
-      IntPtr ptr = RALTERIX_pinvoke.RALTERIX_Stream_PolygonImportEvent_PolygonImportEvent_1(RALTERIX.Object.getCPtr(in_segment_key, false), RALTERIX.Object.getCPtr(in_polygon_kit, false));
+      IntPtr ptr = HPS_pinvoke.HPS_Stream_PolygonImportEvent_PolygonImportEvent_1(HPS.Object.getCPtr(in_segment_key, false), HPS.Object.getCPtr(in_polygon_kit, false));
       rebind(ptr, true);
-      if (RALTERIX_pinvoke.RALTERIXPendingException.Pending) throw RALTERIX_pinvoke.RALTERIXPendingException.Get();
+      if (HPS_pinvoke.HPSPendingException.Pending) throw HPS_pinvoke.HPSPendingException.Get();
     }
 
     public IntPtr GetClassID()
     {
-      IntPtr ret = RALTERIX_pinvoke.RALTERIX_Stream_PolygonImportEvent_GetClassID();
+      IntPtr ret = HPS_pinvoke.HPS_Stream_PolygonImportEvent_GetClassID();
       return ret;
     }
 
   }
 
-  public class PriorityImportEvent : RALTERIX.Stream.ImportEvent
+  public class PriorityImportEvent : HPS.Stream.ImportEvent
   {
     public Key key
     {
       set
       {
-        RALTERIX_pinvoke.RALTERIX_Stream_PriorityImportEvent_key_set(cptr, RALTERIX.Object.getCPtr(value, false));
+        HPS_pinvoke.HPS_Stream_PriorityImportEvent_key_set(cptr, HPS.Object.getCPtr(value, false));
       } 
       get
       {
-        global::System.IntPtr cPtr = RALTERIX_pinvoke.RALTERIX_Stream_PriorityImportEvent_key_get(cptr);
+        global::System.IntPtr cPtr = HPS_pinvoke.HPS_Stream_PriorityImportEvent_key_get(cptr);
         Key ret = new Key(cPtr, false);
         return ret;
       }
@@ -773,11 +773,11 @@ public partial class Stream : IDisposable
     {
       set
       {
-        RALTERIX_pinvoke.RALTERIX_Stream_PriorityImportEvent_priority_set(cptr, value);
+        HPS_pinvoke.HPS_Stream_PriorityImportEvent_priority_set(cptr, value);
       } 
       get
       {
-        int ret = RALTERIX_pinvoke.RALTERIX_Stream_PriorityImportEvent_priority_get(cptr);
+        int ret = HPS_pinvoke.HPS_Stream_PriorityImportEvent_priority_get(cptr);
         return ret;
       }
     }
@@ -788,7 +788,7 @@ public partial class Stream : IDisposable
 
     protected internal override void deleteCptr()
      {
-        RALTERIX_pinvoke.RALTERIX_Stream_PriorityImportEvent_delete(cptr);
+        HPS_pinvoke.HPS_Stream_PriorityImportEvent_delete(cptr);
      }
 
     ~PriorityImportEvent()
@@ -815,37 +815,37 @@ public partial class Stream : IDisposable
     }
     public PriorityImportEvent() : this(global::System.IntPtr.Zero, false)
     {
-      IntPtr ptr = RALTERIX_pinvoke.RALTERIX_Stream_PriorityImportEvent_PriorityImportEvent_0();
+      IntPtr ptr = HPS_pinvoke.HPS_Stream_PriorityImportEvent_PriorityImportEvent_0();
       rebind(ptr, true);
-      if (RALTERIX_pinvoke.RALTERIXPendingException.Pending) throw RALTERIX_pinvoke.RALTERIXPendingException.Get();
+      if (HPS_pinvoke.HPSPendingException.Pending) throw HPS_pinvoke.HPSPendingException.Get();
     }
 
     public PriorityImportEvent(Key in_key, int in_priority) : this(global::System.IntPtr.Zero, false)
     {
-      IntPtr ptr = RALTERIX_pinvoke.RALTERIX_Stream_PriorityImportEvent_PriorityImportEvent_1(RALTERIX.Object.getCPtr(in_key, false), in_priority);
+      IntPtr ptr = HPS_pinvoke.HPS_Stream_PriorityImportEvent_PriorityImportEvent_1(HPS.Object.getCPtr(in_key, false), in_priority);
       rebind(ptr, true);
-      if (RALTERIX_pinvoke.RALTERIXPendingException.Pending) throw RALTERIX_pinvoke.RALTERIXPendingException.Get();
+      if (HPS_pinvoke.HPSPendingException.Pending) throw HPS_pinvoke.HPSPendingException.Get();
     }
 
     public IntPtr GetClassID()
     {
-      IntPtr ret = RALTERIX_pinvoke.RALTERIX_Stream_PriorityImportEvent_GetClassID();
+      IntPtr ret = HPS_pinvoke.HPS_Stream_PriorityImportEvent_GetClassID();
       return ret;
     }
 
   }
 
-  public class ReferenceGeometryImportEvent : RALTERIX.Stream.ImportEvent
+  public class ReferenceGeometryImportEvent : HPS.Stream.ImportEvent
   {
     public SegmentKey segment_key
     {
       set
       {
-        RALTERIX_pinvoke.RALTERIX_Stream_ReferenceGeometryImportEvent_segment_key_set(cptr, RALTERIX.Object.getCPtr(value, false));
+        HPS_pinvoke.HPS_Stream_ReferenceGeometryImportEvent_segment_key_set(cptr, HPS.Object.getCPtr(value, false));
       } 
       get
       {
-        global::System.IntPtr cPtr = RALTERIX_pinvoke.RALTERIX_Stream_ReferenceGeometryImportEvent_segment_key_get(cptr);
+        global::System.IntPtr cPtr = HPS_pinvoke.HPS_Stream_ReferenceGeometryImportEvent_segment_key_get(cptr);
         SegmentKey ret = new SegmentKey(cPtr, false);
         return ret;
       }
@@ -855,11 +855,11 @@ public partial class Stream : IDisposable
     {
       set
       {
-        RALTERIX_pinvoke.RALTERIX_Stream_ReferenceGeometryImportEvent_reference_geometry_key_set(cptr, RALTERIX.Object.getCPtr(value, false));
+        HPS_pinvoke.HPS_Stream_ReferenceGeometryImportEvent_reference_geometry_key_set(cptr, HPS.Object.getCPtr(value, false));
       } 
       get
       {
-        global::System.IntPtr cPtr = RALTERIX_pinvoke.RALTERIX_Stream_ReferenceGeometryImportEvent_reference_geometry_key_get(cptr);
+        global::System.IntPtr cPtr = HPS_pinvoke.HPS_Stream_ReferenceGeometryImportEvent_reference_geometry_key_get(cptr);
         Key ret = new Key(cPtr, false);
         return ret;
       }
@@ -869,11 +869,11 @@ public partial class Stream : IDisposable
     {
       set
       {
-        RALTERIX_pinvoke.RALTERIX_Stream_ReferenceGeometryImportEvent_condition_set(cptr, RALTERIX.Object.getCPtr(value, false));
+        HPS_pinvoke.HPS_Stream_ReferenceGeometryImportEvent_condition_set(cptr, HPS.Object.getCPtr(value, false));
       } 
       get
       {
-        global::System.IntPtr cPtr = RALTERIX_pinvoke.RALTERIX_Stream_ReferenceGeometryImportEvent_condition_get(cptr);
+        global::System.IntPtr cPtr = HPS_pinvoke.HPS_Stream_ReferenceGeometryImportEvent_condition_get(cptr);
         ConditionalExpression ret = new ConditionalExpression(cPtr, false);
         return ret;
       }
@@ -885,7 +885,7 @@ public partial class Stream : IDisposable
 
     protected internal override void deleteCptr()
      {
-        RALTERIX_pinvoke.RALTERIX_Stream_ReferenceGeometryImportEvent_delete(cptr);
+        HPS_pinvoke.HPS_Stream_ReferenceGeometryImportEvent_delete(cptr);
      }
 
     ~ReferenceGeometryImportEvent()
@@ -912,37 +912,37 @@ public partial class Stream : IDisposable
     }
     public ReferenceGeometryImportEvent() : this(global::System.IntPtr.Zero, false)
     {
-      IntPtr ptr = RALTERIX_pinvoke.RALTERIX_Stream_ReferenceGeometryImportEvent_ReferenceGeometryImportEvent_0();
+      IntPtr ptr = HPS_pinvoke.HPS_Stream_ReferenceGeometryImportEvent_ReferenceGeometryImportEvent_0();
       rebind(ptr, true);
-      if (RALTERIX_pinvoke.RALTERIXPendingException.Pending) throw RALTERIX_pinvoke.RALTERIXPendingException.Get();
+      if (HPS_pinvoke.HPSPendingException.Pending) throw HPS_pinvoke.HPSPendingException.Get();
     }
 
     public ReferenceGeometryImportEvent(SegmentKey in_segment_key, Key in_reference_geometry_key, ConditionalExpression in_conditional) : this(global::System.IntPtr.Zero, false)
     {
-      IntPtr ptr = RALTERIX_pinvoke.RALTERIX_Stream_ReferenceGeometryImportEvent_ReferenceGeometryImportEvent_1(RALTERIX.Object.getCPtr(in_segment_key, false), RALTERIX.Object.getCPtr(in_reference_geometry_key, false), RALTERIX.Object.getCPtr(in_conditional, false));
+      IntPtr ptr = HPS_pinvoke.HPS_Stream_ReferenceGeometryImportEvent_ReferenceGeometryImportEvent_1(HPS.Object.getCPtr(in_segment_key, false), HPS.Object.getCPtr(in_reference_geometry_key, false), HPS.Object.getCPtr(in_conditional, false));
       rebind(ptr, true);
-      if (RALTERIX_pinvoke.RALTERIXPendingException.Pending) throw RALTERIX_pinvoke.RALTERIXPendingException.Get();
+      if (HPS_pinvoke.HPSPendingException.Pending) throw HPS_pinvoke.HPSPendingException.Get();
     }
 
     public IntPtr GetClassID()
     {
-      IntPtr ret = RALTERIX_pinvoke.RALTERIX_Stream_ReferenceGeometryImportEvent_GetClassID();
+      IntPtr ret = HPS_pinvoke.HPS_Stream_ReferenceGeometryImportEvent_GetClassID();
       return ret;
     }
 
   }
 
-  public class SegmentImportEvent : RALTERIX.Stream.ImportEvent
+  public class SegmentImportEvent : HPS.Stream.ImportEvent
   {
     public SegmentKey segment_key
     {
       set
       {
-        RALTERIX_pinvoke.RALTERIX_Stream_SegmentImportEvent_segment_key_set(cptr, RALTERIX.Object.getCPtr(value, false));
+        HPS_pinvoke.HPS_Stream_SegmentImportEvent_segment_key_set(cptr, HPS.Object.getCPtr(value, false));
       } 
       get
       {
-        global::System.IntPtr cPtr = RALTERIX_pinvoke.RALTERIX_Stream_SegmentImportEvent_segment_key_get(cptr);
+        global::System.IntPtr cPtr = HPS_pinvoke.HPS_Stream_SegmentImportEvent_segment_key_get(cptr);
         SegmentKey ret = new SegmentKey(cPtr, false);
         return ret;
       }
@@ -952,16 +952,16 @@ public partial class Stream : IDisposable
     {
       set
       {
-        RALTERIX_pinvoke.RALTERIX_Stream_SegmentImportEvent_name_set(cptr, value);
+        HPS_pinvoke.HPS_Stream_SegmentImportEvent_name_set(cptr, value);
       } 
       get
       {
         IntPtr ptr;
-        RALTERIX_pinvoke.RALTERIX_Stream_SegmentImportEvent_name_get(cptr, out ptr);
+        HPS_pinvoke.HPS_Stream_SegmentImportEvent_name_get(cptr, out ptr);
         InternalString ret_iterator = new InternalString(ptr, true);
         string ret = ret_iterator.ToString();
         ret_iterator.Dispose();
-        if (RALTERIX_pinvoke.RALTERIXPendingException.Pending) throw RALTERIX_pinvoke.RALTERIXPendingException.Get();
+        if (HPS_pinvoke.HPSPendingException.Pending) throw HPS_pinvoke.HPSPendingException.Get();
         return ret;
       }
     }
@@ -972,7 +972,7 @@ public partial class Stream : IDisposable
 
     protected internal override void deleteCptr()
      {
-        RALTERIX_pinvoke.RALTERIX_Stream_SegmentImportEvent_delete(cptr);
+        HPS_pinvoke.HPS_Stream_SegmentImportEvent_delete(cptr);
      }
 
     ~SegmentImportEvent()
@@ -999,37 +999,37 @@ public partial class Stream : IDisposable
     }
     public SegmentImportEvent() : this(global::System.IntPtr.Zero, false)
     {
-      IntPtr ptr = RALTERIX_pinvoke.RALTERIX_Stream_SegmentImportEvent_SegmentImportEvent_0();
+      IntPtr ptr = HPS_pinvoke.HPS_Stream_SegmentImportEvent_SegmentImportEvent_0();
       rebind(ptr, true);
-      if (RALTERIX_pinvoke.RALTERIXPendingException.Pending) throw RALTERIX_pinvoke.RALTERIXPendingException.Get();
+      if (HPS_pinvoke.HPSPendingException.Pending) throw HPS_pinvoke.HPSPendingException.Get();
     }
 
     public SegmentImportEvent(SegmentKey in_segment_key, string in_name) : this(global::System.IntPtr.Zero, false)
     {
-      IntPtr ptr = RALTERIX_pinvoke.RALTERIX_Stream_SegmentImportEvent_SegmentImportEvent_1(RALTERIX.Object.getCPtr(in_segment_key, false), in_name);
+      IntPtr ptr = HPS_pinvoke.HPS_Stream_SegmentImportEvent_SegmentImportEvent_1(HPS.Object.getCPtr(in_segment_key, false), in_name);
       rebind(ptr, true);
-      if (RALTERIX_pinvoke.RALTERIXPendingException.Pending) throw RALTERIX_pinvoke.RALTERIXPendingException.Get();
+      if (HPS_pinvoke.HPSPendingException.Pending) throw HPS_pinvoke.HPSPendingException.Get();
     }
 
     public IntPtr GetClassID()
     {
-      IntPtr ret = RALTERIX_pinvoke.RALTERIX_Stream_SegmentImportEvent_GetClassID();
+      IntPtr ret = HPS_pinvoke.HPS_Stream_SegmentImportEvent_GetClassID();
       return ret;
     }
 
   }
 
-  public partial class SelectabilityImportEvent : RALTERIX.Stream.ImportEvent
+  public partial class SelectabilityImportEvent : HPS.Stream.ImportEvent
   {
     public SegmentKey segment_key
     {
       set
       {
-        RALTERIX_pinvoke.RALTERIX_Stream_SelectabilityImportEvent_segment_key_set(cptr, RALTERIX.Object.getCPtr(value, false));
+        HPS_pinvoke.HPS_Stream_SelectabilityImportEvent_segment_key_set(cptr, HPS.Object.getCPtr(value, false));
       } 
       get
       {
-        global::System.IntPtr cPtr = RALTERIX_pinvoke.RALTERIX_Stream_SelectabilityImportEvent_segment_key_get(cptr);
+        global::System.IntPtr cPtr = HPS_pinvoke.HPS_Stream_SelectabilityImportEvent_segment_key_get(cptr);
         SegmentKey ret = new SegmentKey(cPtr, false);
         return ret;
       }

@@ -1,0 +1,37 @@
+/*
+ * Binds GlyphElement arrays to their native entry points: it reads native GlyphElement arrays into
+ * new owning wrappers and turns managed GlyphElement arrays into the plain handles a pinvoke call
+ * takes.
+ */
+using System;
+using System.Runtime.InteropServices;
+
+namespace HPS
+{
+    internal class GlyphElementArray : InternalHPSArray<GlyphElement>
+    {
+        public GlyphElementArray(IntPtr cPtr, bool ownMem) : base(cPtr, ownMem)
+        {}
+
+        protected override void DeleteArray(HandleRef cptr)
+        { HPS_pinvoke.HPS_GlyphElementArray_Delete(cptr);}
+
+        protected override int ShowArrayCount(HandleRef cptr)
+        { return HPS_pinvoke.HPS_GlyphElementArray_Count(cptr); }
+
+        protected override IntPtr GetHandle(GlyphElement item)
+        { return HPS.Object.getCPtr(item, false).Handle; }
+
+        protected override void ShowArray(HandleRef cptr, IntPtr[] out_array)
+        { HPS_pinvoke.HPS_GlyphElementArray_ShowArray(cptr, out_array); }
+
+        public static void ToCptrArray(GlyphElement[] in_array, out IntPtr[] out_array)
+        {
+            out_array = new IntPtr[in_array.Length];
+            for (var i = 0; i < in_array.Length; i++)
+            {
+                out_array[i] = HPS.Object.getCPtr(in_array[i], false).Handle;
+            }
+        }
+    }
+}

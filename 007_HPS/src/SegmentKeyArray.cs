@@ -1,0 +1,36 @@
+/*
+ * Binds SegmentKey arrays to their native entry points: it reads native SegmentKey arrays into new
+ * owning wrappers and turns managed SegmentKey arrays into the plain handles a pinvoke call takes.
+ */
+using System;
+using System.Runtime.InteropServices;
+
+namespace HPS
+{
+    internal class SegmentKeyArray : InternalHPSArray<SegmentKey>
+    {
+        public SegmentKeyArray(IntPtr cPtr, bool ownMem) : base(cPtr, ownMem)
+        {}
+
+        protected override void DeleteArray(HandleRef cptr)
+        { HPS_pinvoke.HPS_SegmentKeyArray_Delete(cptr);}
+
+        protected override int ShowArrayCount(HandleRef cptr)
+        { return HPS_pinvoke.HPS_SegmentKeyArray_Count(cptr); }
+
+        protected override IntPtr GetHandle(SegmentKey item)
+        { return HPS.Object.getCPtr(item, false).Handle; }
+
+        protected override void ShowArray(HandleRef cptr, IntPtr[] out_array)
+        { HPS_pinvoke.HPS_SegmentKeyArray_ShowArray(cptr, out_array); }
+
+        public static void ToCptrArray(SegmentKey[] in_array, out IntPtr[] out_array)
+        {
+            out_array = new IntPtr[in_array.Length];
+            for (var i = 0; i < in_array.Length; i++)
+            {
+                out_array[i] = HPS.Object.getCPtr(in_array[i], false).Handle;
+            }
+        }
+    }
+}

@@ -1,0 +1,38 @@
+/*
+ * STAND-IN, not the engine (see standin.h): the sprockets entry points that the viewer control
+ * (part 001) reaches beyond the bindings' own jobs: fitting a view's camera to its scene.
+ */
+#include "standin.h"
+
+using namespace sd;
+
+// The scene's box in the view segment's space: geometry points through the modelling matrices.
+static void grow(Segment *s, const Mat &to_view, Pt &lo, Pt &hi) {
+  for (Geometry *g : s->geometry)
+    for (Pt p : g->points) {
+      Pt q = apply(to_view, p);
+      lo = {std::fmin(lo.x, q.x), std::fmin(lo.y, q.y), std::fmin(lo.z, q.z)};
+      hi = {std::fmax(hi.x, q.x), std::fmax(hi.y, q.y), std::fmax(hi.z, q.z)};
+    }
+  for (Segment *c : s->subsegments) grow(c, c->has_matrix ? mul(c->matrix, to_view) : to_view, lo, hi);
+  for (Segment *c : s->includes)
+    if (c->alive) grow(c, c->has_matrix ? mul(c->matrix, to_view) : to_view, lo, hi);
+}
+
+// Keeps the direction the camera looks and its up vector; aims it at the scene's centre, from as
+// far off as the default camera is for a field of the scene's size.
+EXPORT void CSharp_HPS_View_FitWorld(void *p) {
+  Scope entry(Sprk);
+  Handle *h = as<Handle>(p, "view");
+  if (!h || h->type != T_View || !h->p) return raise(InvalidObject, "The view is empty.");
+  View *v = static_cast<View *>(h->p);
+  Pt lo{INFINITY, INFINITY, INFINITY}, hi{-INFINITY, -INFINITY, -INFINITY};
+  grow(v->segment, Mat::identity(), lo, hi);
+  if (lo.x > hi.x) return;  // nothing to fit
+  Cam &c = v->segment->camera;
+  Pt centre = lo + (hi - lo) * 0.5f, forward = unit(c.target - c.position);
+  float radius = std::fmax(std::sqrt(dot(hi - lo, hi - lo)) / 2, 1e-3f);
+  c.target = centre, c.position = centre - forward * (2.5f * radius);
+  c.width = c.height = 2 * radius;
+  v->segment->has_camera = true;
+}
