@@ -14,6 +14,7 @@ if [ ${#need[@]} -gt 0 ]; then
   DEBIAN_FRONTEND=noninteractive apt-get install -y "${need[@]}"
 fi
 
+bash stubs/engine/build.sh
 dotnet build AssembleViewer.slnx -c Release -nologo -v q
 
 export MONO_IOMAP=all

@@ -1,8 +1,9 @@
 /*
  * The kind of a wrapped native object. Object.Type() gives the kind the native object really is and
  * ObjectType() the kind its wrapper class stands for; where they differ, HPSInternalTypeCast wraps
- * the object again in the class of the same name. The native side returns these values, so each
- * member keeps its number.
+ * the object again in the top-level class of the same name. Nested classes whose names recur
+ * (Stream.ImportOptionsKit, STL.ImportOptionsKit, ...) have no member. The native side returns
+ * these values, so each member keeps its number.
  */
 namespace HPS
 {
