@@ -7,6 +7,7 @@ cd "$(dirname "$0")"
 
 need=()
 command -v mono >/dev/null 2>&1 || need+=(mono-devel)
+command -v g++ >/dev/null 2>&1 || need+=(g++)
 command -v xvfb-run >/dev/null 2>&1 || need+=(xvfb xauth)
 ls /usr/lib/libgdiplus.so* /usr/lib/*/libgdiplus.so* >/dev/null 2>&1 || need+=(libgdiplus)
 if [ ${#need[@]} -gt 0 ]; then

@@ -5,6 +5,7 @@
  */
 using System;
 using HPS;
+using EventHandler = HPS.EventHandler;
 
 namespace BindingsExample
 {
@@ -18,7 +19,7 @@ namespace BindingsExample
         public override bool OnMouseDown(MouseState in_state)
         {
             Presses++;
-            Console.WriteLine("  PressCounter: press at {0}, its trigger met: {1}", Text(in_state.GetLocation()), IsMouseTriggered(in_state));
+            Console.WriteLine("  PressCounter: press at {0}, its trigger met: {1}", Program.Text(in_state.GetLocation()), IsMouseTriggered(in_state));
             return false;
         }
     }
@@ -38,11 +39,11 @@ namespace BindingsExample
     {
         public string Last;
 
-        public override HandleResult Handle(Event in_event)
+        public override EventHandler.HandleResult Handle(Event in_event)
         {
             Last = ((Note)in_event).Text;
             Console.WriteLine("  NoteHandler got: " + Last);
-            return HandleResult.Handled;
+            return EventHandler.HandleResult.Handled;
         }
     }
 
@@ -169,9 +170,9 @@ namespace BindingsExample
             }
         }
 
-        static string Text(Point p) { return string.Format("({0:0.##}, {1:0.##}, {2:0.##})", p.x, p.y, p.z); }
+        internal static string Text(Point p) { return string.Format("({0:0.##}, {1:0.##}, {2:0.##})", p.x, p.y, p.z); }
 
-        static string Text(WindowPoint p) { return Text(new Point(p.x, p.y, p.z)); }
+        internal static string Text(WindowPoint p) { return Text(new Point(p.x, p.y, p.z)); }
 
         /// <summary>The selected items: segment names at segment level, key types below it.</summary>
         static string Names(SelectionResults results)

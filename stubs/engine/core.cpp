@@ -54,11 +54,17 @@ EXPORT void *CSharp_HPS_World_World_0_0(const char *license, const char *code_di
 }
 
 // ---- what every wrapped object shares ----
-EXPORT void CSharp_HPS_Object_delete(void *p) { delete static_cast<Obj *>(p); }
 EXPORT uint32_t CSharp_HPS_Object_Type(void *p) {
   Obj *o = as<Obj>(p, "object");
+  if (!o) return T_None;
   if (Key *k = dynamic_cast<Key *>(o)) return k->item && k->item->alive ? k->item->type : T_None;
   return o->type;
+}
+EXPORT uint32_t CSharp_HPS_Kit_Type(void *p) { return CSharp_HPS_Object_Type(p); }
+// For wrapper classes with no kind of their own: the kind the native object was made as.
+EXPORT uint32_t CSharp_HPS_Object_ObjectType(void *p) {
+  Obj *o = as<Obj>(p, "object");
+  return o ? o->type : T_None;
 }
 
 // ---- math ----
@@ -75,32 +81,6 @@ Pt sd::apply(const Mat &a, Pt p) {
   Pt r = {p.x * m[0] + p.y * m[4] + p.z * m[8] + m[12], p.x * m[1] + p.y * m[5] + p.z * m[9] + m[13],
           p.x * m[2] + p.y * m[6] + p.z * m[10] + m[14]};
   return w != 0 && w != 1 ? r * (1 / w) : r;
-}
-Pt sd::apply_vector(const Mat &a, Pt v) {
-  const float *m = a.m;
-  return {v.x * m[0] + v.y * m[4] + v.z * m[8], v.x * m[1] + v.y * m[5] + v.z * m[9], v.x * m[2] + v.y * m[6] + v.z * m[10]};
-}
-bool sd::invert(const Mat &a, Mat &out) {  // Gauss-Jordan with partial pivoting
-  double t[4][8];
-  for (int i = 0; i < 4; ++i)
-    for (int j = 0; j < 8; ++j) t[i][j] = j < 4 ? a.m[i * 4 + j] : (j - 4 == i);
-  for (int c = 0; c < 4; ++c) {
-    int p = c;
-    for (int r = c + 1; r < 4; ++r)
-      if (std::fabs(t[r][c]) > std::fabs(t[p][c])) p = r;
-    if (std::fabs(t[p][c]) < 1e-12) return false;
-    for (int j = 0; j < 8; ++j) std::swap(t[c][j], t[p][j]);
-    double d = t[c][c];
-    for (int j = 0; j < 8; ++j) t[c][j] /= d;
-    for (int r = 0; r < 4; ++r)
-      if (r != c) {
-        double f = t[r][c];
-        for (int j = 0; j < 8; ++j) t[r][j] -= f * t[c][j];
-      }
-  }
-  for (int i = 0; i < 4; ++i)
-    for (int j = 0; j < 4; ++j) out.m[i * 4 + j] = float(t[i][j + 4]);
-  return true;
 }
 Mat sd::rotation(Pt axis, float degrees) {  // right-handed turn about the axis, row vectors
   Pt u = unit(axis);
@@ -150,7 +130,6 @@ EXPORT void CSharp_HPS_InternalString_Delete(void *s) { delete static_cast<Obj *
 void sd::record(const std::string &call) {
   if (std::getenv("HPS_STANDIN_TRACE")) std::fprintf(stderr, "[stand-in] recorded %s (no file format is implemented)\n", call.c_str());
 }
-EXPORT void CSharp_HPS_IONotifier_delete(void *n) { delete static_cast<Obj *>(n); }
 EXPORT void CSharp_HPS_IONotifier_Wait(void *n) { as<Notifier>(n, "notifier"); }
 EXPORT uint32_t CSharp_HPS_IONotifier_Status_0(void *n) {
   Notifier *x = as<Notifier>(n, "notifier");

@@ -77,7 +77,6 @@ EXPORT int CSharp_HPS_EventDispatcher_Subscribe(void *p, void *handler, intptr_t
 }
 
 // ---- mouse states and operators ----
-DELETE(MouseState) OBJECT_TYPE(MouseState)
 static MouseState *state(void *p) {
   static MouseState none;
   MouseState *m = as<MouseState>(p, "mouse state");
@@ -99,10 +98,6 @@ static uint32_t sides(uint32_t m) {
 }
 bool sd::has_all(uint32_t buttons, uint32_t modifiers, uint32_t button_trigger, uint32_t modifier_trigger) {
   return (buttons & button_trigger) == button_trigger && (sides(modifiers) & sides(modifier_trigger)) == sides(modifier_trigger);
-}
-EXPORT int CSharp_HPS_MouseState_HasAll(void *s, uint32_t *buttons, uint32_t *modifiers) {
-  MouseState *m = state(s);
-  return has_all(m->buttons, m->modifiers, *buttons, *modifiers);
 }
 
 bool Operator::own(Method m, MouseState *s) {
@@ -126,7 +121,7 @@ static void route(Window *w, Event *e) {
   View *v = w->canvas ? w->canvas->view : nullptr;
   if (!v) return;
   MouseState s;
-  s.source = w, s.event = e, s.location = e->location, s.buttons = down, s.modifiers = e->modifiers;
+  s.source = w, s.location = e->location, s.buttons = down, s.modifiers = e->modifiers;
   const Operator::Method methods[] = {Operator::MouseUp, Operator::MouseDown, Operator::MouseMove,
                                       Operator::MouseWheel, Operator::MouseEnter, Operator::MouseLeave};
   if (e->action > Leave) return;

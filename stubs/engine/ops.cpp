@@ -11,7 +11,7 @@ using namespace sd;
 struct SelectOperator : Operator {
   SelectionOptionsKit options;
   SelectionResults active;
-  SelectOperator(uint32_t b, uint32_t m) : Operator(b, m, "HPS_SelectOperator") {}
+  SelectOperator(uint32_t b, uint32_t m) : Operator(b, m) {}
   bool own(Method m, MouseState *s) override {
     if (m != MouseDown) return Operator::own(m, s);
     if (!s->source || !call(IsMouseTriggered, s)) return false;

@@ -68,9 +68,8 @@ static Pt *pt(void *p) {
 #define OBJECT_TYPE(Class) \
   EXPORT uint32_t CSharp_HPS_##Class##_ObjectType(void *) { return T_##Class; }
 
-DELETE(Key) OBJECT_TYPE(Key)
-DELETE(SegmentKey) OBJECT_TYPE(SegmentKey)
-DELETE(ShellKey) DELETE(LineKey) DELETE(MarkerKey)
+OBJECT_TYPE(Key)
+DELETE(SegmentKey) DELETE(ShellKey) DELETE(LineKey)
 EXPORT void *CSharp_HPS_Key_Key_0() { return new Key(nullptr, T_Key); }
 EXPORT void CSharp_HPS_Key_Delete(void *key) {
   if (Item *i = item_of(key)) delete_item(i);
@@ -96,7 +95,6 @@ static void *insert(void *key, uint32_t type, std::vector<Pt> points, std::vecto
   s->geometry.push_back(g);
   return new_key(g);
 }
-EXPORT void *CSharp_HPS_SegmentKey_InsertMarker_0(void *key, Pt *p) { return insert(key, T_MarkerKey, {*pt(p)}); }
 EXPORT void *CSharp_HPS_SegmentKey_InsertLine_2(void *key, Pt *a, Pt *b) { return insert(key, T_LineKey, {*pt(a), *pt(b)}); }
 EXPORT void *CSharp_HPS_SegmentKey_InsertShell_1(void *key, uint64_t n, Pt *points, uint64_t nf, int *faces) {
   for (uint64_t i = 0; i < nf;) {  // face list: vertex count, then that many indices
@@ -109,6 +107,17 @@ EXPORT void *CSharp_HPS_SegmentKey_InsertShell_1(void *key, uint64_t n, Pt *poin
     i += count + 1;
   }
   return insert(key, T_ShellKey, std::vector<Pt>(points, points + n), std::vector<int>(faces, faces + nf));
+}
+
+// Attributes the jobs set, kept by name.
+EXPORT void CSharp_HPS_SegmentKey_SetPriority(void *key, int priority) {
+  if (Segment *s = segment_of(key)) s->attributes["priority"] = std::to_string(priority);
+}
+EXPORT int CSharp_HPS_SegmentKey_ShowPriority(void *key, int *priority) {
+  Segment *s = segment_of(key);
+  if (!s || !s->attributes.count("priority")) return 0;
+  *priority = std::stoi(s->attributes["priority"]);
+  return 1;
 }
 
 // ---- cameras ----
@@ -134,9 +143,7 @@ CAMERA_SET(Projection_2, 16, uint32_t projection) k->c.projection = projection; 
     if (!(k->set & bit)) return 0;
 CAMERA_SHOW(Position, 1, Pt *p) *p = k->c.position; return 1; }
 CAMERA_SHOW(Target, 2, Pt *p) *p = k->c.target; return 1; }
-CAMERA_SHOW(UpVector, 4, Pt *p) *p = k->c.up; return 1; }
 CAMERA_SHOW(Field, 8, float *w, float *h) *w = k->c.width, *h = k->c.height; return 1; }
-CAMERA_SHOW(Projection_0, 16, uint32_t *projection) *projection = k->c.projection; return 1; }
 
 EXPORT void CSharp_HPS_SegmentKey_SetCamera(void *key, void *kit) {
   Segment *s = segment_of(key);
@@ -243,7 +250,7 @@ Cam sd::window_camera(Window *w) {
   const Cam *c = find_camera(w->segment);
   return c ? *c : Cam();
 }
-DELETE(WindowKey) OBJECT_TYPE(WindowKey)
+DELETE(WindowKey)
 enum Space { Object, World, Camera, WindowSpace, Pixel };
 EXPORT int CSharp_HPS_WindowKey_ConvertCoordinate(void *key, uint32_t in_space, Pt *in, uint32_t out_space, Pt *out) {
   Window *w = window_of(key);

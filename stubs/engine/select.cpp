@@ -15,7 +15,7 @@ using namespace sd;
 
 enum Level { SegmentLevel, EntityLevel, SubentityLevel };
 
-DELETE(SelectionOptionsKit) OBJECT_TYPE(SelectionOptionsKit)
+DELETE(SelectionOptionsKit)
 EXPORT void *CSharp_HPS_SelectionOptionsKit_SelectionOptionsKit_0() { return new SelectionOptionsKit; }
 EXPORT void CSharp_HPS_SelectionOptionsKit_SetLevel(void *kit, uint32_t level) { as<SelectionOptionsKit>(kit, "selection options kit")->level = level; }
 EXPORT void CSharp_HPS_SelectionOptionsKit_SetProximity(void *kit, float proximity) {
@@ -166,13 +166,11 @@ static void collect(Segment *s, const Mat &to_world, const Cam &cam, std::vector
       shape.faces.push_back(std::vector<int>(g->faces.begin() + i + 1, g->faces.begin() + i + 1 + g->faces[i]));
     if (shape.pts.empty() || !hit(shape, q)) continue;
     Hit h;
-    h.level = level;
     h.selected = level == SegmentLevel ? static_cast<Item *>(s) : g;
     h.path.assign(path.rbegin(), path.rend());
     if (level != SegmentLevel) h.path.insert(h.path.begin(), g);
     h.depth = shape.pts[0].z;
     for (Pt p : shape.pts) h.depth = std::fmin(h.depth, p.z);
-    h.window_point = q.pts[0];
     hits.push_back(h);
   }
   for (Segment *c : s->subsegments) collect(c, c->has_matrix ? mul(c->matrix, to_world) : to_world, cam, path, q, level, hits);

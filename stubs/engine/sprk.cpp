@@ -17,10 +17,12 @@ template <class T> static T *handle(void *p, uint32_t type, const char *what) {
 }
 
 // ---- operators ----
+static Callback remove_cache_item;  // prunes the bindings' cache of operators when one is dropped
+EXPORT void CSharp_HPS_Operator_RegisterCacheCallback(Callback c) { remove_cache_item = c; }
 static Operator *op(void *p) { return as<Operator>(p, "operator"); }
 EXPORT void *CSharp_HPS_Operator_Operator(uint32_t *buttons, uint32_t *modifiers, int) {
   ENTRY;
-  return new OperatorHolder(new Operator(*buttons, *modifiers, "HPS_Operator"));
+  return new OperatorHolder(new Operator(*buttons, *modifiers));
 }
 EXPORT void *CSharp_HPS_Operator_rentalPtrGet(void *holder) {
   ENTRY;
@@ -30,11 +32,13 @@ EXPORT void *CSharp_HPS_Operator_rentalPtrGet(void *holder) {
 EXPORT void CSharp_HPS_Operator_delete(void *holder) {
   ENTRY;
   OperatorHolder *h = static_cast<OperatorHolder *>(holder);
+  if (remove_cache_item) {
+    Scope managed(Core);
+    reinterpret_cast<void (*)(void *)>(remove_cache_item)(h->op);
+  }
   if (View *v = h->op->view) v->operators.erase(std::remove(v->operators.begin(), v->operators.end(), h->op), v->operators.end());
   delete h;
 }
-static Callback remove_cache_item;  // the bindings' cache of operators, kept for when one is dropped
-EXPORT void CSharp_HPS_Operator_RegisterCacheCallback(Callback c) { remove_cache_item = c; }
 EXPORT void CSharp_HPS_Operator_RegisterCallbacks(void *p, Callback c0, Callback c1, Callback c2, Callback c3, Callback c4, Callback c5,
                                                  Callback c6, Callback c7, Callback c8, Callback c9, Callback c10, Callback c11,
                                                  Callback c12, Callback c13, Callback c14, Callback c15, Callback c16, Callback c17,

@@ -13,7 +13,6 @@
 #include <cstdlib>
 #include <cstring>
 #include <map>
-#include <memory>
 #include <string>
 #include <vector>
 
@@ -64,14 +63,12 @@ struct Mat {
 };
 SHARED Mat mul(const Mat &a, const Mat &b);  // a, then b
 SHARED Pt apply(const Mat &a, Pt p);
-SHARED Pt apply_vector(const Mat &a, Pt v);
-SHARED bool invert(const Mat &a, Mat &out);
 SHARED Mat rotation(Pt axis, float degrees);
 SHARED Mat translation(Pt d);
 
 struct Cam {
   Pt position{0, 0, -5}, target{0, 0, 0}, up{0, 1, 0};
-  float width = 2, height = 2, near_limit = 0;
+  float width = 2, height = 2;
   uint32_t projection = 2;  // HPS.Camera.Projection: Default 1, Perspective 2, Orthographic 3, Stretched 4
 };
 // A view of a camera in a window of nominal size: world <-> window (x, y in -1..1, y up, z 0 on
@@ -155,8 +152,6 @@ SHARED std::string segment_path(Segment *s);
 struct Hit {
   std::vector<Item *> path;  // leaf first, window last
   Item *selected;
-  uint32_t level;
-  Pt window_point;
   float depth;
 };
 struct Highlight {
@@ -196,7 +191,6 @@ struct Event : Obj {
   // a mouse event's fields
   uint32_t action = 0, button = 0, modifiers = 0;
   Pt location{};
-  uint64_t clicks = 0;
   Event(intptr_t id, intptr_t ch) : Obj(T_None), class_id(id), channel(ch) {}
   ~Event() override;
 };
@@ -207,13 +201,11 @@ struct Handler : Obj {
   ~Handler() override;
 };
 struct Dispatcher {
-  std::string name;
   std::vector<std::pair<intptr_t, Handler *>> subscriptions;
   Window *window = nullptr;
 };
 struct MouseState : Obj {
   Window *source = nullptr;
-  Event *event = nullptr;
   Pt location{};
   uint32_t buttons = 0, modifiers = 0;
   MouseState() : Obj(T_MouseState) {}
@@ -231,8 +223,7 @@ struct Operator : Obj {
   uint32_t button_trigger, modifier_trigger;
   int priority = 1;  // HPS.Operator.Priority: Low 0, Default 1, High 2
   View *view = nullptr;
-  std::string name;
-  Operator(uint32_t b, uint32_t m, const char *n) : Obj(T_None), button_trigger(b), modifier_trigger(m), name(n) {}
+  Operator(uint32_t b, uint32_t m) : Obj(T_None), button_trigger(b), modifier_trigger(m) {}
   // Its own behaviour: the Explicit entry points, and what runs where no override is registered.
   virtual bool own(Method m, MouseState *s);
   bool call(Method m, MouseState *s);  // the override registered for m, or its own behaviour
