@@ -1,9 +1,9 @@
 /*
  * The WinForms control that shows the engine's view: it subscribes the model controller's error and
- * warning handlers, puts a canvas on its window handle with a view and a model, pushes the camera
- * and selection operators onto the view and forwards its mouse events into the window's event
- * dispatcher. It keeps the active selection that clicks and rectangles combine into, and moves the
- * model's parts apart for the explode slider.
+ * warning handlers, puts a canvas on its window handle with a view that shows the model a host
+ * attaches, pushes the camera and selection operators onto the view and forwards its mouse events
+ * into the window's event dispatcher. It keeps the active selection that clicks and rectangles
+ * combine into, and moves the model's parts apart for the explode slider.
  */
 using System;
 using System.Collections.Generic;
@@ -167,16 +167,6 @@ namespace Assemble.Desktop.ViewerControl
             keys.Control((modifiers & Keys.Control) != 0);
 
             _canvas.GetWindowKey().GetEventDispatcher().InjectEvent(new HPS.MouseEvent(action, location, buttons, keys, (ulong)e.Clicks));
-        }
-
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing)
-            {
-                _modelController._errorHandler.UnSubscribeEverything();
-                _modelController._warningHandler.UnSubscribeEverything();
-            }
-            base.Dispose(disposing);
         }
     }
 }

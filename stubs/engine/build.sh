@@ -10,7 +10,7 @@ mkdir -p out
 # The HPS.Type values the bindings compare with, as T_<Name> constants.
 { echo 'enum : uint32_t {'; sed -n 's/^\s*\([A-Za-z0-9_]*\) = \([0-9]*\),.*/  T_\1 = \2,/p' ../../007_HPS/src/Type.cs; echo '};'; } > out/types.inc
 flags=(-shared -fPIC -O1 -std=c++17 -fvisibility=hidden -Wall)
-g++ "${flags[@]}" -o out/libhps_core.so core.cpp scene.cpp select.cpp events.cpp ops.cpp
+g++ "${flags[@]}" -o out/libhps_core.so core.cpp scene.cpp select.cpp events.cpp ops.cpp viewer.cpp
 ln -sf libhps_core.so out/libhps_sprk_ops.so
 for part in sprk sprk_sketchup sprk_html; do
   g++ "${flags[@]}" -o "out/libhps_$part.so" "${part#sprk_}.cpp" $(ls "viewer_$part.cpp" 2>/dev/null) -Lout -lhps_core -Wl,-rpath,'$ORIGIN'

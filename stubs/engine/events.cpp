@@ -137,8 +137,9 @@ EXPORT int CSharp_HPS_EventDispatcher_InjectEvent(void *p, void *event) {
   for (auto &s : subs)
     if (s.first == e->channel && s.second->cb[2]) {
       Scope managed(Core);
-      reinterpret_cast<uint32_t (*)(void *, void *)>(s.second->cb[2])(s.second, e);
+      if (reinterpret_cast<uint32_t (*)(void *, void *)>(s.second->cb[2])(s.second, e) == 0) e->handled = true;
     }
   if (d->window && e->class_id == intptr_t(&MouseEventClass)) route(d->window, e);
+  else if (d->window) route_touch(d->window, e);
   return 1;
 }

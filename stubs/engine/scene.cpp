@@ -72,6 +72,8 @@ OBJECT_TYPE(Key)
 DELETE(SegmentKey) DELETE(ShellKey) DELETE(LineKey)
 EXPORT void *CSharp_HPS_Key_Key_0() { return new Key(nullptr, T_Key); }
 EXPORT void CSharp_HPS_Key_Delete(void *key) {
+  Key *k = as<Key>(key, "key");  // deleting a deleted item again does nothing
+  if (k && k->item && !k->item->alive) return;
   if (Item *i = item_of(key)) delete_item(i);
 }
 
@@ -143,6 +145,7 @@ CAMERA_SET(Projection_2, 16, uint32_t projection) k->c.projection = projection; 
     if (!(k->set & bit)) return 0;
 CAMERA_SHOW(Position, 1, Pt *p) *p = k->c.position; return 1; }
 CAMERA_SHOW(Target, 2, Pt *p) *p = k->c.target; return 1; }
+CAMERA_SHOW(UpVector, 4, Pt *p) *p = k->c.up; return 1; }  // viewer: the orbit operator
 CAMERA_SHOW(Field, 8, float *w, float *h) *w = k->c.width, *h = k->c.height; return 1; }
 
 EXPORT void CSharp_HPS_SegmentKey_SetCamera(void *key, void *kit) {
@@ -173,6 +176,10 @@ EXPORT void *CSharp_HPS_MatrixKit_MatrixKit_0() { return new MatrixKit; }
 EXPORT void CSharp_HPS_MatrixKit_Translate_0(void *kit, float x, float y, float z) { matrix(kit) = mul(matrix(kit), translation({x, y, z})); }
 EXPORT void CSharp_HPS_MatrixKit_RotateOffAxis(void *kit, Pt *axis, float degrees) { matrix(kit) = mul(matrix(kit), rotation(*pt(axis), degrees)); }
 EXPORT void CSharp_HPS_MatrixKit_Transform_0(void *kit, Pt *out, Pt *in) { *out = apply(matrix(kit), *pt(in)); }
+EXPORT void *CSharp_HPS_MatrixKit_GetDefault() { return new MatrixKit; }  // viewer: these four
+EXPORT void *CSharp_HPS_MatrixKit_MatrixKit_1(void *kit) { MatrixKit *k = new MatrixKit; k->m = matrix(kit); return k; }
+EXPORT void CSharp_HPS_MatrixKit_Transform_2(void *kit, Pt *out, Pt *in) { *out = apply(matrix(kit), *pt(in)) - apply(matrix(kit), {0, 0, 0}); }
+EXPORT void CSharp_HPS_MatrixKit_Translate_1(void *kit, Pt *d) { matrix(kit) = mul(matrix(kit), translation(*pt(d))); }
 
 EXPORT void CSharp_HPS_SegmentKey_SetModellingMatrix(void *key, void *kit) {
   Segment *s = segment_of(key);

@@ -169,7 +169,7 @@ static void collect(Segment *s, const Mat &to_world, const Cam &cam, std::vector
     h.selected = level == SegmentLevel ? static_cast<Item *>(s) : g;
     h.path.assign(path.rbegin(), path.rend());
     if (level != SegmentLevel) h.path.insert(h.path.begin(), g);
-    h.depth = shape.pts[0].z;
+    h.depth = shape.pts[0].z, h.window_point = q.pts[0];
     for (Pt p : shape.pts) h.depth = std::fmin(h.depth, p.z);
     hits.push_back(h);
   }
@@ -209,6 +209,18 @@ static uint64_t select(void *control, Query q, void *options, void *results) {
 }
 EXPORT uint64_t CSharp_HPS_SelectionControl_SelectByPoint_0(void *c, Pt *p, void *options, void *results) {
   return select(c, {ByPoint, {*p}, 0}, options, results);
+}
+EXPORT uint64_t CSharp_HPS_SelectionControl_SelectByPoint_1(void *c, Pt *p, void *results) {  // viewer: the window's options
+  SelectionControl *s = as<SelectionControl>(c, "selection control");
+  return s ? select(c, {ByPoint, {*p}, 0}, &window_options(s->window), results) : 0;
+}
+// viewer: the hit's point on the nearest depth of what was hit, in world space
+EXPORT int CSharp_HPS_SelectionItem_ShowSelectionPosition_1(void *i, Pt *out) {
+  SelectionItem *item = as<SelectionItem>(i, "selection item");
+  Segment *w = item && !item->hit.path.empty() ? dynamic_cast<Segment *>(item->hit.path.back()) : nullptr;
+  if (!w || !w->window) return 0;
+  *out = window_to_world(window_camera(w->window), {item->hit.window_point.x, item->hit.window_point.y, item->hit.depth});
+  return 1;
 }
 struct Rect { float left, right, bottom, top; };
 EXPORT uint64_t CSharp_HPS_SelectionControl_SelectByArea_0(void *c, Rect *a, void *options, void *results) {

@@ -153,6 +153,7 @@ struct Hit {
   std::vector<Item *> path;  // leaf first, window last
   Item *selected;
   float depth;
+  Pt window_point;  // where it was asked for (viewer: the selection position)
 };
 struct Highlight {
   std::vector<Item *> path;
@@ -180,6 +181,7 @@ struct SelectionResults : Obj {
   SelectionResults() : Obj(T_SelectionResults) {}
 };
 SHARED uint64_t select_point(Window *w, Pt window_point, const SelectionOptionsKit &o, SelectionResults &r);
+SHARED SelectionOptionsKit &window_options(Window *w);  // viewer.cpp: what a selection without a kit uses
 
 // ---- events ----
 typedef void *Callback;  // a director callback, cast to its delegate's signature when called
@@ -191,6 +193,7 @@ struct Event : Obj {
   // a mouse event's fields
   uint32_t action = 0, button = 0, modifiers = 0;
   Pt location{};
+  bool handled = false;  // a handler returned Handled (viewer.cpp's notifiers read it)
   Event(intptr_t id, intptr_t ch) : Obj(T_None), class_id(id), channel(ch) {}
   ~Event() override;
 };
@@ -252,6 +255,7 @@ struct Handle : Obj {  // a View, Model, Canvas or OperatorControl wrapper's poi
   Handle(uint32_t t, void *x) : Obj(t), p(x) {}
 };
 SHARED Handle *view_handle(View *v);
+SHARED void route_touch(Window *w, Event *e);  // viewer.cpp: a touch event to the window's view's operators
 
 // ---- file import and export: recorded and answered, no file format is implemented ----
 struct Notifier : Obj {

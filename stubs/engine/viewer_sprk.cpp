@@ -1,6 +1,7 @@
 /*
  * STAND-IN, not the engine (see standin.h): the sprockets entry points that the viewer control
- * (part 001) reaches beyond the bindings' own jobs: fitting a view's camera to its scene.
+ * (part 001) reaches beyond the bindings' own jobs: fitting a view's camera to its scene, a view's
+ * portfolio, and the event that tells of a changed camera.
  */
 #include "standin.h"
 
@@ -19,8 +20,9 @@ static void grow(Segment *s, const Mat &to_view, Pt &lo, Pt &hi) {
     if (c->alive) grow(c, c->has_matrix ? mul(c->matrix, to_view) : to_view, lo, hi);
 }
 
-// Keeps the direction the camera looks and its up vector; aims it at the scene's centre, from as
-// far off as the default camera is for a field of the scene's size.
+// Keeps the direction the camera looks and its up vector; aims it at the scene's centre from as far
+// off as the default camera is for a field of the scene's size, with the field widened so that
+// what lies nearer the camera than the target still shows.
 EXPORT void CSharp_HPS_View_FitWorld(void *p) {
   Scope entry(Sprk);
   Handle *h = as<Handle>(p, "view");
@@ -33,6 +35,43 @@ EXPORT void CSharp_HPS_View_FitWorld(void *p) {
   Pt centre = lo + (hi - lo) * 0.5f, forward = unit(c.target - c.position);
   float radius = std::fmax(std::sqrt(dot(hi - lo, hi - lo)) / 2, 1e-3f);
   c.target = centre, c.position = centre - forward * (2.5f * radius);
-  c.width = c.height = 2 * radius;
+  c.width = c.height = 2 * radius * 2.5f / 1.5f;
   v->segment->has_camera = true;
+}
+
+// A view's portfolio: made in the core's database the first time it is asked for.
+extern "C" void *CSharp_HPS_Database_CreatePortfolio();
+EXPORT void *CSharp_HPS_View_GetPortfolioKey(void *p) {
+  Scope entry(Sprk);
+  static std::map<View *, Key *> portfolios;
+  Handle *h = as<Handle>(p, "view");
+  if (!h || h->type != T_View || !h->p) return raise(InvalidObject, "The view is empty."), nullptr;
+  Key *&k = portfolios[static_cast<View *>(h->p)];
+  if (!k) k = static_cast<Key *>(CSharp_HPS_Database_CreatePortfolio());
+  return k->copy();
+}
+
+// Tells listeners a view's camera changed; the core's dispatchers carry it like any event.
+static const char CameraChangedEventClass = 0;
+struct CameraChangedEvent : Event {
+  View *view;
+  explicit CameraChangedEvent(View *v) : Event(intptr_t(&CameraChangedEventClass), intptr_t(&CameraChangedEventClass)), view(v) {}
+};
+EXPORT void *CSharp_HPS_CameraChangedEvent_CameraChangedEvent_0() { return new CameraChangedEvent(nullptr); }
+EXPORT void *CSharp_HPS_CameraChangedEvent_CameraChangedEvent_1(void *p) {
+  Scope entry(Sprk);
+  Handle *h = as<Handle>(p, "view");
+  return h ? new CameraChangedEvent(static_cast<View *>(h->p)) : nullptr;
+}
+EXPORT void *CSharp_HPS_CameraChangedEvent_Clone(void *e) {
+  Scope entry(Sprk);
+  CameraChangedEvent *c = dynamic_cast<CameraChangedEvent *>(as<Event>(e, "camera changed event"));
+  return c ? new CameraChangedEvent(c->view) : nullptr;
+}
+EXPORT void CSharp_HPS_CameraChangedEvent_delete(void *e) { delete static_cast<Obj *>(e); }
+
+// An operator's own response to being attached to a view: nothing to do.
+EXPORT void CSharp_HPS_Operator_ExplicitOnViewAttached(void *p, void *) {
+  Scope entry(Sprk);
+  as<Operator>(p, "operator");
 }
