@@ -298,7 +298,6 @@ struct TouchEvent : Event {
   }
 };
 EXPORT void *CSharp_HPS_TouchEvent_TouchEvent_0() { return new TouchEvent(0, 0, nullptr, 0); }
-EXPORT void *CSharp_HPS_TouchEvent_TouchEvent_2_0(uint32_t action, uint64_t n, Touch *t, uint32_t *modifiers) { return new TouchEvent(action, n, t, *modifiers); }
 EXPORT void *CSharp_HPS_TouchEvent_TouchEvent_2_1(uint32_t action, uint64_t n, Touch *t) { return new TouchEvent(action, n, t, 0); }
 struct TouchArray : Obj {
   std::vector<Touch> touches;
@@ -330,9 +329,6 @@ static std::vector<Item *> event_path(Window *w) {
 }
 EXPORT void CSharp_HPS_MouseState_GetEventPath(void *s, void **out) { *out = key_array(event_path(as<MouseState>(s, "mouse state")->source)); }
 EXPORT void CSharp_HPS_TouchState_GetEventPath(void *s, void **out) { *out = key_array(event_path(touch_state(s)->source)); }
-EXPORT void *CSharp_HPS_TouchState_GetEventSource(void *s) { return new_key(touch_state(s)->source->segment); }
-EXPORT void CSharp_HPS_TouchState_GetModifierKeys(void *s, uint32_t *out) { *out = touch_state(s)->event->modifiers; }
-EXPORT void CSharp_HPS_TouchState_GetTouches(void *s, void **out) { *out = new TouchArray(touch_state(s)->event->touches); }
 EXPORT void *CSharp_HPS_TouchState_GetActiveEvent(void *s) {
   TouchEvent *e = touch_state(s)->event;
   return new TouchEvent(e->action, e->touches.size(), e->touches.data(), e->modifiers);

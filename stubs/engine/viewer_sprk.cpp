@@ -57,16 +57,10 @@ struct CameraChangedEvent : Event {
   View *view;
   explicit CameraChangedEvent(View *v) : Event(intptr_t(&CameraChangedEventClass), intptr_t(&CameraChangedEventClass)), view(v) {}
 };
-EXPORT void *CSharp_HPS_CameraChangedEvent_CameraChangedEvent_0() { return new CameraChangedEvent(nullptr); }
 EXPORT void *CSharp_HPS_CameraChangedEvent_CameraChangedEvent_1(void *p) {
   Scope entry(Sprk);
   Handle *h = as<Handle>(p, "view");
   return h ? new CameraChangedEvent(static_cast<View *>(h->p)) : nullptr;
-}
-EXPORT void *CSharp_HPS_CameraChangedEvent_Clone(void *e) {
-  Scope entry(Sprk);
-  CameraChangedEvent *c = dynamic_cast<CameraChangedEvent *>(as<Event>(e, "camera changed event"));
-  return c ? new CameraChangedEvent(c->view) : nullptr;
 }
 EXPORT void CSharp_HPS_CameraChangedEvent_delete(void *e) { delete static_cast<Obj *>(e); }
 
