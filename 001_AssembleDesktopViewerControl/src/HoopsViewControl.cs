@@ -61,6 +61,9 @@ namespace Assemble.Desktop.ViewerControl
                 _explosionObjects.Add(new ExplosionObject(part, matrix, matrix.Transform(BoundingCenter(part))));
             }
             _activeSelection = new HPS.SelectionResults();
+            // The camera operators take z as the vertical: look at the model obliquely from above.
+            _view.GetSegmentKey().SetCamera(new HPS.CameraKit().SetPosition(new HPS.Point(0, 1, 1))
+                .SetTarget(new HPS.Point(0, 0, 0)).SetUpVector(new HPS.Vector(0, 0, 1)));
             _view.FitWorld();
             _view.Update();
         }

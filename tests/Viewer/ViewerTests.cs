@@ -92,9 +92,7 @@ namespace Tests.Viewer
         {
             using (ViewerHarness h = new ViewerHarness())
             {
-                HPS.CameraKit tilted = h.Camera();
-                tilted.SetPosition(new HPS.Point(0, -12, 6)).SetTarget(new HPS.Point(0, 0, 0)).SetUpVector(new HPS.Vector(0, 0, 1));
-                h.Viewer._view.GetSegmentKey().SetCamera(tilted);
+                HPS.Point start = Position(h.Camera());
                 Point center = new Point(400, 300), ahead = new Point(400, 200);
 
                 h.Mouse(HPS.MouseEvent.Action.ButtonDown, center, MouseButtons.Left, Keys.Control);
@@ -105,8 +103,10 @@ namespace Tests.Viewer
                 HPS.Point released = Position(h.Camera());
                 Thread.Sleep(200);
 
-                Assert.True(released.y > -12, "the camera walked forward");
-                Assert.Equal(6, released.z, 3);
+                // about the walk rate: 0.3 (the largest coordinate / 10) x 4 (100 px / 25) a second
+                Assert.True(start.y - released.y > 0.15f, "the camera walked forward at the walk rate");
+                Assert.Equal(start.x, released.x, 3);
+                Assert.Equal(start.z, released.z, 3);
                 Assert.Equal(released, Position(h.Camera()));
             }
         }
@@ -157,7 +157,7 @@ namespace Tests.Viewer
             using (ViewerHarness h = new ViewerHarness())
             {
                 // Around the left block, through the middle one.
-                Point a = h.PixelOf(new HPS.Point(-3.5f, 1.5f, 0)), b = h.PixelOf(new HPS.Point(0, -1.5f, 0));
+                Point a = h.PixelOf(new HPS.Point(-3.5f, 1.5f, 0)), b = h.PixelOf(new HPS.Point(0, -1.5f, 1.5f));
                 h.Drag(a, b, MouseButtons.Right);
                 Assert.Equal(new[] { true, false, false }, h.Highlighted());
                 h.Drag(b, a, MouseButtons.Right);

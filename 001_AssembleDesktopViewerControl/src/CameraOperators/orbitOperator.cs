@@ -94,7 +94,7 @@ namespace Assemble.Desktop.ViewerControl.CameraOperators
             // the difference between where the operator started, and the current cursor.
 
             timeDelta = System.DateTime.Now - time;
-            float fSeconds = timeDelta.Milliseconds / 1000.0f;
+            float fSeconds = (float)timeDelta.TotalMilliseconds / 1000.0f;
 
             float dX =     walkSpeed * fSeconds;     // ShiftSpeed
             float dTilt =  TiltSpeed * fSeconds  * vSign.x * 0.25f;     // TiltSpeed
