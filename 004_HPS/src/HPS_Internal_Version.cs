@@ -15,5 +15,13 @@ namespace HPS
   /// </summary>
   internal partial class HPS_pinvoke_hps_sprk_ops : HPS_pinvoke
   {
+    /// <summary>
+    /// Calls through this class do not run HPS_pinvoke's static initialization; reading its helper
+    /// does, so the callbacks are registered before the first operators call.
+    /// </summary>
+    static HPS_pinvoke_hps_sprk_ops()
+    {
+      System.GC.KeepAlive(hpsExceptionHelper);
+    }
   }
 }
