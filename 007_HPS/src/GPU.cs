@@ -10,8 +10,6 @@ namespace HPS
 		/// <summary>Which graphics adapter a window prefers.</summary>
 		public enum Preference
 		{
-			/// <summary>Let the system choose.</summary>
-			Default = 0,
 		}
 	}
 }

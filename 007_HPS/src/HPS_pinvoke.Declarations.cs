@@ -14199,9 +14199,6 @@ internal partial class HPS_pinvoke {
   [global::System.Runtime.InteropServices.DllImport("hps_core", EntryPoint="CSharp_HPS_STL_delete")]
   public static extern void HPS_STL_delete(HandleRef arg0);
 
-  [global::System.Runtime.InteropServices.DllImport("hps_core", EntryPoint="CSharp_HPS_SearchOptionsKit_SearchOptionsKit_0")]
-  public static extern IntPtr HPS_SearchOptionsKit_SearchOptionsKit_0();
-
   [global::System.Runtime.InteropServices.DllImport("hps_core", EntryPoint="CSharp_HPS_SearchOptionsKit_delete")]
   public static extern void HPS_SearchOptionsKit_delete(HandleRef arg0);
 
@@ -17717,9 +17714,6 @@ internal partial class HPS_pinvoke {
 
   [global::System.Runtime.InteropServices.DllImport("hps_core", EntryPoint="CSharp_HPS_SphereKey_delete")]
   public static extern void HPS_SphereKey_delete(HandleRef arg0);
-
-  [global::System.Runtime.InteropServices.DllImport("hps_core", EntryPoint="CSharp_HPS_SphereKit_SphereKit_0")]
-  public static extern IntPtr HPS_SphereKit_SphereKit_0();
 
   [global::System.Runtime.InteropServices.DllImport("hps_core", EntryPoint="CSharp_HPS_SphereKit_delete")]
   public static extern void HPS_SphereKit_delete(HandleRef arg0);

@@ -10,8 +10,6 @@ namespace HPS
 		/// <summary>The code an ErrorEvent, WarningEvent or InformationEvent carries.</summary>
 		public enum Code
 		{
-			/// <summary>No particular code.</summary>
-			Unknown = 0,
 		}
 	}
 }

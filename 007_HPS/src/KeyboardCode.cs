@@ -8,7 +8,5 @@ namespace HPS
 	/// <summary>A keyboard key code carried by keyboard events.</summary>
 	public enum KeyboardCode
 	{
-		/// <summary>No key.</summary>
-		None = 0,
 	}
 }

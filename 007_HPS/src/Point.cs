@@ -27,8 +27,6 @@ namespace HPS
   public static Vector operator-(Point p1, Point p2) {return new Vector(p1.x - p2.x, p1.y - p2.y, p1.z - p2.z);}
   public static Point operator+(Point p, Vector v) {return new Point(p.x + v.x, p.y + v.y, p.z + v.z);}
   public static Point operator-(Point p, Vector v) {return new Point(p.x - v.x, p.y - v.y, p.z - v.z);}
-  public static bool operator==(Point p1, Point p2) { return p1.Equals(p2);}
-  public static bool operator!=(Point p1, Point p2) { return !p1.Equals(p2);}
   public override bool Equals(object obj) { if (obj == null || obj.GetType() != typeof(Point)) return false; else return Equals((Point)obj);}
   public bool Equals(Point p) { return Float.Equals(x,p.x) && Float.Equals(y,p.y) && Float.Equals(z,p.z);}
   public override int GetHashCode() { return (int)((x + y + z) % Int32.MaxValue); }

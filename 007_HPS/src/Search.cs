@@ -11,8 +11,6 @@ namespace HPS
 		/// <summary>A kind of segment contents to search for.</summary>
 		public enum Type
 		{
-			/// <summary>No contents.</summary>
-			None = 0,
 		}
 
 		/// <summary>The part of the segment tree a search covers.</summary>

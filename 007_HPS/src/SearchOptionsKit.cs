@@ -1,6 +1,6 @@
 /*
- * Wraps the native options of a segment search, passed to SegmentKey.Find. The constructor
- * creates an owned native kit; Dispose frees it only while owned.
+ * Wraps the native options of a segment search, passed to SegmentKey.Find. Dispose frees the
+ * native kit only while this wrapper owns it.
  */
 using System;
 
@@ -12,9 +12,6 @@ protected internal override void deleteCptr() {HPS_pinvoke.HPS_SearchOptionsKit_
 public override void Dispose() {
 lock(this) {if(cptr.Handle != System.IntPtr.Zero) {if(cMemOwn) {cMemOwn = false; deleteCptr();} cptr = new System.Runtime.InteropServices.HandleRef(null, System.IntPtr.Zero);} System.GC.SuppressFinalize(this); base.Dispose();}
 }
-public SearchOptionsKit(): this(System.IntPtr.Zero, false) {
-System.IntPtr val = HPS_pinvoke.HPS_SearchOptionsKit_SearchOptionsKit_0();rebind(val, true);
-if(HPS_pinvoke.HPSPendingException.Pending) { throw HPS_pinvoke.HPSPendingException.Get(); }}
 }
 
 }

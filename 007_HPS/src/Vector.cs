@@ -40,8 +40,6 @@ namespace HPS
     public static Vector Zero() { return new Vector(0.0f, 0.0f, 0.0f); }
     public static Vector operator*(Vector v, float s) { return new Vector(v.x * s, v.y * s, v.z * s); }
     public static Vector operator/(Vector v, float s) { return new Vector(v.x / s, v.y / s, v.z / s); }
-    public static bool operator==(Vector p1, Vector p2) { return p1.Equals(p2);}
-    public static bool operator!=(Vector p1, Vector p2) { return !p1.Equals(p2);}
     public override bool Equals(object obj) { if (obj == null || obj.GetType() != typeof(Vector)) return false; else return Equals((Vector)obj);}
     public  bool Equals(Vector p) { return Float.Equals(x,p.x) && Float.Equals(y,p.y) && Float.Equals(z,p.z);}
     public override int GetHashCode() { return (int)((x + y + z) % Int32.MaxValue); }

@@ -190,9 +190,6 @@ internal class HPS_pinvoke_hps_sprk {
   [DllImport(HPSDLL, CallingConvention = CallingConvention.Cdecl, CharSet = CHARSET, EntryPoint="CSharp_HPS_View_AttachModel")]
   public static extern void HPS_View_AttachModel(HandleRef cPtr, HandleRef in_model);
 
-  [DllImport(HPSDLL, CallingConvention = CallingConvention.Cdecl, CharSet = CHARSET, EntryPoint="CSharp_HPS_View_GetAttachedModel")]
-  public static extern IntPtr HPS_View_GetAttachedModel(HandleRef cPtr);
-
   [DllImport(HPSDLL, CallingConvention = CallingConvention.Cdecl, CharSet = CHARSET, EntryPoint="CSharp_HPS_View_GetSegmentKey")]
   public static extern IntPtr HPS_View_GetSegmentKey(HandleRef cPtr);
 

@@ -17,9 +17,7 @@ public class Operator : Object {
   protected internal HandleRef sptr;
 
   public enum Priority {
-    Low,
-    Default,
-    High
+    Default = 1
   }
 
   protected static System.Threading.ReaderWriterLockSlim mapLock = new System.Threading.ReaderWriterLockSlim(System.Threading.LockRecursionPolicy.SupportsRecursion);

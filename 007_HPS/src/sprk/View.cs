@@ -30,12 +30,6 @@ public class View : Object {
     if (HPS_pinvoke_hps_sprk.HPSPendingException.Pending) throw HPS_pinvoke_hps_sprk.HPSPendingException.Get();
   }
 
-  public Model GetAttachedModel() {
-    Model ret = new Model(HPS_pinvoke_hps_sprk.HPS_View_GetAttachedModel(cptr), true);
-    if (HPS_pinvoke_hps_sprk.HPSPendingException.Pending) throw HPS_pinvoke_hps_sprk.HPSPendingException.Get();
-    return ret;
-  }
-
   public SegmentKey GetSegmentKey() {
     SegmentKey ret = new SegmentKey(HPS_pinvoke_hps_sprk.HPS_View_GetSegmentKey(cptr), true);
     if (HPS_pinvoke_hps_sprk.HPSPendingException.Pending) throw HPS_pinvoke_hps_sprk.HPSPendingException.Get();
