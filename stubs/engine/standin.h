@@ -224,7 +224,7 @@ struct Operator : Obj {
                 ModelAttached, ModelDetached, IsMouseTriggered, TypeMethod, Empty, Reset, MethodCount };
   Callback cb[MethodCount] = {};
   uint32_t button_trigger, modifier_trigger;
-  int priority = 1;  // HPS.Operator.Priority.Default
+  int priority = 1;  // HPS.Operator.Priority: Low 0, Default 1, High 2
   View *view = nullptr;
   Operator(uint32_t b, uint32_t m) : Obj(T_None), button_trigger(b), modifier_trigger(m) {}
   // Its own behaviour: the Explicit entry points, and what runs where no override is registered.
