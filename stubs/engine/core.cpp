@@ -123,7 +123,7 @@ Pt sd::window_to_world(const Cam &c, Pt w) {
 }
 
 // ---- strings handed out ----
-EXPORT const char *CSharp_HPS_InternalString_GetChars(void *s) { return as<Str>(s, "string")->s.c_str(); }
+EXPORT const char *CSharp_HPS_InternalString_GetChars(void *s) { Str *x = as<Str>(s, "string"); return x ? x->s.c_str() : nullptr; }
 EXPORT void CSharp_HPS_InternalString_Delete(void *s) { delete static_cast<Obj *>(s); }
 
 // ---- file calls: recorded, and shown when HPS_STANDIN_TRACE is set ----

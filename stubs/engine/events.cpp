@@ -23,7 +23,7 @@ Event::~Event() {
 DELETE(Event) DELETE(MouseEvent)
 EXPORT void *CSharp_HPS_Event_Event_0_0(intptr_t channel) { return new Event(intptr_t(&EventClass), channel); }
 EXPORT void CSharp_HPS_Event_RegisterCallbacks(void *e, Callback dtor, Callback, Callback, Callback, Callback) {
-  as<Event>(e, "event")->dtor = dtor;
+  if (Event *x = as<Event>(e, "event")) x->dtor = dtor;
 }
 EXPORT void *CSharp_HPS_MouseEvent_MouseEvent_1_1(uint32_t action, Pt *location, uint32_t *button, uint32_t *modifiers) {
   Event *e = new Event(intptr_t(&MouseEventClass), intptr_t(&MouseEventClass));
@@ -31,7 +31,7 @@ EXPORT void *CSharp_HPS_MouseEvent_MouseEvent_1_1(uint32_t action, Pt *location,
   return e;
 }
 EXPORT void CSharp_HPS_MouseEvent_RegisterCallbacks(void *e, Callback dtor, Callback, Callback, Callback, Callback, Callback, Callback) {
-  as<Event>(e, "mouse event")->dtor = dtor;
+  if (Event *x = as<Event>(e, "mouse event")) x->dtor = dtor;
 }
 
 // ---- handlers and dispatchers ----

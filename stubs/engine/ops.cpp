@@ -23,7 +23,10 @@ static SelectOperator *select_operator(void *p) { return as<SelectOperator>(p, "
 
 EXPORT void *CSHARP_HPS_SelectOperator_SelectOperator_0_2(int) { return new OperatorHolder(new SelectOperator(1, 0)); }
 EXPORT void *CSHARP_HPS_SelectOperator_SelectOperator_0_0(uint32_t *b, uint32_t *m, int) { return new OperatorHolder(new SelectOperator(*b, *m)); }
-EXPORT void *CSHARP_HPS_SelectOperator_rentalPtrGet(void *holder) { return as<OperatorHolder>(holder, "operator")->op; }
+EXPORT void *CSHARP_HPS_SelectOperator_rentalPtrGet(void *holder) {
+  OperatorHolder *h = as<OperatorHolder>(holder, "operator");
+  return h ? h->op : nullptr;
+}
 // Its callbacks in its own order, onto the operator's.
 EXPORT void CSHARP_HPS_SelectOperator_RegisterCallbacks(void *p, Callback c0, Callback c1, Callback c2, Callback c3, Callback c4, Callback c5,
                                                         Callback c6, Callback c7, Callback c8, Callback c9, Callback c10, Callback c11,

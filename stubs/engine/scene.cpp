@@ -34,6 +34,7 @@ void sd::delete_item(Item *i) {
 Key *sd::new_key(Item *i) { return new Key(i, i->type); }
 Item *sd::item_of(void *key) {
   Key *k = as<Key>(key, "key");
+  if (!k) return nullptr;
   if (!k->item) raise(InvalidObject, "The key is empty.");
   else if (!k->item->alive) raise(InvalidObject, "The key refers to a deleted item.");
   else return k->item;
@@ -73,7 +74,7 @@ DELETE(SegmentKey) DELETE(ShellKey) DELETE(LineKey)
 EXPORT void *CSharp_HPS_Key_Key_0() { return new Key(nullptr, T_Key); }
 EXPORT void CSharp_HPS_Key_Delete(void *key) {
   Key *k = as<Key>(key, "key");  // deleting a deleted item again does nothing
-  if (k && k->item && !k->item->alive) return;
+  if (!k || (k->item && !k->item->alive)) return;
   if (Item *i = item_of(key)) delete_item(i);
 }
 
@@ -85,6 +86,7 @@ EXPORT void CSharp_HPS_SegmentKey_Name(void *key, void **out) {
 EXPORT void *CSharp_HPS_SegmentKey_Subsegment_1(void *key, const char *name) {
   Segment *s = segment_of(key);
   if (!s) return nullptr;
+  if (!name) return raise(InvalidSpecification, "The subsegment's name is missing."), nullptr;
   for (Segment *c : s->subsegments)
     if (c->name == name) return new_key(c);
   return new_key(new_segment(s, name));
@@ -133,6 +135,7 @@ EXPORT void *CSharp_HPS_CameraKit_CameraKit_0() { return new CameraKit; }
 #define CAMERA_SET(Name, bit, ...)                                       \
   EXPORT void CSharp_HPS_CameraKit_Set##Name(void *kit, __VA_ARGS__) { \
     CameraKit *k = as<CameraKit>(kit, "camera kit");                   \
+    if (!k) return;                                                    \
     k->set |= bit;
 CAMERA_SET(Position, 1, Pt *p) k->c.position = *pt(p); }
 CAMERA_SET(Target, 2, Pt *p) k->c.target = *pt(p); }
@@ -142,7 +145,7 @@ CAMERA_SET(Projection_2, 16, uint32_t projection) k->c.projection = projection; 
 #define CAMERA_SHOW(Name, bit, ...)                                     \
   EXPORT int CSharp_HPS_CameraKit_Show##Name(void *kit, __VA_ARGS__) { \
     CameraKit *k = as<CameraKit>(kit, "camera kit");                  \
-    if (!(k->set & bit)) return 0;
+    if (!k || !(k->set & bit)) return 0;
 CAMERA_SHOW(Position, 1, Pt *p) *p = k->c.position; return 1; }
 CAMERA_SHOW(Target, 2, Pt *p) *p = k->c.target; return 1; }
 CAMERA_SHOW(UpVector, 4, Pt *p) *p = k->c.up; return 1; }  // viewer: the orbit operator
@@ -183,8 +186,8 @@ EXPORT void CSharp_HPS_MatrixKit_Translate_1(void *kit, Pt *d) { matrix(kit) = m
 
 EXPORT void CSharp_HPS_SegmentKey_SetModellingMatrix(void *key, void *kit) {
   Segment *s = segment_of(key);
-  Mat &m = matrix(kit);
-  if (s) s->has_matrix = true, s->matrix = m;
+  MatrixKit *k = as<MatrixKit>(kit, "matrix kit");
+  if (s && k) s->has_matrix = true, s->matrix = k->m;
 }
 EXPORT int CSharp_HPS_SegmentKey_ShowModellingMatrix(void *key, void *kit) {
   Segment *s = segment_of(key);

@@ -17,14 +17,19 @@ enum Level { SegmentLevel, EntityLevel, SubentityLevel };
 
 DELETE(SelectionOptionsKit)
 EXPORT void *CSharp_HPS_SelectionOptionsKit_SelectionOptionsKit_0() { return new SelectionOptionsKit; }
-EXPORT void CSharp_HPS_SelectionOptionsKit_SetLevel(void *kit, uint32_t level) { as<SelectionOptionsKit>(kit, "selection options kit")->level = level; }
+EXPORT void CSharp_HPS_SelectionOptionsKit_SetLevel(void *kit, uint32_t level) {
+  if (SelectionOptionsKit *k = as<SelectionOptionsKit>(kit, "selection options kit")) k->level = level;
+}
 EXPORT void CSharp_HPS_SelectionOptionsKit_SetProximity(void *kit, float proximity) {
-  as<SelectionOptionsKit>(kit, "selection options kit")->proximity = proximity;
+  if (SelectionOptionsKit *k = as<SelectionOptionsKit>(kit, "selection options kit")) k->proximity = proximity;
 }
 
 DELETE(SelectionResults) OBJECT_TYPE(SelectionResults)
 EXPORT void *CSharp_HPS_SelectionResults_SelectionResults_0() { return new SelectionResults; }
-EXPORT uint64_t CSharp_HPS_SelectionResults_GetCount(void *r) { return as<SelectionResults>(r, "selection results")->hits.size(); }
+EXPORT uint64_t CSharp_HPS_SelectionResults_GetCount(void *r) {
+  SelectionResults *x = as<SelectionResults>(r, "selection results");
+  return x ? x->hits.size() : 0;
+}
 static bool same(const Hit &a, const Hit &b) { return a.selected == b.selected && a.path == b.path; }
 // Keeps what the other results do not hold; true while something is left.
 EXPORT int CSharp_HPS_SelectionResults_Difference(void *r, void *other) {
@@ -56,7 +61,7 @@ EXPORT int CSharp_HPS_SelectionResultsIterator_IsValid(void *i) {
 EXPORT void CSharp_HPS_SelectionResultsIterator_Next(void *i) {
   SelectionResultsIterator *it = as<SelectionResultsIterator>(i, "selection results iterator");
   if (it && it->at < it->hits.size()) ++it->at;
-  else raise(InvalidOperation, "The iterator is past the last result.");
+  else if (it) raise(InvalidOperation, "The iterator is past the last result.");
 }
 struct SelectionItem : Obj {
   Hit hit;
@@ -65,7 +70,8 @@ struct SelectionItem : Obj {
 DELETE(SelectionItem)
 EXPORT void *CSharp_HPS_SelectionResultsIterator_GetItem(void *i) {
   SelectionResultsIterator *it = as<SelectionResultsIterator>(i, "selection results iterator");
-  if (!it || it->at >= it->hits.size()) {
+  if (!it) return nullptr;
+  if (it->at >= it->hits.size()) {
     raise(InvalidOperation, "The iterator is past the last result.");
     return nullptr;
   }
@@ -290,7 +296,10 @@ struct HighlightState : Obj {
 };
 DELETE(HighlightState) OBJECT_TYPE(HighlightState)
 EXPORT void *CSharp_HPS_HighlightState_HighlightState_0() { return new HighlightState; }
-EXPORT int CSharp_HPS_HighlightState_GetDirectlyHighlighted(void *s) { return as<HighlightState>(s, "highlight state")->direct; }
+EXPORT int CSharp_HPS_HighlightState_GetDirectlyHighlighted(void *s) {
+  HighlightState *x = as<HighlightState>(s, "highlight state");
+  return x && x->direct;
+}
 // A key is directly highlighted when a highlight's path starts at its item.
 EXPORT void CSharp_HPS_HighlightControl_ShowHighlightState_0(void *control, void *key, void *, void *state) {
   HighlightControl *c = as<HighlightControl>(control, "highlight control");

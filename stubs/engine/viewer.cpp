@@ -25,9 +25,9 @@ static void *key_array(const std::vector<Item *> &items) {
   return a;
 }
 #define HANDLE_ARRAY(Class)                                                                             \
-  EXPORT int CSharp_HPS_##Class##_Count(void *a) { return int(as<HandleArray>(a, "array")->items.size()); } \
+  EXPORT int CSharp_HPS_##Class##_Count(void *a) { HandleArray *x = as<HandleArray>(a, "array"); return x ? int(x->items.size()) : 0; } \
   EXPORT void CSharp_HPS_##Class##_ShowArray(void *a, void **out) {                                    \
-    for (void *i : as<HandleArray>(a, "array")->items) *out++ = i;                                      \
+    if (HandleArray *x = as<HandleArray>(a, "array")) for (void *i : x->items) *out++ = i;              \
   }                                                                                                     \
   EXPORT void CSharp_HPS_##Class##_Delete(void *a) { delete static_cast<Obj *>(a); }
 DELETE(Key)  // the keys of an event path
@@ -76,7 +76,10 @@ EXPORT void *CSharp_HPS_SegmentKey_GetLineAttributeControl(void *key) {
   Segment *s = segment_of(key);
   return s ? new AttributeControl(T_LineAttributeControl, s) : nullptr;
 }
-EXPORT void CSharp_HPS_LineAttributeControl_SetPattern_0(void *c, const char *pattern) { set_attribute(c, "line pattern", pattern); }
+EXPORT void CSharp_HPS_LineAttributeControl_SetPattern_0(void *c, const char *pattern) {
+  if (!pattern) return raise(InvalidSpecification, "The line pattern's name is missing.");
+  set_attribute(c, "line pattern", pattern);
+}
 EXPORT void *CSharp_HPS_SegmentKey_GetDrawingAttributeControl(void *key) {
   Segment *s = segment_of(key);
   return s ? new AttributeControl(T_DrawingAttributeControl, s) : nullptr;
@@ -98,8 +101,9 @@ struct Kit : Obj {  // a glyph or line pattern kit, or a definition made from on
   Kit(uint32_t t, int w) : Obj(t), which(w) {}
 };
 static Portfolio *portfolio_of(void *key) {
-  Portfolio *p = dynamic_cast<Portfolio *>(item_of(key));
-  if (!p) raise(InvalidObject, "The key is not a portfolio key.");
+  Item *i = item_of(key);
+  Portfolio *p = dynamic_cast<Portfolio *>(i);
+  if (i && !p) raise(InvalidObject, "The key is not a portfolio key.");
   return p;
 }
 EXPORT void *CSharp_HPS_Database_CreatePortfolio() { return new_key(new Portfolio); }
@@ -112,17 +116,20 @@ EXPORT void *CSharp_HPS_PortfolioKey_DefineGlyph(void *key, const char *name, vo
   Portfolio *p = portfolio_of(key);
   Kit *k = as<Kit>(kit, "glyph kit");
   if (!p || !k) return nullptr;
+  if (!name) return raise(InvalidSpecification, "The glyph's name is missing."), nullptr;
   p->glyphs[name] = k->which;
   return new Kit(T_GlyphDefinition, k->which);
 }
 EXPORT int CSharp_HPS_PortfolioKey_ShowGlyphDefinition_1(void *key, const char *name, void *) {
   Portfolio *p = portfolio_of(key);
+  if (p && !name) return raise(InvalidSpecification, "The glyph's name is missing."), 0;
   return p && p->glyphs.count(name);
 }
 EXPORT void *CSharp_HPS_PortfolioKey_DefineLinePattern(void *key, const char *name, void *kit) {
   Portfolio *p = portfolio_of(key);
   Kit *k = as<Kit>(kit, "line pattern kit");
   if (!p || !k) return nullptr;
+  if (!name) return raise(InvalidSpecification, "The line pattern's name is missing."), nullptr;
   p->line_patterns[name] = k->which;
   return new Kit(T_LinePatternDefinition, k->which);
 }
@@ -209,13 +216,13 @@ struct MessageEvent : Event {
   std::string message;
   MessageEvent(intptr_t id, std::string m) : Event(id, id), message(std::move(m)) {}
 };
-EXPORT intptr_t CSharp_HPS_Event_GetClassID(void *e) { return as<Event>(e, "event")->class_id; }
+EXPORT intptr_t CSharp_HPS_Event_GetClassID(void *e) { Event *x = as<Event>(e, "event"); return x ? x->class_id : 0; }
 // Each type: a default constructor, its class id, its callbacks (the destructor one is kept) and
 // its delete.
 #define EVENT_TYPE(Name, Id)                                                                                  \
   static const char Name##Class = 0;                                                                          \
   EXPORT intptr_t CSharp_HPS_##Name##_nondirector_classid() { return intptr_t(&Id); }                         \
-  EXPORT void CSharp_HPS_##Name##_RegisterCallbacks(void *e, Callback dtor) { as<Event>(e, "event")->dtor = dtor; } \
+  EXPORT void CSharp_HPS_##Name##_RegisterCallbacks(void *e, Callback dtor) { if (Event *x = as<Event>(e, "event")) x->dtor = dtor; } \
   DELETE(Name)
 #define PLAIN_EVENT(Name) \
   EVENT_TYPE(Name, Name##Class) EXPORT void *CSharp_HPS_##Name##_##Name##_0() { return new Event(intptr_t(&Name##Class), intptr_t(&Name##Class)); }
@@ -303,9 +310,9 @@ struct TouchArray : Obj {
   std::vector<Touch> touches;
   explicit TouchArray(std::vector<Touch> t) : Obj(T_None), touches(std::move(t)) {}
 };
-EXPORT int CSharp_HPS_TouchArray_Count(void *a) { return int(as<TouchArray>(a, "touch array")->touches.size()); }
+EXPORT int CSharp_HPS_TouchArray_Count(void *a) { TouchArray *x = as<TouchArray>(a, "touch array"); return x ? int(x->touches.size()) : 0; }
 EXPORT void CSharp_HPS_TouchArray_ShowArray(void *a, Touch *out) {
-  for (const Touch &t : as<TouchArray>(a, "touch array")->touches) *out++ = t;
+  if (TouchArray *x = as<TouchArray>(a, "touch array")) for (const Touch &t : x->touches) *out++ = t;
 }
 EXPORT void CSharp_HPS_TouchArray_Delete(void *a) { delete static_cast<Obj *>(a); }
 EXPORT void CSharp_HPS_TouchEvent_Touches_get(void *e, void **out) {
@@ -327,10 +334,16 @@ static std::vector<Item *> event_path(Window *w) {
   if (w) path.push_back(w->segment);
   return path;
 }
-EXPORT void CSharp_HPS_MouseState_GetEventPath(void *s, void **out) { *out = key_array(event_path(as<MouseState>(s, "mouse state")->source)); }
-EXPORT void CSharp_HPS_TouchState_GetEventPath(void *s, void **out) { *out = key_array(event_path(touch_state(s)->source)); }
+EXPORT void CSharp_HPS_MouseState_GetEventPath(void *s, void **out) {
+  if (MouseState *m = as<MouseState>(s, "mouse state")) *out = key_array(event_path(m->source));
+}
+EXPORT void CSharp_HPS_TouchState_GetEventPath(void *s, void **out) {
+  if (TouchState *t = touch_state(s)) *out = key_array(event_path(t->source));
+}
 EXPORT void *CSharp_HPS_TouchState_GetActiveEvent(void *s) {
-  TouchEvent *e = touch_state(s)->event;
+  TouchState *t = touch_state(s);
+  if (!t) return nullptr;
+  TouchEvent *e = t->event;
   return new TouchEvent(e->action, e->touches.size(), e->touches.data(), e->modifiers);
 }
 // Top to bottom until an operator returns true; one without an override for the action lets it by.
