@@ -205,7 +205,7 @@ namespace Assemble.Desktop.ViewerControl.CameraOperators
         public override bool OnTouchUp(TouchState in_state)
         {
             var touches = in_state.GetActiveEvent().Touches;
-            if (touches.Length == 0)
+            if (!operator_active || touches.Length == 0)
                 return false;
 
             var tracked_touch = touches[0];
@@ -257,6 +257,9 @@ namespace Assemble.Desktop.ViewerControl.CameraOperators
                 GetAttachedView().Update();
                 return true;
             }
+
+            if (!operator_active)
+                return false;
 
             var tracked_touch = touches[0];
 
