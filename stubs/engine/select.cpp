@@ -18,10 +18,10 @@ enum Level { SegmentLevel, EntityLevel, SubentityLevel };
 DELETE(SelectionOptionsKit)
 EXPORT void *CSharp_HPS_SelectionOptionsKit_SelectionOptionsKit_0() { return new SelectionOptionsKit; }
 EXPORT void CSharp_HPS_SelectionOptionsKit_SetLevel(void *kit, uint32_t level) {
-  if (SelectionOptionsKit *k = as<SelectionOptionsKit>(kit, "selection options kit")) k->level = level;
+  if (SelectionOptionsKit *k = as<SelectionOptionsKit>(kit, "selection options kit")) k->level = level, k->level_set = true;
 }
 EXPORT void CSharp_HPS_SelectionOptionsKit_SetProximity(void *kit, float proximity) {
-  if (SelectionOptionsKit *k = as<SelectionOptionsKit>(kit, "selection options kit")) k->proximity = proximity;
+  if (SelectionOptionsKit *k = as<SelectionOptionsKit>(kit, "selection options kit")) k->proximity = proximity, k->proximity_set = true;
 }
 
 DELETE(SelectionResults) OBJECT_TYPE(SelectionResults)
@@ -211,7 +211,11 @@ static uint64_t select(void *control, Query q, void *options, void *results) {
   SelectionControl *c = as<SelectionControl>(control, "selection control");
   SelectionOptionsKit *o = as<SelectionOptionsKit>(options, "selection options kit");
   SelectionResults *r = as<SelectionResults>(results, "selection results");
-  return c && o && r ? select(c->window, q, *o, *r) : 0;
+  if (!c || !o || !r) return 0;
+  SelectionOptionsKit merged = window_options(c->window);  // what the kit leaves unset comes from the window
+  if (o->level_set) merged.level = o->level;
+  if (o->proximity_set) merged.proximity = o->proximity;
+  return select(c->window, q, merged, *r);
 }
 EXPORT uint64_t CSharp_HPS_SelectionControl_SelectByPoint_0(void *c, Pt *p, void *options, void *results) {
   return select(c, {ByPoint, {*p}, 0}, options, results);

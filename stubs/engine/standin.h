@@ -174,6 +174,7 @@ SHARED void trace(Window *w, const char *what);
 struct SelectionOptionsKit : Obj {
   uint32_t level = 1;       // HPS.Selection.Level: Segment 0, Entity 1, Subentity 2
   float proximity = 0.02f;  // in window units
+  bool level_set = false, proximity_set = false;  // a kit holds only what was set on it
   SelectionOptionsKit() : Obj(T_SelectionOptionsKit) {}
 };
 struct SelectionResults : Obj {

@@ -61,7 +61,7 @@ namespace Assemble.Desktop.ViewerControl.CameraOperators
                     //Convert to a Point and use SelectByPoint
                     HPS.Point point = (HPS.Point)in_state.GetLocation();
                     HPS.SelectionResults selectionResult = new HPS.SelectionResults();
-                    event_window.GetSelectionControl().SelectByPoint(point, out selectionResult);
+                    event_window.GetSelectionControl().SelectByPoint(point, selection_options, out selectionResult);
 
                     // Shift and Control are read at release, not at press.
                     _viewer.Highlight(shiftPressed, ctrlPressed, selectionResult);
