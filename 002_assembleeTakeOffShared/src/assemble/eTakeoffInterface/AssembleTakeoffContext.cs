@@ -82,10 +82,12 @@ namespace assemble.eTakeoffInterface
         /// </summary>
         void ConfigureTAApp(bool loadProjectAndView = true)
         {
-            if (GetTAApplication() == null)
+            var taApp = GetTAApplication();
+            if (taApp == null)
             {
                 OpenTAApplication();
             }
+            taApp?.Dispose();
             if (loadProjectAndView)
             {
                 // The limit is raised because the serializer's default maximum length would reject
@@ -103,7 +105,11 @@ namespace assemble.eTakeoffInterface
         /// </summary>
         static assembleeTakeOffShared.IAssembleeTakeoffIPCInterface GetIpcInt()
         {
-            int sessionID = Process.GetCurrentProcess().SessionId;
+            int sessionID;
+            using (Process currentProcess = Process.GetCurrentProcess())
+            {
+                sessionID = currentProcess.SessionId;
+            }
             string rotDuredURl = $"ipc://AssembleeTakeoffBridgePort:{sessionID}/AssembleeTakeoffBridge.rem";
             if (!_loggedIpcUrl)
             {
@@ -372,18 +378,34 @@ namespace assemble.eTakeoffInterface
                 // and the session search is skipped.
                 if (prcList.Count() == 1 && !String.IsNullOrWhiteSpace(prcList[0].MainWindowTitle))
                     return prcList.SingleOrDefault();  //Return the attached process residing in the current session
+                foreach (var prc in prcList)
+                {
+                    prc.Dispose();
+                }
             }
 
             prcList = Process.GetProcessesByName(_AssembleeTakeoffBridge);
-            int sessionId = Process.GetCurrentProcess().SessionId;
+            int sessionId;
+            using (Process currentProcess = Process.GetCurrentProcess())
+            {
+                sessionId = currentProcess.SessionId;
+            }
 
             // Two bridges in one session would make the IPC target unclear, so this is an error
             // instead of a choice.
             if (prcList.Count(prc => prc.SessionId == sessionId) > 1)
             {
+                foreach (var prc in prcList)
+                {
+                    prc.Dispose();
+                }
                 throw new AssembleeTakeoffInterfaceException($"More than one Assemble Takeoff Bridge is running in session {sessionId}.");
             }
             var retVal = prcList.SingleOrDefault(prc => prc.SessionId == sessionId);
+            foreach (var prc in prcList.Where(prc => prc != retVal))
+            {
+                prc.Dispose();
+            }
             if (retVal != null && !_processLogged)
             {
                 LogManager.Current.Logger.Log($"Retrived process:{retVal.ProcessName} session:{sessionId} machine name:{retVal.MachineName}.");
@@ -406,7 +428,7 @@ namespace assemble.eTakeoffInterface
 
                 // Settings that fail the IsValid(false) check are not saved; the error lists their
                 // URI, user, project and view.
-                if (!projectSetting.IsValid(false))
+                if (projectSetting == null || !projectSetting.IsValid(false))
                 {
                     string errorMsg = $"Unexpected project settings URL:{projectSetting?.LoginParams?.URI}" +
                         $" UserName:{projectSetting?.LoginParams?.UserName}" +
