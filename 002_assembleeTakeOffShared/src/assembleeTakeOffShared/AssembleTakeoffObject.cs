@@ -42,9 +42,10 @@ namespace assembleeTakeOffShared
         {
             TakeoffObject takeoffObject = new TakeoffObject(this.Id, this.ProjectId, this.ProjectName, this.TypeId, this.Description);
             takeoffObject.TakeoffVariableCollection = new List<eTakeoff.Bridge.TakeoffInterface.TakeoffVariable>();
-            // Variables are converted in list order, so the collection must be set before
-            // conversion.
-            TakeoffVariableCollection.ForEach(tv => takeoffObject.TakeoffVariableCollection.Add(tv.ConvertToTakeoffVariable()));
+            // Variables are converted in list order; a missing collection yields no
+            // variables.
+            if (TakeoffVariableCollection != null)
+                TakeoffVariableCollection.ForEach(tv => takeoffObject.TakeoffVariableCollection.Add(tv.ConvertToTakeoffVariable()));
             return takeoffObject;
         }
     }
