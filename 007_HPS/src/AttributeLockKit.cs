@@ -213,11 +213,11 @@ public class AttributeLockKit : Kit {
   }
 
   /// <summary>
-  /// Starts from the hash of GetInstanceID() and scrambles its bits with shifts, xors and a
-  /// multiply.
+  /// Starts from the hash of ObjectType(), which kits that compare equal share, and scrambles its
+  /// bits with shifts, xors and a multiply.
   /// </summary>
   public override int GetHashCode() {
-    int x = GetInstanceID().GetHashCode();
+    int x = ObjectType().GetHashCode();
     // Mixes the high half into the low half after an xor with 61. A starting value of 0 becomes
     // 61.
     x = (x ^ 61) ^ (x >> 16);
