@@ -101,7 +101,6 @@ public Camera(Camera in_that) : this(System.IntPtr.Zero, false) {
 /// eOrthographic - The projection type of Orthographic.
 /// eStretched - The projection type of eStretched. Not a true mode in H2.
 /// </value>
-[Flags]
 public enum Projection : uint {
   /// <summary>
   /// Default is 1 rather than 0, so a zero-initialized Projection matches none of the named values.
