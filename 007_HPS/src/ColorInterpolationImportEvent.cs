@@ -180,7 +180,7 @@ namespace HPS
 
             public ConditionImportEvent(SegmentKey in_segment_key) : this(IntPtr.Zero, false)
             {
-                if (in_segment_key == (Key)null) return; var ptr = HPS_pinvoke.HPS_Stream_ConditionImportEvent_ConditionImportEvent_1(Object.getCPtr(in_segment_key));
+                if (in_segment_key == (Key)null) throw new ArgumentNullException("in_segment_key"); var ptr = HPS_pinvoke.HPS_Stream_ConditionImportEvent_ConditionImportEvent_1(Object.getCPtr(in_segment_key));
                 rebind(ptr, true);
                 if (HPS_pinvoke.HPSPendingException.Pending)
                 {
