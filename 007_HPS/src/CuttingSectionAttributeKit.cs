@@ -128,12 +128,15 @@ public class CuttingSectionAttributeKit : Kit {
   }
 
   /// <summary>
-  /// The hash is built from GetInstanceID, not from the kit contents, and is mixed with shifts,
+  /// The hash is built from the cutting and capping levels the kit shows, and is mixed with shifts,
   /// XORs and a multiply that can overflow int. Starting from 0, the steps give 61, then 61 + 488 =
   /// 549, then 549 ^ 34 = 519 before the multiply.
   /// </summary>
   public override int GetHashCode() {
-    int val = GetInstanceID().GetHashCode();
+    CuttingSection.CuttingLevel cutting_level;
+    CuttingSection.CappingLevel capping_level;
+    int val = ShowCuttingLevel(out cutting_level) ? cutting_level.GetHashCode() + 1 : 0;
+    val = val * 31 + (ShowCappingLevel(out capping_level) ? capping_level.GetHashCode() + 1 : 0);
 
     val = (val ^ 61) ^ (val >> 16);
     val = val + (val << 3);
