@@ -154,19 +154,19 @@ public class DrawingAttributeControl : Control {
     // The jagged loops are turned into a native PointArrayArray, and only its handle reaches the
     // call. For example, two loops of three points become one object that holds both.
     HPS_pinvoke.HPS_DrawingAttributeControl_SetClipRegion_1_0(cptr, tmp0.getCPtr(), in_space, in_operation);
-    // tmp0 is disposed only after the check passes, so when a native error is thrown it is not
-    // disposed here.
-    if(HPS_pinvoke.HPSPendingException.Pending) { throw HPS_pinvoke.HPSPendingException.Get(); } tmp0.Dispose(); return this; }
+    // tmp0 is disposed before the check, so it is released even when a native error is
+    // thrown.
+    tmp0.Dispose(); if(HPS_pinvoke.HPSPendingException.Pending) { throw HPS_pinvoke.HPSPendingException.Get(); } return this; }
   /// <include file='include/attributes/fea/drawing_attribute_control.xml' path='class[@name="DrawingAttributeControl"]/method[@name="SetClipRegion__2"]/*' />
   public DrawingAttributeControl SetClipRegion(HPS.Point[][] in_loops, HPS.Drawing.ClipSpace in_space) { HPS.PointArrayArray tmp0 = new HPS.PointArrayArray(in_loops);
     // Same conversion as the full loop overload, without a clip operation.
     HPS_pinvoke.HPS_DrawingAttributeControl_SetClipRegion_1_1(cptr, tmp0.getCPtr(), in_space);
-    if(HPS_pinvoke.HPSPendingException.Pending) { throw HPS_pinvoke.HPSPendingException.Get(); } tmp0.Dispose(); return this; }
+    tmp0.Dispose(); if(HPS_pinvoke.HPSPendingException.Pending) { throw HPS_pinvoke.HPSPendingException.Get(); } return this; }
   /// <include file='include/attributes/fea/drawing_attribute_control.xml' path='class[@name="DrawingAttributeControl"]/method[@name="SetClipRegion__3"]/*' />
   public DrawingAttributeControl SetClipRegion(HPS.Point[][] in_loops) { HPS.PointArrayArray tmp0 = new HPS.PointArrayArray(in_loops);
-    // Only the loops are passed; tmp0 is disposed after a successful call.
+    // Only the loops are passed; tmp0 is disposed right after the call.
     HPS_pinvoke.HPS_DrawingAttributeControl_SetClipRegion_1_2(cptr, tmp0.getCPtr());
-    if(HPS_pinvoke.HPSPendingException.Pending) { throw HPS_pinvoke.HPSPendingException.Get(); } tmp0.Dispose(); return this; }
+    tmp0.Dispose(); if(HPS_pinvoke.HPSPendingException.Pending) { throw HPS_pinvoke.HPSPendingException.Get(); } return this; }
 
   /// <include file='include/attributes/fea/drawing_attribute_control.xml' path='class[@name="DrawingAttributeControl"]/method[@name="SetDeferral"]/*' />
   public DrawingAttributeControl SetDeferral(int in_deferral) {
