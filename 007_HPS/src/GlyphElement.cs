@@ -180,11 +180,17 @@ namespace HPS
 		/// </returns>
 		public override int GetHashCode()
 		{
-			// Starts from the hash of GetInstanceID() and mixes the bits with xor-shifts and a
-			// multiply. Starting from 0, the first steps give 61, then 61 + 488 = 549, then 549 ^
-			// 34 = 519. The multiply can overflow, and it wraps unless overflow checking is
-			// enabled for the project.
-			int x = ( int ) GetInstanceID().GetHashCode();
+			// Starts from the explicit fill and color source attributes and mixes the bits with
+			// xor-shifts and a multiply. Starting from 0, the first steps give 61, then 61 + 488 =
+			// 549, then 549 ^ 34 = 519. The multiply can overflow, and it wraps unless overflow
+			// checking is enabled for the project.
+			HPS.Glyph.Fill fill;
+			HPS.Glyph.ColorSource source;
+			byte index;
+			RGBAColor color;
+			bool has_fill = ShowFill( out fill );
+			bool has_color = ShowColor( out source, out index, out color );
+			int x = ( has_fill ? fill.GetHashCode() : 0 ) ^ ( has_color ? ( source.GetHashCode() << 8 ) : 0 );
 			x = ( x ^ 61 ) ^ ( x >> 16 );
 			x = x + ( x << 3 );
 			x = x ^ ( x >> 4 );
