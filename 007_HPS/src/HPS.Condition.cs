@@ -96,7 +96,6 @@ namespace HPS
         throw HPS_pinvoke.HPSPendingException.Get();
     }
 
-    [Flags]
     public enum Intrinsic : uint
     {
       /// <summary>
