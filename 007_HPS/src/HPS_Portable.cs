@@ -337,9 +337,12 @@ public class File : IDisposable {
   public static ImportNotifier Import(byte[][] in_hsf_buffers, ImportOptionsKit in_options) {
     ImportNotifier returnValue;
     ByteArrayArray data = new ByteArrayArray(in_hsf_buffers);
+    try {
     returnValue = new ImportNotifier(HPS_pinvoke.HPS_Stream_File_Import_1(data.getCPtr(), HPS.Stream.ImportOptionsKit.getCPtr(in_options)), true);
     if (HPS_pinvoke.HPSPendingException.Pending) throw HPS_pinvoke.HPSPendingException.Get();
+    } finally {
     data.Dispose();
+    }
     return returnValue;
   }
   public static void Import(string in_file_name, ImportOptionsKit in_options, ImportNotifier in_notifier) {
@@ -348,9 +351,12 @@ public class File : IDisposable {
   }
   public static void Import(byte[][] in_hsf_buffers, ImportOptionsKit in_options, ImportNotifier in_notifier) {
     ByteArrayArray data = new ByteArrayArray(in_hsf_buffers);
+    try {
       HPS_pinvoke.HPS_Stream_File_Import_3(data.getCPtr(), HPS.Stream.ImportOptionsKit.getCPtr(in_options), HPS.Stream.ImportNotifier.getCPtr(in_notifier));
     if (HPS_pinvoke.HPSPendingException.Pending) throw HPS_pinvoke.HPSPendingException.Get();
+    } finally {
     data.Dispose();
+    }
   }
   public static ExportNotifier Export(string in_file_name, SegmentKey in_segment, ExportOptionsKit in_options) {
     ExportNotifier returnValue = new ExportNotifier(HPS_pinvoke.HPS_Stream_File_Export_0(in_file_name, HPS.SegmentKey.getCPtr(in_segment), HPS.Stream.ExportOptionsKit.getCPtr(in_options)), true);
