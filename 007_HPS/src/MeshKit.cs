@@ -2201,13 +2201,16 @@ namespace HPS {
         public   MeshKit SetUserData(global::System.IntPtr[] in_indices, byte[][] in_data)
         {
                ByteArrayArray data_array = new ByteArrayArray(in_data);
+               try {
                unsafe {
             fixed (global::System.IntPtr* p_in_indices = in_indices) {
                  HPS_pinvoke.HPS_MeshKit_SetUserData_2(cptr, (global::System.IntPtr)p_in_indices, in_indices.Length, data_array.getCPtr());
                  if (HPS_pinvoke.HPSPendingException.Pending) throw HPS_pinvoke.HPSPendingException.Get();
                }
             }
+               } finally {
                data_array.Dispose();
+               }
           return this;
                     }
 
