@@ -163,13 +163,27 @@ namespace HPS
 			return !(a == b);
 		}
 		/// <summary>
-		/// Mixes the instance ID's hash rather than the kit settings. Overflowing steps wrap in the
+		/// Mixes a hash of the shown kit settings, so equal kits hash alike. Overflowing steps wrap in the
 		/// default unchecked context. For example, a starting hash of 0 becomes 61, then 549 after
 		/// adding the shift by 3, then 519 after the shift by 4, before the multiply.
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int hash = GetInstanceID().GetHashCode();
+			SegmentOptimizationOptions.UserData user_data;
+			SegmentOptimizationOptions.Matrix matrix;
+			SegmentOptimizationOptions.Expansion expansion;
+			SegmentOptimizationOptions.Scope scope;
+			SegmentOptimizationOptions.Reorganization reorganization;
+			bool shell_instancing, shell_merging, attribute_delocalization;
+			int hash = 17;
+			hash = hash * 31 + (ShowUserData(out user_data) ? user_data.GetHashCode() + 1 : 0);
+			hash = hash * 31 + (ShowMatrix(out matrix) ? matrix.GetHashCode() + 1 : 0);
+			hash = hash * 31 + (ShowExpansion(out expansion) ? expansion.GetHashCode() + 1 : 0);
+			hash = hash * 31 + (ShowScope(out scope) ? scope.GetHashCode() + 1 : 0);
+			hash = hash * 31 + (ShowReorganization(out reorganization) ? reorganization.GetHashCode() + 1 : 0);
+			hash = hash * 31 + (ShowShellInstancing(out shell_instancing) ? shell_instancing.GetHashCode() + 1 : 0);
+			hash = hash * 31 + (ShowShellMerging(out shell_merging) ? shell_merging.GetHashCode() + 1 : 0);
+			hash = hash * 31 + (ShowAttributeDelocalization(out attribute_delocalization) ? attribute_delocalization.GetHashCode() + 1 : 0);
 			hash = (hash ^ 61) ^ (hash >> 16);
 			hash = hash + (hash << 3);
 			hash = hash ^ (hash >> 4);
