@@ -312,10 +312,14 @@ public class ShaderTextureKit : Kit
     // The jagged array is wrapped in a temporary ByteArrayArray, and its native handle is what the
     // call receives.
     ByteArrayArray __tmp_in_data = new ByteArrayArray(in_data);
-    HPS_pinvoke.HPS_ShaderTextureKit_SetData(cptr, __tmp_in_data.getCPtr());
-    if (HPS_pinvoke.HPSPendingException.Pending) { throw HPS_pinvoke.HPSPendingException.Get(); }
-    // The temporary wrapper is released after the call returns without a pending error.
-    __tmp_in_data.Dispose();
+    try {
+      HPS_pinvoke.HPS_ShaderTextureKit_SetData(cptr, __tmp_in_data.getCPtr());
+      if (HPS_pinvoke.HPSPendingException.Pending) { throw HPS_pinvoke.HPSPendingException.Get(); }
+    }
+    finally {
+      // The temporary wrapper is released after the call returns, whether or not an error is pending.
+      __tmp_in_data.Dispose();
+    }
     return this;
   }
 
