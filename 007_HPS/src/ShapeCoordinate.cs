@@ -309,8 +309,11 @@ public class ShapeCoordinate : IDisposable
   /// <inheritdoc />
   public override int
   GetHashCode() {
-    // The hash follows the native pointer, so wrappers sharing one native coordinate share a hash.
-    return cptr.Handle.GetHashCode();
+    // The hash follows the x and y values, so coordinates that compare equal share a hash.
+    if (cptr.Handle == IntPtr.Zero) {
+      return 0;
+    }
+    return x.GetHashCode() ^ (y.GetHashCode() * 31);
   }
 
 
