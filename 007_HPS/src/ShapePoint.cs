@@ -215,8 +215,9 @@ public class ShapePoint  : System.IDisposable {
     /// Return a hash code for this object.
     /// </summary>
     public override int GetHashCode() {
-      // The hash is the native handle value, which is zero for a disposed or null-copied point.
-      return cptr.Handle.GetHashCode();
+      // Equality is decided by the native values, not the handle, so all points share one hash
+      // value that stays the same after Dispose.
+      return 0;
     }
 
     /// <summary>
