@@ -164,11 +164,11 @@ public class StandAloneWindowOptionsKit : Kit {
   }
 
   /// <summary>
-  /// The result depends only on GetInstanceID, not on the settings. The shifts, xors and multiply
-  /// spread that ID's bits, so the same ID always gives the same hash.
+  /// The result depends only on Empty, so kits that Equals reports equal share a hash. The shifts,
+  /// xors and multiply spread that value's bits, so the same value always gives the same hash.
   /// </summary>
   public override int GetHashCode()  {
-    int hash = GetInstanceID().GetHashCode();
+    int hash = Empty().GetHashCode();
     hash = (hash ^ 61) ^ (hash >> 16);
     hash = hash + (hash << 3);
     hash = hash ^ (hash >> 4);
