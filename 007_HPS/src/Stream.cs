@@ -470,7 +470,7 @@ namespace HPS {
                 global::HPS.ByteArrayArray              byteArrayArray = new global::HPS.ByteArrayArray(in_hsf_buffers);
                 result = new global::HPS.Stream.ImportNotifier(global::HPS.HPS_pinvoke.HPS_Stream_Toolkit_ParseBuffers(this.cptr, byteArrayArray.getCPtr(), global::HPS.Object.getCPtr(in_options)), true);
                 bool pending = global::HPS.HPS_pinvoke.HPSPendingException.Pending;
-                if (pending) { throw global::HPS.HPS_pinvoke.HPSPendingException.Get(); }
+                if (pending) { byteArrayArray.Dispose(); throw global::HPS.HPS_pinvoke.HPSPendingException.Get(); }
 
                 byteArrayArray.Dispose();
                 return result;
