@@ -741,7 +741,7 @@ namespace HPS
                 try
                 {
                     IntPtr parentCptr = HPS.Object.getCPtr(parent, false).Handle;
-                    if (cachedObjects[obj].ContainsKey(parentCptr))
+                    if (cachedObjects.ContainsKey(obj) && cachedObjects[obj].ContainsKey(parentCptr))
                     {
                         cachedObjects[obj][parentCptr].Clear();
                         CleanupDictionary(obj, parentCptr);
