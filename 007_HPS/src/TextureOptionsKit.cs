@@ -115,10 +115,10 @@ namespace HPS
 	  }
 
 	  public override int GetHashCode() {
-		// The hash starts from the hash of GetInstanceID and then scrambles its bits with
-		// xor-shifts and a multiply.
-		int h = GetInstanceID().GetHashCode();
-		// For an id hash of 0 this step gives 0x3d (61), adding h << 3 gives 61 + 488 = 549, and
+		// Equals compares kit contents natively, so the hash must not depend on the instance; it
+		// starts from 0 and then scrambles its bits with xor-shifts and a multiply.
+		int h = 0;
+		// Starting from 0 this step gives 0x3d (61), adding h << 3 gives 61 + 488 = 549, and
 		// xoring with 549 >> 4 = 34 gives 519 before the multiply and the final fold.
 		h = unchecked(h ^ 0x3d ^ (h >> 16));
 		h += h << 3;
