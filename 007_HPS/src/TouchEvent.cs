@@ -213,12 +213,12 @@ namespace HPS
     }
     
     /// <summary>
-    /// Hashes an anonymous object built from CurrentAction and the array just read through Touches.
-    /// Both values come from native reads on every call.
+    /// Hashes an anonymous object built from CurrentAction and the length of the array just read
+    /// through Touches. Both values come from native reads on every call.
     /// </summary>
     public override int GetHashCode()
     {
-      return new { CurrentAction, Touches}.GetHashCode();
+      return new { CurrentAction, Touches.Length }.GetHashCode();
     }
     #endregion
 
