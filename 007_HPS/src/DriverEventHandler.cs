@@ -172,7 +172,7 @@ public class DriverEventHandler : Object {
     DriverEventHandler.mapLock.EnterWriteLock();
     try {
       System.IntPtr pointer = Object.getCPtr(parent, false).Handle;
-      if (cachedObjects[found].ContainsKey(pointer)) {
+      if (cachedObjects.ContainsKey(found) && cachedObjects[found].ContainsKey(pointer)) {
         DriverEventHandler.cachedObjects[found][pointer].Clear();
         DriverEventHandler.CleanupDictionary(found, pointer);
       }

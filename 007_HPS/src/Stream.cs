@@ -768,7 +768,7 @@ namespace HPS {
                     global::HPS.Stream.ExportEventHandler.mapLock.EnterWriteLock();
                     try {
                         global::System.IntPtr handle = global::HPS.Object.getCPtr(parent).Handle;
-                        bool flag2 = global::HPS.Stream.ExportEventHandler.cachedObjects[exportEventHandler].ContainsKey(handle);
+                        bool flag2 = global::HPS.Stream.ExportEventHandler.cachedObjects.ContainsKey(exportEventHandler) && global::HPS.Stream.ExportEventHandler.cachedObjects[exportEventHandler].ContainsKey(handle);
                         if (flag2) {
                             global::HPS.Stream.ExportEventHandler.cachedObjects[exportEventHandler][handle].Clear();
                             global::HPS.Stream.ExportEventHandler.CleanupDictionary(exportEventHandler, handle);
