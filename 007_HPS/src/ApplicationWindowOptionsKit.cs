@@ -2,7 +2,7 @@
  * Wraps a native kit that holds a set of application window options. Setters and Unset methods
  * return the same kit for chaining, and Show methods report each setting through out parameters.
  * Set, Show and Equals exchange or compare whole kits through the native side. Equality comes from
- * the native comparison, while the hash code is derived from the instance ID. The native object is
+ * the native comparison, while the hash code is derived from ObjectType(). The native object is
  * deleted on Dispose or finalization only when this wrapper owns it.
  */
 using System;
@@ -136,14 +136,14 @@ namespace HPS
         return !(a == b);
     }
     /// <summary>
-    /// Mixes the hash of GetInstanceID() with xor, shifts and a multiply. For a starting hash of 0,
+    /// Mixes the hash of ObjectType() with xor, shifts and a multiply. For a starting hash of 0,
     /// the first step gives 61, adding 61 shifted left by 3 gives 549, and the xor with 549 shifted
     /// right by 4 gives 519, all before the multiply, which wraps in C#'s default unchecked
     /// arithmetic.
     /// </summary>
     public override int GetHashCode()
     {
-      int hash = GetInstanceID().GetHashCode();
+      int hash = ObjectType().GetHashCode();
       hash = (hash ^ 0x3d) ^ (hash >> 16);
       hash += (hash << 3);
       hash ^= (hash >> 4);

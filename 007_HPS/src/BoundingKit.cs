@@ -4,7 +4,7 @@
  * come from the default constructor, from a copy of another kit, or from GetDefault, and each owns
  * the native pointer it wraps. Show creates a fresh kit, lets native code fill it, and re-casts it
  * when its two type queries disagree. Equality is decided natively by comparing contents, while
- * the hash code is built from the instance ID.
+ * the hash code is built from ObjectType().
  */
 using System;
 using System.Runtime.InteropServices;
@@ -202,14 +202,14 @@ public static bool operator!= (BoundingKit a, BoundingKit b) {
 /// <summary>
 /// Used for subscripting instances of a BoundingKit by an arbitrary unique key value, e.g. as with Dictionary or SortedSet.
 /// </summary>
-/// <returns>A unique hash code for this instance.
+/// <returns>A hash code shared by kits that compare equal.
 /// </returns>
 public override int GetHashCode() {
-    // Mixes the hash of the instance ID with shifts, xors and a multiply. Trace for h = 0: 0 ^ 61
+    // Mixes the hash of ObjectType() with shifts, xors and a multiply. Trace for h = 0: 0 ^ 61
     // = 61, 61 + (61 << 3) = 549, 549 ^ (549 >> 4) = 549 ^ 34 = 519, then 519 × 668265261 wraps
     // around in the default unchecked int arithmetic, and the result is xored with itself shifted
     // right by 15.
-    int h = GetInstanceID().GetHashCode();
+    int h = ObjectType().GetHashCode();
     h = (h ^ 61) ^ (h >> 16);
     h += h << 3;
     h ^= h >> 4;

@@ -178,12 +178,12 @@ namespace HPS
     /// </summary>
     public static bool operator !=(CameraKit a, CameraKit b) { return !(a == b); }
     /// <summary>
-    /// Starts from the hash of GetInstanceID and scrambles it with xors, shifts, an add and a
+    /// Starts from the hash of ObjectType() and scrambles it with xors, shifts, an add and a
     /// multiply by 0x27d4eb2d. In the default unchecked context the multiply wraps rather than
-    /// throwing. For an ID hash of 0, the first three steps give 61, then 549, then 519 before the
+    /// throwing. For a hash of 0, the first three steps give 61, then 549, then 519 before the
     /// multiply.
     /// </summary>
-    public override int GetHashCode() { int h = GetInstanceID().GetHashCode(); h = (h ^ 61) ^ (h >> 16); h += (h << 3); h ^= (h >> 4); h *= 0x27d4eb2d; h ^= (h >> 15); return h; }
+    public override int GetHashCode() { int h = ObjectType().GetHashCode(); h = (h ^ 61) ^ (h >> 16); h += (h << 3); h ^= (h >> 4); h *= 0x27d4eb2d; h ^= (h >> 15); return h; }
     /// <summary>By comparing a camera kit value, we will check if the camera is equivalent.
     /// This is used by the equals (`==`) operator.
     /// @see operator ==</summary>

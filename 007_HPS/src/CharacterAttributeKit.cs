@@ -5,7 +5,7 @@
  * once. After each native call the pending-exception flag is checked, so a native failure is
  * thrown at the call that caused it. Setters return the kit for chaining, Show methods return a
  * defined flag plus out values, equality compares attribute state natively, and the hash comes
- * from the instance ID.
+ * from ObjectType().
  */
 using System;
 using System.Runtime.InteropServices;
@@ -163,11 +163,11 @@ namespace HPS
 		}
 
 		/// <summary>Return an integer hash key.</summary>
-		/// <returns>A unique integer hash key based on the instance's reference.</returns>
+		/// <returns>An integer hash key based on the kit's type.</returns>
 		public override int GetHashCode() {
 			//this prevents part of the prime factor from being 0
-			int hash = (this.GetInstanceID().GetHashCode());
-			// Worked example: an instance ID that hashes to 0 becomes 61 here, 549 after the next
+			int hash = (this.ObjectType().GetHashCode());
+			// Worked example: a starting hash of 0 becomes 61 here, 549 after the next
 			// line and 519 after the line after that, before the multiply.
 			hash = (hash ^ 61 ^ (hash >> 16));
 			// hash << 3 is hash times 8, so this line multiplies by 9, wrapping on overflow.

@@ -138,11 +138,11 @@ namespace HPS
 		}
 
 		/// <summary>Return an integer hash key.</summary>
-		/// <returns>A unique integer hash key based on the instance's reference.</returns>
+		/// <returns>An integer hash key based on the kit's type.</returns>
 		public override int GetHashCode() {
 			//this prevents part of the prime factor from being 0
-			int hash = (this.GetInstanceID().GetHashCode());
-			// Worked example: an instance ID hashing to 1 becomes 60 here, 540 after the next line
+			int hash = (this.ObjectType().GetHashCode());
+			// Worked example: a starting hash of 1 becomes 60 here, 540 after the next line
 			// and 573 after the line after that.
 			hash = (hash ^ 61 ^ (hash >> 16));
 			hash = (hash + (hash << 3));

@@ -2,7 +2,7 @@
  * Wraps a native circular-arc kit that holds optional start, middle and end points, a priority and
  * indexed user data. Set and Unset calls return this so that edits chain, while Show calls return
  * the native bool along with out values. Equality is decided in native code, and the hash is
- * derived from GetInstanceID. User-data calls pin managed arrays with fixed for the span of one
+ * derived from ObjectType(). User-data calls pin managed arrays with fixed for the span of one
  * native call. Arrays returned from native code are wrapped in an owning IntPtrArray, ByteArray or
  * ByteArrayArray, copied out and disposed. Every native call is followed by the pending-exception
  * check.
@@ -103,10 +103,10 @@ namespace HPS
 			return !(a == b);
 			}
 		public override int GetHashCode() {
-			// Uses only GetInstanceID(), passed through xor-shifts and one multiply that wraps on
-			// overflow in an unchecked context; every step is deterministic, so the same ID always
+			// Uses only ObjectType(), passed through xor-shifts and one multiply that wraps on
+			// overflow in an unchecked context; every step is deterministic, so the same type always
 			// gives the same hash.
-			int hash = GetInstanceID().GetHashCode();
+			int hash = ObjectType().GetHashCode();
 			hash ^= 61 ^ (hash >> 16);
 			hash += (hash << 3);
 			hash ^= (hash >> 4);

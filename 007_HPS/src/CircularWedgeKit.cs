@@ -3,7 +3,7 @@
  * priority, and user data keyed by IntPtr indices. Each setter forwards to native code, rethrows
  * any pending native error and returns this so calls chain. Matching Unset methods clear one item
  * or everything, and Show methods report through out parameters plus a bool from native code.
- * Equality is decided by native comparison, while hashing mixes GetInstanceID. User data goes in
+ * Equality is decided by native comparison, while hashing mixes ObjectType(). User data goes in
  * through pinned arrays and comes out through temporary native array wrappers that are copied and
  * then disposed.
  */
@@ -141,11 +141,11 @@ namespace HPS
 
 		public override int GetHashCode()
 		{
-			// Mixes the hash of GetInstanceID through xor, shift and multiply steps; 1 + (1 << 3)
+			// Mixes the hash of ObjectType() through xor, shift and multiply steps; 1 + (1 << 3)
 			// is 9. For a starting hash of 0, the steps give 61, then 549, then 519 before the
 			// final multiply. Right shifts on a signed int copy the sign bit, and the multiplies
 			// wrap under default unchecked arithmetic.
-			var hash = GetInstanceID().GetHashCode();
+			var hash = ObjectType().GetHashCode();
 			hash = hash ^ 61 ^ (hash >> 16);
 			hash *= 1 + (1 << 3);
 			hash ^= hash >> 4;

@@ -292,10 +292,10 @@ namespace HPS {
         }
         public override int GetHashCode()
         {
-            // The hash depends only on GetInstanceID, not on the expression contents that the
+            // The hash depends only on ObjectType(), not on the expression contents that the
             // native Equals compares.
-            int a = this.GetInstanceID().GetHashCode();
-            // Shifts bind tighter than ^, so this computes a ^ 0x3d ^ (a >> 16). For an ID hash of
+            int a = this.ObjectType().GetHashCode();
+            // Shifts bind tighter than ^, so this computes a ^ 0x3d ^ (a >> 16). For a hash of
             // 1 it gives 1 ^ 61 ^ 0 = 60.
             a = a ^ (int) 0x3d ^ a >> 16;
             // Continuing the trace: 60 + (60 << 3) = 60 + 480 = 540.

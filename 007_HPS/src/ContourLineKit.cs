@@ -156,14 +156,14 @@ namespace HPS
 			return !(a == b);
 		}
 		/// <summary>
-		/// Starts from the hash of GetInstanceID and mixes its bits with xor-shifts and a multiply,
-		/// so nearby IDs spread over the int range. The multiply wraps on overflow in an unchecked
+		/// Starts from the hash of ObjectType() and mixes its bits with xor-shifts and a multiply,
+		/// so nearby values spread over the int range. The multiply wraps on overflow in an unchecked
 		/// context.
 		/// </summary>
 		public override int GetHashCode()
 		{
 			int hash;
-			hash = GetInstanceID().GetHashCode();
+			hash = ObjectType().GetHashCode();
 			hash = (hash ^ 61) ^ (hash >> 16);
 			hash = hash + (hash << 3);
 			hash = hash ^ (hash >> 4);

@@ -159,7 +159,7 @@ namespace HPS
 		public override bool Equals(object obj) { if (obj == null) return false; CullingKit temp = obj as CullingKit; if ((object)temp == null) return false; return Equals(temp); }
 		public static bool operator ==(CullingKit a, CullingKit b) { if ((object)a == (object)b) return true; if ((object)a == null || (object)b == null) return false; return (a.Equals(b)); }
 		public static bool operator !=(CullingKit a, CullingKit b) { return !(a == b); }
-		public override int GetHashCode() { int hash; hash = GetInstanceID().GetHashCode(); hash = unchecked(hash ^ 61 ^ (hash >> 16)); hash = unchecked(hash + (hash << 3)); hash = unchecked(hash ^ (hash >> 4)); hash = unchecked(hash * 668265261); hash = unchecked(hash ^ (hash >> 15)); return hash; }
+		public override int GetHashCode() { int hash; hash = ObjectType().GetHashCode(); hash = unchecked(hash ^ 61 ^ (hash >> 16)); hash = unchecked(hash + (hash << 3)); hash = unchecked(hash ^ (hash >> 4)); hash = unchecked(hash * 668265261); hash = unchecked(hash ^ (hash >> 15)); return hash; }
 
 		/// <summary>
 		/// Checks whether the HPS::CullingKit passed in is logically identical to this HPS::CullingKit.

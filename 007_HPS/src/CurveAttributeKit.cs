@@ -136,9 +136,9 @@ namespace HPS
 
 		public override int GetHashCode()
 		{
-			// The hash starts from the hash of GetInstanceID, then mixes its bits with shifts,
+			// The hash starts from the hash of ObjectType(), then mixes its bits with shifts,
 			// XORs and one multiply.
-			int rret = (GetInstanceID().GetHashCode()); 
+			int rret = (ObjectType().GetHashCode()); 
 
 			// For a starting value of 0, this step gives 61, the next gives 61 + 488 = 549, and
 			// the XOR with 549 >> 4 = 34 gives 519 before the multiply.

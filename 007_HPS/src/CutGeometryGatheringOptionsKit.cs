@@ -131,9 +131,9 @@ namespace HPS
 
 		public override int GetHashCode()
 		{
-			// Starts from the hash of GetInstanceID and mixes it; for an input of 0 the first
+			// Starts from the hash of ObjectType() and mixes it; for an input of 0 the first
 			// three steps give 61, 549 and 519.
-			int rret = (GetInstanceID().GetHashCode()); 
+			int rret = (ObjectType().GetHashCode()); 
 
 			rret = ((rret ^ 61) ^ (rret >> 16)); 
 			rret = rret + (rret << 3); 

@@ -148,14 +148,14 @@ public class CuttingSectionKit : global::HPS.Kit
     return !(a == b);
   }
   /// <summary>
-  /// Mixes the hash of GetInstanceID() with shifts, XORs and a multiply so that nearby IDs spread
+  /// Mixes the hash of ObjectType() with shifts, XORs and a multiply so that nearby values spread
   /// across the bits. The shifts on int are arithmetic and copy the sign bit. For a starting hash
   /// of 0: 0^61 = 61, 61 + (61&lt;&lt;3) = 549, 549 ^ (549&gt;&gt;4) = 549 ^ 34 = 519, then the
   /// multiply and a final shift-XOR follow.
   /// </summary>
   public override int GetHashCode()
   {
-    int hashcode = this.GetInstanceID().GetHashCode();
+    int hashcode = this.ObjectType().GetHashCode();
     hashcode = (hashcode ^ 61) ^ (hashcode >> 16);
     hashcode = hashcode + (hashcode << 3);
     hashcode = hashcode ^ (hashcode >> 4);

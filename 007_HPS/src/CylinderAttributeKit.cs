@@ -2,7 +2,7 @@
  * Holds cylinder tessellation and orientation in a standalone native kit. A kit can be created
  * empty, copied, or taken from the engine defaults through GetDefault. It follows the same
  * ownership, disposal, equality and hashing pattern as the other kit wrappers: a HandleRef plus
- * cMemOwn, deletion only while owned, equality decided natively and a mixed instance-ID hash. Set
+ * cMemOwn, deletion only while owned, equality decided natively and a mixed ObjectType() hash. Set
  * passes another kit's handle to the native side, Show fills a new kit from this one, and the
  * Set/Unset/Show accessors mirror CylinderAttributeControl.
  */
@@ -135,7 +135,7 @@ public class CylinderAttributeKit : global::HPS.Kit
   /// </summary>
   public override int GetHashCode()
   {
-    int hashcode = this.GetInstanceID().GetHashCode();
+    int hashcode = this.ObjectType().GetHashCode();
     hashcode = (hashcode ^ 61) ^ (hashcode >> 16);
     hashcode = hashcode + (hashcode << 3);
     hashcode = hashcode ^ (hashcode >> 4);

@@ -165,12 +165,12 @@ namespace HPS {
     }
 
     /// <summary>
-    /// The hash starts from GetInstanceID rather than from the kit's settings, then mixes the bits
-    /// with shifts, xors and a multiply. For an ID hash of 0, the xor step gives 61, adding 61
+    /// The hash starts from ObjectType() rather than from the kit's settings, then mixes the bits
+    /// with shifts, xors and a multiply. For a starting hash of 0, the xor step gives 61, adding 61
     /// &lt;&lt; 3 (488) gives 549, and 549 ^ (549 &gt;&gt; 4 = 34) gives 519 before the multiply.
     /// </summary>
     public override int GetHashCode() {
-      int hash = GetInstanceID().GetHashCode();
+      int hash = ObjectType().GetHashCode();
       hash ^= 61 ^ (hash >> 16);
       hash += (hash << 3);
       hash ^= (hash >> 4);

@@ -4,7 +4,7 @@
  * compared and cleared. Each member passes its handle to one HPS_pinvoke call and then throws any
  * pending native error. Show returns a new kit filled by native code, re-wrapped as a more
  * specific class when the native type differs from the wrapper's. Equality is decided by native
- * comparison, while the hash depends only on the instance ID.
+ * comparison, while the hash depends only on ObjectType().
  */
 namespace HPS {
 using System;
@@ -208,12 +208,12 @@ public class DebuggingKit : Kit {
     }
 
     /// <summary>
-    /// Mixes the bits of the instance ID's hash with shifts, xors and a multiply that wraps
-    /// silently under default unchecked arithmetic. The result depends only on GetInstanceID, so an
-    /// unchanged ID always gives the same hash.
+    /// Mixes the bits of the ObjectType() hash with shifts, xors and a multiply that wraps
+    /// silently under default unchecked arithmetic. The result depends only on ObjectType(), so
+    /// kits that compare equal get the same hash.
     /// </summary>
     public override int GetHashCode() {
-      int x = GetInstanceID().GetHashCode();
+      int x = ObjectType().GetHashCode();
       x = (x ^ 61) ^ (x >> 16);
       x = x + (x << 3);
       x = x ^ (x >> 4);

@@ -212,9 +212,9 @@ public class DistantLightKit : Kit {
     }
 
     public override int GetHashCode() {
-      // Mixes the instance ID's hash through shifts, xors and a multiply that wraps under default
-      // unchecked arithmetic. The result depends only on GetInstanceID, not on the kit's settings.
-      int x = GetInstanceID().GetHashCode();
+      // Mixes the ObjectType() hash through shifts, xors and a multiply that wraps under default
+      // unchecked arithmetic. The result depends only on ObjectType(), not on the kit's settings.
+      int x = ObjectType().GetHashCode();
       x = (x ^ 61) ^ (x >> 16);
       x = x + (x << 3);
       x = x ^ (x >> 4);

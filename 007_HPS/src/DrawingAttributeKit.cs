@@ -149,11 +149,11 @@ public class DrawingAttributeKit : Kit {
   public static bool operator != (DrawingAttributeKit a, DrawingAttributeKit b) { return !(a == b); }
 
   /// <summary>
-  /// Scrambles the hash of the instance ID with shift, xor and multiply steps so nearby IDs land
+  /// Scrambles the hash of ObjectType() with shift, xor and multiply steps so nearby values land
   /// far apart. The multiply wraps on overflow unless the project is built with overflow checking.
   /// </summary>
   public override int GetHashCode() {
-    int __h = GetInstanceID().GetHashCode();
+    int __h = ObjectType().GetHashCode();
     // Worked trace from __h = 0: this line gives 0 ^ 61 ^ 0 = 61, the next gives 61 + 488 = 549,
     // and the one after gives 549 ^ 34 = 519 before the multiply.
     __h = __h ^ 61 ^ (__h >> 16);

@@ -194,7 +194,7 @@ namespace HPS
             /// <returns>A hash value (int) for the object.</returns>
             public override int GetHashCode()
             {
-                int hash = GetInstanceID().GetHashCode();
+                int hash = ObjectType().GetHashCode();
                 unchecked
                 {
                     hash = (hash ^ 61) ^ (hash >> 16);

@@ -2,7 +2,7 @@
  * Holds a standalone set of edge attributes as a native kit: pattern, weight with units, and hard
  * angle. A kit can be built, copied, compared, and exchanged with other kits. GetDefault returns
  * an owned kit produced by the native side. Set and Show pass a second kit's handle along with
- * this one. Equality is decided natively, while the hash is mixed from the instance ID.
+ * this one. Equality is decided natively, while the hash is mixed from ObjectType().
  */
 namespace HPS {
 
@@ -122,10 +122,10 @@ public class EdgeAttributeKit : Kit {
   }
 
   public override int GetHashCode() {
-    // Mixes the hash of the instance ID with shifts, xors and a multiply. For a starting hash of
+    // Mixes the hash of ObjectType() with shifts, xors and a multiply. For a starting hash of
     // 0, the steps give 0x3D, then 549, then 519 before the multiply. That multiply's overflow
     // wraps in the default unchecked context.
-    int hash = this.GetInstanceID().GetHashCode();
+    int hash = this.ObjectType().GetHashCode();
     hash = (hash ^ 0x3D) ^ (hash >> 16);
     hash = hash + (hash << 3);
     hash = hash ^ (hash >> 4);

@@ -4,7 +4,7 @@
  * perimeter edges, plus a float hard-edge dihedral. Each option has a Set method, an Unset method,
  * and a Show method that reads the value back through an out parameter. Set and Unset calls return
  * this, so they chain into one expression. The wrapper owns the native kit it creates, compares
- * contents natively, and hashes the instance ID, like the attribute kit.
+ * contents natively, and hashes ObjectType(), like the attribute kit.
  */
 namespace HPS {
 
@@ -124,7 +124,7 @@ public class EdgeGenerationOptionsKit : Kit {
     // Uses the same mixing as the attribute kit. For a starting hash of 1, the xor with 0x3D gives
     // 60, adding 60 shifted left by 3 gives 540, and xoring with 540 shifted right by 4 (33) gives
     // 573 before the multiply.
-    int hash = this.GetInstanceID().GetHashCode();
+    int hash = this.ObjectType().GetHashCode();
     hash = (hash ^ 0x3D) ^ (hash >> 16);
     hash = hash + (hash << 3);
     hash = hash ^ (hash >> 4);

@@ -4,7 +4,7 @@
  * indices. Setters forward to the native kit and return this for chaining, each Unset clears one
  * field, and each Show reports through its bool and out parameter. Native arrays returned by the
  * user-data queries are wrapped, copied into managed arrays and disposed before returning.
- * Equality asks the native side to compare contents, while hashing reads only the instance ID.
+ * Equality asks the native side to compare contents, while hashing reads only ObjectType().
  */
 using System.Runtime.InteropServices;
 
@@ -108,14 +108,14 @@ public class EllipseKit : Kit {
   public static bool operator !=(EllipseKit a, EllipseKit b) { return !(a == b); }
 
   /// <summary>
-  /// Spreads the bits of GetInstanceID().GetHashCode() through xors, shifts and a multiply.
+  /// Spreads the bits of ObjectType().GetHashCode() through xors, shifts and a multiply.
   /// Starting from 0, the first three steps give 61, then 549, then 519, before the multiply by
-  /// 668265261. That multiply wraps on overflow in the default unchecked context. Only the instance
-  /// ID feeds the result.
+  /// 668265261. That multiply wraps on overflow in the default unchecked context. Only the object
+  /// type feeds the result.
   /// </summary>
   public override int GetHashCode() 
   {
-    int val = GetInstanceID().GetHashCode();
+    int val = ObjectType().GetHashCode();
     val = (val ^ 61) ^ (val >> 16);
     val += (val << 3);
     val ^= (val >> 4);

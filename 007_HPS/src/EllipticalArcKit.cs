@@ -122,12 +122,12 @@ public class EllipticalArcKit : Kit {
     return !(a == b);
   }
   /// <summary>
-  /// Mixes the hash of GetInstanceID() with shifts, XORs and a multiply. Tracing an ID hash of 0:
+  /// Mixes the hash of ObjectType() with shifts, XORs and a multiply. Tracing a hash of 0:
   /// 0^61^0 gives 61, 61+(61&lt;&lt;3) gives 549, 549^(549&gt;&gt;4) gives 519, and 519 is then
   /// multiplied by 0x27d4eb2d, wrapping in the default unchecked context.
   /// </summary>
   public override int GetHashCode() {
-    int hash = GetInstanceID().GetHashCode();
+    int hash = ObjectType().GetHashCode();
     hash = hash ^ 61 ^ (hash >> 16);
     hash += hash << 3;
     hash = hash ^ (hash >> 4);

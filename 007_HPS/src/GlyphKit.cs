@@ -246,8 +246,8 @@ namespace HPS
 		public override int GetHashCode()
 		{
 			// Uses the same mixing steps as GlyphElement.GetHashCode, starting from the hash of
-			// GetInstanceID(). From 0 the first steps give 61, 549 and 519.
-			int x = ( int ) GetInstanceID().GetHashCode();
+			// ObjectType(). From 0 the first steps give 61, 549 and 519.
+			int x = ( int ) ObjectType().GetHashCode();
 			x = ( x ^ 61 ) ^ ( x >> 16 );
 			x = x + ( x << 3 );
 			x = x ^ ( x >> 4 );

@@ -2,7 +2,7 @@
  * Holds a set of grid settings on the native side that can be built up, compared, copied and
  * applied to a GridKey. Each setter or unsetter edits one native entry and returns this, so calls
  * chain, and each Show method reports through its bool whether that entry is set. Equality
- * compares contents through native code, while the hash is derived from the instance ID. User data
+ * compares contents through native code, while the hash is derived from ObjectType(). User data
  * is keyed by IntPtr indices. Byte arrays are pinned for the length of one native call, and
  * results come back through temporary native arrays that are copied into managed arrays and
  * disposed before returning.
@@ -205,8 +205,8 @@ cptr = new global::System.Runtime.InteropServices.HandleRef(null, global::System
       // when the build enables overflow checking.
       unchecked
       {
-        // Starts from the hash of GetInstanceID(), not from the kit's settings.
-        int key = (this.GetInstanceID()).GetHashCode();
+        // Starts from the hash of ObjectType(), not from the kit's settings.
+        int key = (this.ObjectType()).GetHashCode();
 
         // The steps below mix high bits into low bits. Tracing a starting value of 1: 1 ^ 61 = 60
         // and 1 >> 16 = 0, so key becomes 60.
@@ -221,7 +221,7 @@ cptr = new global::System.Runtime.InteropServices.HandleRef(null, global::System
         // A final shift and xor folds the high bits of the product back into the low bits.
         key = key ^ (key >> 15);
 
-        // The same instance ID always gives the same key, because every step is deterministic.
+        // The same type always gives the same key, because every step is deterministic.
         return key;
       }
   }

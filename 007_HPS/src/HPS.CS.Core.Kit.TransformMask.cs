@@ -4,7 +4,7 @@
  * forwards to HPS_pinvoke on cptr and rethrows any pending native exception right after the call.
  * Setters and unsetters chain by returning this. GetDefault, the constructors and Show each
  * produce a wrapper that owns its own native pointer. Equality is decided by the native Equals,
- * while the hash code mixes GetInstanceID. Dispose or the finalizer frees native memory only when
+ * while the hash code mixes ObjectType(). Dispose or the finalizer frees native memory only when
  * this wrapper owns it.
  */
 namespace HPS
@@ -213,10 +213,10 @@ namespace HPS
 
     public override int GetHashCode()
     {
-      // Starts from GetInstanceID() rather than from any value read through the Show methods.
-      int hash = GetInstanceID().GetHashCode();
+      // Starts from ObjectType() rather than from any value read through the Show methods.
+      int hash = ObjectType().GetHashCode();
       // The mixing below uses C#'s default unchecked int arithmetic, so shifts and the multiply
-      // wrap modulo 2^32. Traced from an instance ID hash of 1: 1^61^0 = 60, 60+480 = 540, 540^33
+      // wrap modulo 2^32. Traced from a starting hash of 1: 1^61^0 = 60, 60+480 = 540, 540^33
       // = 573, 573*668265261 wraps to 663905209, and 663905209^20260 = 663891101.
       hash  = hash ^ 61 ^ (hash >> 16);
       hash += hash << 3;

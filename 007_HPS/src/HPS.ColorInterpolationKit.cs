@@ -214,9 +214,9 @@ namespace HPS
 
     public override int GetHashCode()
     {
-      // Starts from the hash of GetInstanceID and mixes its bits with xor, right shifts, a
-      // left-shift add and one multiply, so that close IDs give widely different hashes.
-      int hash = GetInstanceID().GetHashCode();
+      // Starts from the hash of ObjectType() and mixes its bits with xor, right shifts, a
+      // left-shift add and one multiply, so that close values give widely different hashes.
+      int hash = ObjectType().GetHashCode();
       hash ^= 61;
       hash ^= hash >> 16;
       hash += hash << 3;

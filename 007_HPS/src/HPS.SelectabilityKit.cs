@@ -5,14 +5,14 @@
  * copy of another kit, or from GetDefault. Set passes another kit's native object into this one,
  * and Show fills a freshly allocated kit from this one. Every native call is followed by the same
  * pending-exception check, equality is decided by a native comparison, and hashing mixes the
- * instance id.
+ * kit's type.
  */
 using System;
 
 namespace HPS
 {
   /// <summary>
-  /// Relies on its base classes for cptr, cMemOwn, rebind, Type and GetInstanceID, which the
+  /// Relies on its base classes for cptr, cMemOwn, rebind and Type, which the
   /// members below use.
   /// </summary>
   public class SelectabilityKit : Kit
@@ -201,16 +201,16 @@ namespace HPS
     }
 
     /// <summary>
-    /// Hashes the value of GetInstanceID with a fixed shift, xor and multiply mix over int, and the
-    /// arithmetic wraps in the default unchecked context. For example, an id hashing to 0 gives
+    /// Hashes the value of ObjectType() with a fixed shift, xor and multiply mix over int, and the
+    /// arithmetic wraps in the default unchecked context. For example, a value hashing to 0 gives
     /// 0^61 = 61, then 61 + (61&lt;&lt;3) = 549, then 549 ^ (549&gt;&gt;4) = 549 ^ 34 = 519. That
     /// is multiplied by 0x27d4eb2d with wraparound and finally xored with itself shifted right by
     /// 15.
     /// </summary>
     public override int GetHashCode()
     {
-      int iid = GetInstanceID().GetHashCode();
-      // On int, >> is an arithmetic shift, so a negative id copies its sign bit into the top 16
+      int iid = ObjectType().GetHashCode();
+      // On int, >> is an arithmetic shift, so a negative value copies its sign bit into the top 16
       // bits before the xor.
       iid = (iid ^ 61) ^ (iid >> 16);
       // Adding the value shifted left by 3 is the same as multiplying by 9.

@@ -233,14 +233,14 @@ namespace HPS
 	public static bool operator != (STL.ImportOptionsKit a, STL.ImportOptionsKit b)
 	{ return !(a == b); }
 
-	/** Mixes the hash of the instance ID. */
+	/** Mixes the hash of ObjectType(). */
     public override int GetHashCode()
     {
-            // Worked example: an instance-ID hash of 1 gives 1 ^ 61 ^ (1 >> 16) = 60, since shifts
+            // Worked example: a starting hash of 1 gives 1 ^ 61 ^ (1 >> 16) = 60, since shifts
             // bind tighter than ^. Then 60 + 480 = 540, and 540 ^ 33 = 573, before the multiply.
             // The multiply wraps on overflow in the default unchecked context, and >> is
             // arithmetic on int, so negative values keep their sign bits.
-            int hash = GetInstanceID().GetHashCode();
+            int hash = ObjectType().GetHashCode();
             hash = hash ^ 61 ^ hash >> 16;
             hash += hash << 3;
             hash ^= hash >> 4;
@@ -446,10 +446,10 @@ public class ImportResultsKit : Kit
 	public static bool operator != (STL.ImportResultsKit a, STL.ImportResultsKit b)
 	{ return !(a == b); }
 
-	/** Mixes the hash of the instance ID. */
+	/** Mixes the hash of ObjectType(). */
     public override int GetHashCode()
     {
-            int hash = GetInstanceID().GetHashCode();
+            int hash = ObjectType().GetHashCode();
             hash = hash ^ 61 ^ hash >> 16;
             hash += hash << 3;
             hash ^= hash >> 4;

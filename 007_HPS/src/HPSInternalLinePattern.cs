@@ -125,7 +125,7 @@ namespace HPS
 
     /// <summary>
     /// Holds one size with its units in a native element. Equality compares through native code,
-    /// while hashing uses the instance id.
+    /// while hashing uses ObjectType().
     /// </summary>
     public class LinePatternElement : Object {
         internal LinePatternElement(IntPtr cPtr, bool cMemoryOwn) : base(cPtr, cMemoryOwn) {
@@ -214,10 +214,10 @@ namespace HPS
         }
 
         public override int GetHashCode() {
-            // The hash is derived only from GetInstanceID(), then mixed with xor-shifts, an
+            // The hash is derived only from ObjectType(), then mixed with xor-shifts, an
             // add-shift and a multiply. In C#'s default unchecked context the multiply wraps on
             // overflow instead of throwing.
-            int v = GetInstanceID().GetHashCode();
+            int v = ObjectType().GetHashCode();
             // >> on int is an arithmetic shift, so a negative v shifts sign bits in from the left.
             v = v ^ 61 ^ (v >> 16);
             // Adding v << 3 multiplies v by 9 in wrapping arithmetic; for example, v = 2 becomes
@@ -369,8 +369,8 @@ namespace HPS
 
         public override int GetHashCode() {
             // Applies the same mixing as LinePatternElement.GetHashCode to the hash of
-            // GetInstanceID(), while Equals compares through native code.
-            int v = GetInstanceID().GetHashCode();
+            // ObjectType(), while Equals compares through native code.
+            int v = ObjectType().GetHashCode();
             v = v ^ 61 ^ (v >> 16);
             v += (v << 3);
             v ^= (v >> 4);
@@ -554,7 +554,7 @@ namespace HPS
         }
 
         public override int GetHashCode() {
-            int v = GetInstanceID().GetHashCode();
+            int v = ObjectType().GetHashCode();
             v = v ^ 61 ^ (v >> 16);
             v += (v << 3);
             v ^= (v >> 4);

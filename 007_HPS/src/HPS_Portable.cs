@@ -20,7 +20,7 @@ public partial class ExportOptionsKit : Kit {
     return !(a == b);
   }
   public override int GetHashCode() {
-    int a = GetInstanceID().GetHashCode();
+    int a = ObjectType().GetHashCode();
     a = ((a ^ 61) ^ (a >> 16));
     a = (a + (a << 3));
     a = a ^ (a >> 4);

@@ -238,7 +238,7 @@ public class Hardcopy : global::System.IDisposable {
 
       public override int GetHashCode()
       {
-        int retval = GetInstanceID().GetHashCode();
+        int retval = ObjectType().GetHashCode();
         retval = retval ^ 61 ^ (retval >> 16);
         retval += (retval << 3);
         retval ^= (retval >> 4);
@@ -672,7 +672,7 @@ public class Hardcopy : global::System.IDisposable {
 
       public override int GetHashCode()
       {
-        int retval = GetInstanceID().GetHashCode();
+        int retval = ObjectType().GetHashCode();
         retval = retval ^ 61 ^ (retval >> 16);
         retval += (retval << 3);
         retval ^= (retval >> 4);

@@ -142,10 +142,10 @@ bool ret = HPS_pinvoke.HPS_HiddenLineAttributeKit_Empty(cptr);
   public static bool operator!=(HiddenLineAttributeKit a, HiddenLineAttributeKit b) {    return !(a == b);  }
 
   /// <summary>
-  /// Mixes the bits of the instance ID with xors, shifts and a multiply so that nearby IDs spread
+  /// Mixes the ObjectType() hash with xors, shifts and a multiply so that nearby values spread
   /// across the hash range; the multiply depends on the default unchecked integer overflow.
   /// </summary>
-  public override int GetHashCode() { int x = GetInstanceID().GetHashCode(); x = (x ^ 61) ^ (x >> 16); x = x + (x << 3); x = x ^ (x >> 4); x = x * 0x27d4eb2d; x = x ^ (x >> 15); return x; }
+  public override int GetHashCode() { int x = ObjectType().GetHashCode(); x = (x ^ 61) ^ (x >> 16); x = x + (x << 3); x = x ^ (x >> 4); x = x * 0x27d4eb2d; x = x ^ (x >> 15); return x; }
 
   public bool Equals(HiddenLineAttributeKit in_kit) {
 bool ret = HPS_pinvoke.HPS_HiddenLineAttributeKit_Equals(cptr, HiddenLineAttributeKit.getCPtr(in_kit, false));

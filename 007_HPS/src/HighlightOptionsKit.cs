@@ -5,7 +5,7 @@
  * state and then rebind to a native kit they create and own, and Dispose deletes the native object
  * only while it is owned. Setters return the kit itself so calls can be chained, and Show copies
  * the whole option set into a new kit. Equality compares native contents, while hashing uses the
- * instance ID.
+ * kit's type.
  */
 using System;
 
@@ -68,10 +68,10 @@ if(object.ReferenceEquals(a, b)) { return true; } if(((object) a == null) || ((o
 }
 public static bool operator != (HighlightOptionsKit a, HighlightOptionsKit b) { return !(a == b); }
 /// <summary>
-/// Starts from the hash of GetInstanceID and scrambles it with xor-shifts and a multiply that wraps
+/// Starts from the hash of ObjectType() and scrambles it with xor-shifts and a multiply that wraps
 /// on overflow in the default unchecked context.
 /// </summary>
-public override int GetHashCode() {int hashCode = this.GetInstanceID().GetHashCode();hashCode = hashCode ^ 0x3D ^ (hashCode >> 16);hashCode += (hashCode << 3);hashCode ^= (hashCode >> 4);hashCode *= 0x27D4EB2D;hashCode ^= (hashCode >> 15);return hashCode;}
+public override int GetHashCode() {int hashCode = this.ObjectType().GetHashCode();hashCode = hashCode ^ 0x3D ^ (hashCode >> 16);hashCode += (hashCode << 3);hashCode ^= (hashCode >> 4);hashCode *= 0x27D4EB2D;hashCode ^= (hashCode >> 15);return hashCode;}
 public bool Equals(HighlightOptionsKit in_kit) {bool val = HPS_pinvoke.HPS_HighlightOptionsKit_Equals(cptr, HighlightOptionsKit.getCPtr(in_kit)); if(HPS_pinvoke.HPSPendingException.Pending) { throw HPS_pinvoke.HPSPendingException.Get(); } return val;}
 /// <summary>
 /// Each setter writes one option on the native kit and returns this, so calls chain, e.g. new

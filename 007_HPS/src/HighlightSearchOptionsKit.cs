@@ -53,9 +53,9 @@ if(object.ReferenceEquals(a, b)) { return true; } if(((object) a == null) || ((o
 }
 public static bool operator != (HighlightSearchOptionsKit a, HighlightSearchOptionsKit b) { return !(a == b); }
 /// <summary>
-/// The hash depends only on GetInstanceID, mixed with xor-shifts and a wrapping multiply.
+/// The hash depends only on ObjectType(), mixed with xor-shifts and a wrapping multiply.
 /// </summary>
-public override int GetHashCode() {int hashCode = this.GetInstanceID().GetHashCode();hashCode = hashCode ^ 0x3D ^ (hashCode >> 16);hashCode += (hashCode << 3);hashCode ^= (hashCode >> 4);hashCode *= 0x27D4EB2D;hashCode ^= (hashCode >> 15);return hashCode;}
+public override int GetHashCode() {int hashCode = this.ObjectType().GetHashCode();hashCode = hashCode ^ 0x3D ^ (hashCode >> 16);hashCode += (hashCode << 3);hashCode ^= (hashCode >> 4);hashCode *= 0x27D4EB2D;hashCode ^= (hashCode >> 15);return hashCode;}
 public bool Equals(HighlightSearchOptionsKit in_kit) {bool val = HPS_pinvoke.HPS_HighlightSearchOptionsKit_Equals(cptr, HighlightSearchOptionsKit.getCPtr(in_kit)); if(HPS_pinvoke.HPSPendingException.Pending) { throw HPS_pinvoke.HPSPendingException.Get(); } return val;}
 public HighlightSearchOptionsKit SetStyleName(string in_style_name) {HPS_pinvoke.HPS_HighlightSearchOptionsKit_SetStyleName(cptr, in_style_name);
 if(HPS_pinvoke.HPSPendingException.Pending) { throw HPS_pinvoke.HPSPendingException.Get(); } return this;}

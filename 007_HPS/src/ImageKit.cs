@@ -2,7 +2,7 @@
  * Holds image settings on a native kit: size, raw pixel bytes, format, down-sampling and
  * compression quality, each with a setter, an unsetter and a Show reader. Setters and unsetters
  * return this, so calls can be chained in any order. Equality is decided by the native comparison,
- * while the hash comes only from the instance ID. Convert changes image data to a target format,
+ * while the hash comes only from ObjectType(). Convert changes image data to a target format,
  * either from this kit's own data or from another kit. Every native call is followed by a
  * pending-exception check.
  */
@@ -121,11 +121,11 @@ public class ImageKit : Kit {
   }
 
   /// <summary>
-  /// Mixes the hash of the instance ID with shifts, xors and a multiply. Kits equal by native
-  /// comparison are not required by this code to share an ID.
+  /// Mixes the hash of ObjectType() with shifts, xors and a multiply. Kits equal by native
+  /// comparison share it.
   /// </summary>
   public override int GetHashCode() {
-    int hash = GetInstanceID().GetHashCode();
+    int hash = ObjectType().GetHashCode();
     hash ^= 61 ^ (hash >> 16);
     hash += (hash << 3);
     hash ^= (hash >> 4);

@@ -106,13 +106,13 @@ namespace HPS
         }
 
         /// <summary>
-        /// The hash starts from the hash of GetInstanceID() and is scrambled by shifts, XORs and a
+        /// The hash starts from the hash of ObjectType() and is scrambled by shifts, XORs and a
         /// multiply. Example for a start of 0: the first step gives 61, adding 61 &lt;&lt; 3 gives
         /// 549, XOR with 549 &gt;&gt; 4 (34) gives 519, and the multiply then overflows and wraps
         /// unless checked arithmetic is enabled.
         /// </summary>
         public override int GetHashCode() {
-            int hash = this.GetInstanceID().GetHashCode();
+            int hash = this.ObjectType().GetHashCode();
             hash = (hash ^ 61) ^ (hash >> 16);
             hash += (hash << 3);
             hash ^= (hash >> 4);

@@ -220,15 +220,15 @@ namespace HPS
       }
 
       /// <summary>
-      /// Mixes the hash of GetInstanceID with shifts, xors and a multiply inside unchecked, so
-      /// overflow wraps instead of throwing. For an ID hash of 1, the first three steps give 60,
+      /// Mixes the hash of ObjectType() with shifts, xors and a multiply inside unchecked, so
+      /// overflow wraps instead of throwing. For a hash of 1, the first three steps give 60,
       /// 540 and 573.
       /// </summary>
       public override int GetHashCode()
       {
         unchecked
         {
-          int hash = GetInstanceID().GetHashCode();
+          int hash = ObjectType().GetHashCode();
           hash = hash ^ 61 ^ (hash >> 16);
           hash += hash << 3;
           hash ^= hash >> 4;

@@ -131,14 +131,14 @@ namespace HPS
     }
 
     /// <summary>
-    /// Mixes the hash of GetInstanceID with shifts, xors and a multiply. unchecked lets the
+    /// Mixes the hash of ObjectType() with shifts, xors and a multiply. unchecked lets the
     /// arithmetic wrap instead of throwing.
     /// </summary>
     public override int GetHashCode()
     {
       unchecked
       {
-        int hash = GetInstanceID().GetHashCode();
+        int hash = ObjectType().GetHashCode();
         hash = hash ^ 61 ^ (hash >> 16);
         hash += hash << 3;
         hash ^= hash >> 4;

@@ -184,10 +184,10 @@ namespace HPS
 		public override int GetHashCode ()
 		{
 			int hash;
-			// The hash is built from the instance ID rather than from the kit's settings. Shifts,
+			// The hash is built from ObjectType() rather than from the kit's settings. Shifts,
 			// xors and a multiply then mix its bits; the multiply can overflow int, and C# wraps
 			// it in its default unchecked context.
-			hash = GetInstanceID().GetHashCode();
+			hash = ObjectType().GetHashCode();
 			hash  = ((hash ^ 0x3d) ^ (hash >> 16));
 			hash += (hash << 3);
 			hash ^= (hash >> 4);

@@ -3,7 +3,7 @@
  * apart from any segment. Kits are built empty, copied, or taken from GetDefault, which wraps the
  * native default kit as owner. Set merges another kit into this one, and Show fills a fresh kit
  * with this one's state. The typed Equals compares native contents, while GetHashCode uses only
- * the instance ID. Setters forward to native code, rethrow any pending native error and return
+ * ObjectType(). Setters forward to native code, rethrow any pending native error and return
  * this, so calls can chain.
  */
 using System;
@@ -184,8 +184,8 @@ namespace HPS
 		public override int GetHashCode ()
 		{
 			int hash;
-			// Only the instance ID feeds the hash; the pattern and weight settings play no part.
-			hash = GetInstanceID().GetHashCode();
+			// Only ObjectType() feeds the hash; the pattern and weight settings play no part.
+			hash = ObjectType().GetHashCode();
 			// The shifts and xors mix high bits into low ones, and the next step adds hash times 8
 			// to itself.
 			hash  = ((hash ^ 0x3d) ^ (hash >> 16));

@@ -156,11 +156,11 @@ public class LineKit : Kit  {
 
     override public int GetHashCode()
     {
-      // Starts from the hash of GetInstanceID() and mixes its bits with shifts, XORs, an add and a
-      // multiply; overflow wraps in C#'s default unchecked context. Traced for an ID hash of 0: 0
+      // Starts from the hash of ObjectType() and mixes its bits with shifts, XORs, an add and a
+      // multiply; overflow wraps in C#'s default unchecked context. Traced for a hash of 0: 0
       // ^ 61 ^ 0 gives 61, then 61 + (61 << 3) gives 549, then 549 ^ (549 >> 4), which is 549 ^
       // 34, gives 519, before the multiply and the last shift-XOR.
-      int that = GetInstanceID().GetHashCode();
+      int that = ObjectType().GetHashCode();
       that = (that ^ 61) ^ (that >> 16);
       that = that + (that << 3);
       that = that ^ (that >> 4);

@@ -5,7 +5,7 @@
  * constructor. The public constructors then create the native object and rebind to it with
  * ownership, so Dispose or the finalizer deletes it once. Setters return the same instance so
  * calls can be chained, and each Show method fills a fresh managed object or array from native
- * data; equality compares native contents, while hashing starts from the instance ID.
+ * data; equality compares native contents, while hashing starts from ObjectType().
  */
 namespace HPS {
   /// <summary>
@@ -155,11 +155,11 @@ namespace HPS {
     public static bool operator != (LinePatternParallelKit a, LinePatternParallelKit b) => !(a == b);
 
     /// <summary>
-    /// Starts from the hash of GetInstanceID() and mixes it with xors, shifts, an add and a
+    /// Starts from the hash of ObjectType() and mixes it with xors, shifts, an add and a
     /// multiply, all wrapping in C#'s default unchecked int arithmetic.
     /// </summary>
     public override int GetHashCode () {
-      int _hash = GetInstanceID().GetHashCode ();
+      int _hash = ObjectType().GetHashCode ();
       // Worked example for a starting hash of 0: 0 xor 61 xor 0 gives 61, adding 61 shifted left
       // by 3 (488) gives 549, and 549 xor 34 (549 shifted right by 4) gives 519 before the
       // multiply.

@@ -90,9 +90,9 @@ namespace HPS
 		public static bool operator!=(MarkerAttributeKit a, MarkerAttributeKit b) { return !(a == b); }
 
 		public override int GetHashCode() {
-			// The hash depends only on GetInstanceID, mixed by shifts, xors and a multiply.
+			// The hash depends only on ObjectType(), mixed by shifts, xors and a multiply.
 			// unchecked makes overflow wrap instead of throwing even under checked builds.
-			int hash = GetInstanceID().GetHashCode(); unchecked {
+			int hash = ObjectType().GetHashCode(); unchecked {
 		    hash = (hash ^ 0x3D) ^ (hash >> 16);
 		    hash = hash + (hash << 3);
 		    hash = hash ^ (hash >> 4);

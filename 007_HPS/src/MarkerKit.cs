@@ -61,9 +61,9 @@ namespace HPS
 		public static bool operator!=(MarkerKit a, MarkerKit b) { return !(a == b); }
 
 		public override int GetHashCode() {
-			// Same bit mixing of GetInstanceID as the other kits. unchecked lets the multiply
+			// Same bit mixing of ObjectType() as the other kits. unchecked lets the multiply
 			// overflow and wrap.
-			int hash = GetInstanceID().GetHashCode(); unchecked {
+			int hash = ObjectType().GetHashCode(); unchecked {
 		    hash = (hash ^ 0x3D) ^ (hash >> 16);
 		    hash = hash + (hash << 3);
 		    hash = hash ^ (hash >> 4);

@@ -306,9 +306,9 @@ namespace HPS
 		/// </summary>
 		/// <returns>A hash code that identifies the current <see cref="HPS.MaterialKit"/>.</returns>
 		public override int GetHashCode() {
-			// The seed comes from GetInstanceID alone, so changing material settings through the
+			// The seed comes from ObjectType() alone, so changing material settings through the
 			// setters does not change the hash. The lines below only mix the bits of that seed.
-			int hash = GetInstanceID().GetHashCode();
+			int hash = ObjectType().GetHashCode();
 			// XORs with 0x3d and folds in the upper 16 bits. For a seed of 0 the result is 0x3d,
 			// which is 61.
 			hash = ( hash ^ 0x3d ) ^ ( hash >> 16 );

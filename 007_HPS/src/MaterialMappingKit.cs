@@ -188,12 +188,12 @@ public class MaterialMappingKit : Kit {
   }
 
   /// <summary>
-  /// Spreads the hash of GetInstanceID across the int range with xors, shifts and a multiply.
+  /// Spreads the hash of ObjectType() across the int range with xors, shifts and a multiply.
   /// unchecked lets the addition and the multiply wrap instead of throwing when the build checks
   /// arithmetic overflow.
   /// </summary>
   public override int GetHashCode() {
-    int k = GetInstanceID().GetHashCode();
+    int k = ObjectType().GetHashCode();
     // Worked from k = 0: (0 ^ 61) ^ (0 >> 16) gives 61. Then 61 + (61 << 3) = 61 + 488 = 549. Then
     // 549 ^ (549 >> 4) = 549 ^ 34 = 519, and the multiply and the final fold follow.
     k = (k ^ 61) ^ (k >> 16);

@@ -180,13 +180,13 @@ namespace HPS {
         }
 
         /// <summary>
-        /// Derives the hash only from GetInstanceID, scrambled by shifts, xors and one multiply
-        /// that wraps on overflow in the default unchecked context. Trace with an ID hash of 0: the
+        /// Derives the hash only from ObjectType(), scrambled by shifts, xors and one multiply
+        /// that wraps on overflow in the default unchecked context. Trace with a hash of 0: the
         /// first step gives 0x3D (61); the add of h&lt;&lt;3 gives 61+488=549; then 549 ^
         /// (549&gt;&gt;4) = 549 ^ 34 = 519 before the multiply.
         /// </summary>
         public override int GetHashCode() {
-            int h = GetInstanceID().GetHashCode();
+            int h = ObjectType().GetHashCode();
             h = (h ^ 0x3D) ^ (h >> 16);
             h += (h << 3);
             // Shifting an int right is arithmetic, so a negative h keeps its sign bits through

@@ -66,9 +66,9 @@ public static bool operator!= (MouseState a, MouseState b)
 
 public override int GetHashCode()
 {
-  // Based on the instance id rather than the stored state; the unchecked mixing lets overflow
+  // Based on ObjectType() rather than the stored state; the unchecked mixing lets overflow
   // wrap, for example a starting value of 0 becomes 61, then 549, then 519 before the multiply.
-  int result = GetInstanceID().GetHashCode();
+  int result = ObjectType().GetHashCode();
   unchecked { result = result ^ (int)61 ^ (int)(result >> 16); }
   unchecked { result = result + (int)(result << 3); }
   unchecked { result = result ^ (int)(result >> 4); }

@@ -4,7 +4,7 @@
  * call on cptr and then rethrows any pending native exception. Setters, unsetters and Edit methods
  * each return the kit itself, so a definition can be built as one chain. Show methods return the
  * native bool and copy native arrays into new managed arrays, releasing the native copies at once.
- * Equality is decided by the native Equals, while the hash comes from the instance ID.
+ * Equality is decided by the native Equals, while the hash comes from ObjectType().
  * Construction, rebinding with ownership and Dispose follow the same lifecycle as the curve key.
  */
 namespace HPS {
@@ -125,14 +125,14 @@ public class NURBSCurveKit : Kit {
       return !(a == b); }
 
   /// <summary>
-  /// Scrambles the hash of GetInstanceID with shifts, XORs and a multiply. For a starting value of
+  /// Scrambles the hash of ObjectType() with shifts, XORs and a multiply. For a starting value of
   /// 16: 16 ^ 61 is 45 and 16 &gt;&gt; 16 is 0, giving 45. Then 45 + (45 &lt;&lt; 3) is 405, and
   /// 405 ^ (405 &gt;&gt; 4) is 405 ^ 25, which is 396. Next 396 is multiplied by the constant,
   /// wrapping on overflow under C#'s default unchecked arithmetic, and finally XORed with itself
   /// shifted right by 15.
   /// </summary>
   public override int GetHashCode() {
-    int ret = GetInstanceID().GetHashCode();
+    int ret = ObjectType().GetHashCode();
     ret = (ret ^ 61) ^ (ret >> 16);
     ret += ret <<  3;
     ret ^= ret >> 4;

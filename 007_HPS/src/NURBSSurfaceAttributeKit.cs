@@ -3,7 +3,7 @@
  * copied without touching a scene segment. A kit starts empty, is copied from another kit, or is
  * taken from the defaults. Setters and unsetters then change it in place and return it for
  * chaining, while Set and Show copy whole settings between kits. Equality is decided by the native
- * objects, and hashing mixes the instance ID. Every native call is followed by the
+ * objects, and hashing mixes ObjectType(). Every native call is followed by the
  * pending-exception check, and Dispose frees the native object once, only when this wrapper owns
  * it.
  */
@@ -144,13 +144,13 @@ namespace HPS {
     }
 
     /// <summary>
-    /// Starts from the hash of GetInstanceID and mixes it with xor-shifts, an add-shift and a
-    /// multiply. For example, if the ID hashes to 1, the first step gives (1 ^ 61) ^ (1 &gt;&gt;
+    /// Starts from the hash of ObjectType() and mixes it with xor-shifts, an add-shift and a
+    /// multiply. For example, if the type hashes to 1, the first step gives (1 ^ 61) ^ (1 &gt;&gt;
     /// 16) = 60. Next comes 60 + 480 = 540, then 540 ^ 33 = 573, and the multiply wraps around in
     /// the default unchecked context.
     /// </summary>
     public override int GetHashCode() {
-      int code = GetInstanceID().GetHashCode();
+      int code = ObjectType().GetHashCode();
 
       code = (code ^ 61) ^ (code >> 16);
       code += (code << 3);

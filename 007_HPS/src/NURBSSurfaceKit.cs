@@ -193,12 +193,12 @@ public class NURBSSurfaceKit : Kit
 	}
 
 	/// <summary>
-	/// Scrambles the hash of GetInstanceID so that nearby IDs spread over the int range. For an ID
+	/// Scrambles the hash of ObjectType() so that nearby values spread over the int range. For a
 	/// hash of 0, the first two steps give 61 and then 61 + 488 = 549, and the shift-xor turns 549
 	/// into 519.
 	/// </summary>
 	public  override int GetHashCode() {
-	  int h1 = GetInstanceID().GetHashCode();
+	  int h1 = ObjectType().GetHashCode();
 	  h1 ^= ((h1 >> 16) ^ 61);
 	  h1 += (h1 << 3);
 	  h1 ^= (h1 >> 4);

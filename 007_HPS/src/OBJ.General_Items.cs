@@ -251,12 +251,12 @@ namespace HPS {
       }
 
       /// <summary>
-      /// Mixes the bits of the instance ID's hash with shifts, xors and a multiply. For an input of
+      /// Mixes the bits of the ObjectType() hash with shifts, xors and a multiply. For an input of
       /// 0 the steps give 61, then 549, then 519 before the multiply, which wraps on overflow
       /// unless the build checks arithmetic. Right shifts on int keep the sign bit.
       /// </summary>
       public override int GetHashCode() {
-        int x = GetInstanceID().GetHashCode();
+        int x = ObjectType().GetHashCode();
         x = (x ^ 61) ^ (x >> 16);
         x = x + (x << 3);
         x = x ^ (x >> 4);
@@ -500,10 +500,10 @@ namespace HPS {
       }
 
       /// <summary>
-      /// Same bit mixing as ImportOptionsKit.GetHashCode, over this kit's instance ID.
+      /// Same bit mixing as ImportOptionsKit.GetHashCode, over this kit's ObjectType().
       /// </summary>
       public override int GetHashCode() {
-        int x = GetInstanceID().GetHashCode();
+        int x = ObjectType().GetHashCode();
         x = (x ^ 61) ^ (x >> 16);
         x = x + (x << 3);
         x = x ^ (x >> 4);

@@ -156,9 +156,9 @@ public class OffScreenWindowOptionsKit : Kit
   }
 
   public override int GetHashCode() {
-    // The hash starts from GetInstanceID, not from the settings, then mixes the bits with xors,
+    // The hash starts from ObjectType(), not from the settings, then mixes the bits with xors,
     // shifts and a multiply.
-    int key = GetInstanceID().GetHashCode();
+    int key = ObjectType().GetHashCode();
     // Worked case: a starting key of 0 becomes 61 here, 549 on the next line and 519 after the xor
     // with key >> 4. The multiply then wraps silently because C# arithmetic is unchecked by
     // default. For a negative key, >> is an arithmetic shift that copies the sign bit.

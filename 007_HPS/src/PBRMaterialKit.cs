@@ -5,8 +5,8 @@
  * same kit so calls can be chained. The Show queries copy native values back through out
  * parameters and convert native string pointers into managed strings. Construction creates or
  * copies a native kit and binds it with ownership; Dispose or the finalizer deletes it only while
- * this wrapper still owns it. Equality compares native state, while hashing uses only the instance
- * ID.
+ * this wrapper still owns it. Equality compares native state, while hashing uses only the kit's
+ * type.
  */
 namespace HPS
 {using System;
@@ -172,10 +172,10 @@ HPS_pinvoke.HPS_PBRMaterialKit_Show(cptr,HPS.PBRMaterialKit.getCPtr(out_kit));
 	/// <exclude />
 	public override int GetHashCode()
 	{
-	// The hash depends only on GetInstanceID(), not on the kit's settings; the steps below
+	// The hash depends only on ObjectType(), not on the kit's settings; the steps below
 	// scramble its bits with shifts, xors and a wrapping multiply.
-	int h=GetInstanceID().GetHashCode();
-	// For an instance ID whose hash is 0: 0 xor 61 xor 0 gives 61, and the next step gives 61 +
+	int h=ObjectType().GetHashCode();
+	// For a starting hash of 0: 0 xor 61 xor 0 gives 61, and the next step gives 61 +
 	// (61 << 3) = 61 + 488 = 549.
 	h=((h^61)^(h>>16));
 	// unchecked keeps this shift-and-add, and the multiply two lines down, from throwing

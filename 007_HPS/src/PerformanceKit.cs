@@ -150,11 +150,11 @@ public class PerformanceKit : Kit {
   }
 
   public override int GetHashCode() {
-    // Mixes the instance ID's hash with xor-shifts, an add-shift and a multiply that wraps
-    // silently in the default unchecked context. For example, an ID hash of 0 becomes 61, then
-    // 549, then 519 before the multiply. The hash depends on the instance ID only, not on the
+    // Mixes the ObjectType() hash with xor-shifts, an add-shift and a multiply that wraps
+    // silently in the default unchecked context. For example, a hash of 0 becomes 61, then
+    // 549, then 519 before the multiply. The hash depends on ObjectType() only, not on the
     // kit's settings.
-    int ID=GetInstanceID().GetHashCode();
+    int ID=ObjectType().GetHashCode();
     ID = (ID ^ 61) ^ (ID >> 16);
     ID = ID + (ID << 3);
     ID = ID ^ (ID >> 4);

@@ -127,9 +127,9 @@ public class PixelShaderKit : Kit {
   }
 
   public override int GetHashCode() {
-    // Same mixing as the other kits. An ID hash of 0 becomes 61, then 549, then 519 before a
+    // Same mixing as the other kits. A hash of 0 becomes 61, then 549, then 519 before a
     // multiply that wraps in the unchecked context.
-    int ID=GetInstanceID().GetHashCode();
+    int ID=ObjectType().GetHashCode();
     ID = (ID ^ 61) ^ (ID >> 16);
     ID = ID + (ID << 3);
     ID = ID ^ (ID >> 4);

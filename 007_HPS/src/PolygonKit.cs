@@ -206,9 +206,9 @@ namespace HPS {
 		public override int GetHashCode()
 		{
 			unchecked {  // otherwise operations on negative values crash
-			// The seed is the hash of the instance ID, so the result follows this object's
-			// identity rather than the points or other settings it holds.
-			int hash = GetInstanceID().GetHashCode();
+			// The seed is the hash of ObjectType(), so the result follows this object's
+			// type rather than the points or other settings it holds.
+			int hash = ObjectType().GetHashCode();
 			// The following shifts, XORs and the multiply scramble the bits; for a seed of 0 the
 			// value becomes 61 here, 549 after the next line and 519 after the one after, and the
 			// multiply then wraps within 32 bits.

@@ -5,7 +5,7 @@
  * constructors or GetDefault, and Dispose or the finalizer frees it once through deleteCptr.
  * Setters and Unset methods return the same instance so calls can be chained, and Show methods
  * read values back through out parameters. Equality asks the native side to compare the two kits,
- * while the hash comes from GetInstanceID.
+ * while the hash comes from ObjectType().
  */
 using System;
 
@@ -189,13 +189,13 @@ namespace HPS
         }
 
         /// <summary>
-        /// Mixes the hash of GetInstanceID with shift-xor steps and a wrapping multiply (default
+        /// Mixes the hash of ObjectType() with shift-xor steps and a wrapping multiply (default
         /// unchecked context) to spread the bits; for example, a starting value of 0 becomes 61,
         /// then 549, then 519 before the multiply.
         /// </summary>
         public override int GetHashCode()
         {
-            int value = GetInstanceID().GetHashCode();
+            int value = ObjectType().GetHashCode();
             value = value ^ 61 ^ (value >> 16);
             value += (value << 3);
             value ^= (value >> 4);

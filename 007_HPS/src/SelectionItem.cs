@@ -98,12 +98,12 @@ namespace HPS
       return !(a == b);
     }
     /// <summary>
-    /// Mixes GetInstanceID's hash with shifts, xors and a multiply. For an ID hash of 0, the steps
+    /// Mixes ObjectType()'s hash with shifts, xors and a multiply. For a hash of 0, the steps
     /// give 61, then 549, then 519 before the multiply. The int multiply wraps on overflow in the
     /// default unchecked context.
     /// </summary>
     public override int GetHashCode() {
-        int hash = GetInstanceID().GetHashCode();
+        int hash = ObjectType().GetHashCode();
         hash = hash ^ 0x3D ^ (hash >> 16);
         hash += (hash << 3);
         hash ^= (hash >> 4);

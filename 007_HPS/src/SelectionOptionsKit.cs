@@ -160,13 +160,13 @@ namespace HPS {
         }
 
         /// <summary>
-        /// The hash depends only on GetInstanceID, mixed by shifts, xors and a multiply. Arithmetic
+        /// The hash depends only on ObjectType(), mixed by shifts, xors and a multiply. Arithmetic
         /// wraps in the default unchecked context, and &gt;&gt; on int copies the sign bit.
-        /// Example: an ID hashing to 0 becomes 0^61=61, then 61+488=549, then 549^34=519 before the
+        /// Example: a hash of 0 becomes 0^61=61, then 61+488=549, then 549^34=519 before the
         /// multiply.
         /// </summary>
         public override int GetHashCode() {
-            int hashCode = GetInstanceID().GetHashCode();
+            int hashCode = ObjectType().GetHashCode();
             hashCode = (int)((((uint)hashCode) ^ 61) ^ (hashCode >> 16));
             hashCode += hashCode << 3;
             hashCode ^= hashCode >> 4;

@@ -104,11 +104,11 @@ namespace HPS {
         }
 
         /// <summary>
-        /// Same instance-ID mix as the options kit, so the hash follows GetInstanceID and not the
+        /// Same mix as the options kit, so the hash follows ObjectType() and not the
         /// contents compared by Equals.
         /// </summary>
         public override int GetHashCode() {
-            int hashCode = GetInstanceID().GetHashCode();
+            int hashCode = ObjectType().GetHashCode();
             hashCode = (int)((((uint)hashCode) ^ 61) ^ (hashCode >> 16));
             hashCode += hashCode << 3;
             hashCode ^= hashCode >> 4;

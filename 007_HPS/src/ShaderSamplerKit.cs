@@ -4,7 +4,7 @@
  * unsetters return this so calls chain, as in new
  * ShaderSamplerKit().SetMinFilter(Shader.Sampler.Filter.Linear).SetWidthAddress(Shader.Sampler.AddressMode.ClampToBorder).SetBorderColor(Shader.Sampler.BorderColor.OpaqueWhite).
  * Getters return the native call's bool and write the option through an out parameter. Equality is
- * decided by a native comparison, and the hash is mixed from the instance ID.
+ * decided by a native comparison, and the hash is mixed from ObjectType().
  */
 using System;
 using System.Runtime.InteropServices;
@@ -158,9 +158,9 @@ public static bool operator!= (ShaderSamplerKit a, ShaderSamplerKit  b)
 	}
 
 public override int GetHashCode () {
-	// Starts from the hash of GetInstanceID's result and scrambles its bits with shifts, XORs and
+	// Starts from the hash of ObjectType()'s result and scrambles its bits with shifts, XORs and
 	// a multiply.
-	int instanceId = GetInstanceID().GetHashCode() ; 
+	int instanceId = ObjectType().GetHashCode() ; 
 	instanceId = (instanceId ^ 61) ^ (instanceId >> 16)  ; 
 	// Adding the value shifted left by 3 multiplies it by 9. For a starting value of 0, the steps
 	// so far give 61 and then 549, and the next line turns 549 into 519.

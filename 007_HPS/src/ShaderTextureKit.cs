@@ -190,10 +190,10 @@ public class ShaderTextureKit : Kit
   /// <inheritdoc />
   public override int
   GetHashCode() {
-    // The hash depends only on the GetInstanceID result, not on the kit's settings, and is then
+    // The hash depends only on the ObjectType() result, not on the kit's settings, and is then
     // mixed with shifts, XORs and a multiply. Example: a starting key of 16 gives (16 ^ 61) ^ 0 =
     // 45, then 45 + 360 = 405, then 405 ^ 25 = 396 before the multiply.
-    int key = GetInstanceID().GetHashCode();
+    int key = ObjectType().GetHashCode();
 
     // Integer hash mix.
     key = (key ^ 61) ^ (key >> 16);

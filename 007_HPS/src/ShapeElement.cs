@@ -166,9 +166,9 @@ public class ShapeElement : Object {
     /// Return a hash code for this object.
     /// </summary>
     public override int GetHashCode() {
-        // Scrambles the instance ID with shifts, XORs and a multiply so that nearby IDs spread
+        // Scrambles the ObjectType() hash with shifts, XORs and a multiply so nearby values spread
         // over the int range; overflow wraps under C#'s default unchecked arithmetic.
-        int hashCode = GetInstanceID().GetHashCode();
+        int hashCode = ObjectType().GetHashCode();
         hashCode = hashCode ^ 61 ^ (hashCode >> 16);
         hashCode = hashCode + (hashCode << 3);
         hashCode = hashCode ^ (hashCode >> 4);

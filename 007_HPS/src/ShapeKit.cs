@@ -188,9 +188,9 @@ public class ShapeKit : Kit {
     /// Return a hash code for this object.
     /// </summary>
     public override int GetHashCode() {
-        // The same mixing as the element wrapper, seeded from this kit's instance ID; the multiply
+        // The same mixing as the element wrapper, seeded from this kit's ObjectType(); the multiply
         // may overflow and wraps silently.
-        int hashCode = GetInstanceID().GetHashCode();
+        int hashCode = ObjectType().GetHashCode();
         hashCode = hashCode ^ 61 ^ (hashCode >> 16);
         hashCode = hashCode + (hashCode << 3);
         hashCode = hashCode ^ (hashCode >> 4);

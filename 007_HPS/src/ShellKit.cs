@@ -239,14 +239,14 @@ public static bool operator!=(ShellKit a, ShellKit b)
 
 
 /// <summary>
-/// Builds the hash from GetInstanceID() alone and mixes it with xors, shifts, an add and a
-/// multiply, spreading nearby IDs over more bits. The arithmetic runs unchecked by default, so
-/// overflow wraps rather than throwing. For an ID hash of 0, the first xor gives 61, the
+/// Builds the hash from ObjectType() alone and mixes it with xors, shifts, an add and a
+/// multiply, spreading nearby values over more bits. The arithmetic runs unchecked by default, so
+/// overflow wraps rather than throwing. For a hash of 0, the first xor gives 61, the
 /// shift-and-add gives 549, and the next xor gives 519 before the multiply wraps.
 /// </summary>
 public override int GetHashCode()
 {
-	int hash = GetInstanceID().GetHashCode();
+	int hash = ObjectType().GetHashCode();
 	hash ^= 61 ^ (hash >> 16);
 	hash += (hash << 3);
 	hash ^= (hash >> 4);

@@ -159,10 +159,10 @@ if( out_kit.Type() != out_kit.ObjectType() ) out_kit = (ShellOptimizationOptions
 
   public override int GetHashCode()
   {
-    // The hash starts from GetInstanceID and is scrambled with shifts, xors and one multiply that
-    // wraps in unchecked arithmetic. For example, an ID that hashes to 0 becomes 61 after the
+    // The hash starts from ObjectType() and is scrambled with shifts, xors and one multiply that
+    // wraps in unchecked arithmetic. For example, a value that hashes to 0 becomes 61 after the
     // first step and 61 + 488 = 549 after the second.
-    int a = GetInstanceID().GetHashCode();
+    int a = ObjectType().GetHashCode();
     a = (a ^ 61) ^ (a >> 16);
     a = a + (a << 3);
     a = a ^ (a >> 4);

@@ -158,9 +158,9 @@ if( out_kit.Type() != out_kit.ObjectType() ) out_kit = (ShellRelationOptionsKit)
 
   public override int GetHashCode()
   {
-    // The hash comes only from GetInstanceID, mixed through shifts, xors and a multiply that wraps
+    // The hash comes only from ObjectType(), mixed through shifts, xors and a multiply that wraps
     // in unchecked arithmetic.
-    int a = GetInstanceID().GetHashCode();
+    int a = ObjectType().GetHashCode();
     a = (a ^ 61) ^ (a >> 16);
     a = a + (a << 3);
     a = a ^ (a >> 4);

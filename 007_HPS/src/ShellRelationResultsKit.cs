@@ -137,8 +137,8 @@ if( out_kit.Type() != out_kit.ObjectType() ) out_kit = (ShellRelationResultsKit)
 
   public override int GetHashCode()
   {
-    // The hash mixes GetInstanceID through shifts, xors and a wrapping multiply.
-    int a = GetInstanceID().GetHashCode();
+    // The hash mixes ObjectType() through shifts, xors and a wrapping multiply.
+    int a = ObjectType().GetHashCode();
     a = (a ^ 61) ^ (a >> 16);
     a = a + (a << 3);
     a = a ^ (a >> 4);

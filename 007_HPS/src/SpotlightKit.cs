@@ -5,7 +5,7 @@
  * method passes cptr to one HPS_pinvoke entry point, then checks HPSPendingException and rethrows
  * any recorded error. Setters and unsetters return this for chaining, and Show methods report
  * through a bool whether an attribute is set. Equality goes to a native comparison while hashing
- * uses the instance ID. User data goes in as pinned managed arrays and comes back out through
+ * uses ObjectType(). User data goes in as pinned managed arrays and comes back out through
  * short-lived native array wrappers.
  */
 using System;
@@ -208,9 +208,9 @@ public static bool operator != ( SpotlightKit a, SpotlightKit b )
 }
  public override int GetHashCode()
  {
- // Starts from the hash of the instance ID, not from the kit's settings, and mixes its bits in the
- // steps that follow. Traced from an ID hash of 0: 61, then 549, then 519, then a wrapped product.
- int hash = GetInstanceID().GetHashCode();
+ // Starts from the hash of ObjectType(), not from the kit's settings, and mixes its bits in the
+ // steps that follow. Traced from a hash of 0: 61, then 549, then 519, then a wrapped product.
+ int hash = ObjectType().GetHashCode();
  // XORs with 61 and folds the high 16 bits onto the low ones; 0 becomes 61.
  hash = ((hash ^ 61) ^ (hash >> 16));
  // Adds the value shifted left by 3, which is eight times itself: 61 + 488 = 549.

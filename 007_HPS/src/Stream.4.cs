@@ -719,7 +719,7 @@ public partial class Stream : IDisposable
         }
         public override int GetHashCode()
         {
-          int hashCode = GetInstanceID().GetHashCode();
+          int hashCode = ObjectType().GetHashCode();
           hashCode = (hashCode ^ 61) ^ (hashCode >> 16);
           hashCode += hashCode << 3;
           hashCode ^= hashCode >> 4;

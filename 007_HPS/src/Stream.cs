@@ -246,7 +246,7 @@ namespace HPS {
             public static bool operator !=(global::HPS.Stream.ImportOptionsKit a, global::HPS.Stream.ImportOptionsKit b) { return !(a == b); }
 
             override public int GetHashCode() {
-                int num = this.GetInstanceID().GetHashCode();
+                int num = this.ObjectType().GetHashCode();
                 num = (num ^ 61 ^ (num >> 16));
                 num += (num << 3);
                 num ^= (num >> 4);

@@ -5,7 +5,7 @@
  * exception afterwards. Setters and unsetters return this for chaining, and show methods report
  * through a bool whether each setting is present. Kits can be copied wholesale with Set, or read
  * into a new kit with Show. Equality and emptiness are decided natively, while the hash code comes
- * from the instance ID.
+ * from ObjectType().
  */
 using System;
 using HPS.hps;
@@ -249,8 +249,8 @@ namespace HPS
         /// A hash code for the current <see cref="HPS.SubwindowKit" />.
         /// </returns>
         public override int GetHashCode() {
-            // The seed is GetInstanceID(); the kit's settings do not enter the hash.
-            int hash = GetInstanceID().GetHashCode();
+            // The seed is ObjectType(); the kit's settings do not enter the hash.
+            int hash = ObjectType().GetHashCode();
             // hash is an int, so >> is an arithmetic shift that copies the sign bit. Worked from a
             // seed of 0: (0 ^ 61) ^ 0 gives 61.
             hash = (hash ^ 61) ^ ((int)hash >> 16);

@@ -236,13 +236,13 @@ public class TextKit : Kit
   }
 
   /// <summary>
-  /// Mixes the instance ID, not the kit's contents, with shifts, xors and a multiply. The result
-  /// depends only on which native instance is wrapped, and nothing is read from the native
+  /// Mixes the ObjectType() hash, not the kit's contents, with shifts, xors and a multiply. The
+  /// result depends only on the kit's type, and nothing is read from the native
   /// attributes.
   /// </summary>
   public override int GetHashCode() {
-    int hc = GetInstanceID().GetHashCode();
-    // Worked start for an ID hash of 0: 0 xor 61 xor (0 shifted right 16) gives 61.
+    int hc = ObjectType().GetHashCode();
+    // Worked start for a hash of 0: 0 xor 61 xor (0 shifted right 16) gives 61.
     hc = hc ^ (int)61 ^ (hc >> (int)16);
     // Continuing the trace: 61 plus 61 shifted left 3, which is 488, gives 549.
     hc = hc + (hc << (int)3);

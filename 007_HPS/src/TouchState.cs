@@ -107,7 +107,7 @@ namespace HPS
     }
     
     /// <summary>
-    /// The hash depends only on the value of GetInstanceID, not on the touches, event or keys that
+    /// The hash depends only on the value of ObjectType(), not on the touches, event or keys that
     /// Equals compares.
     /// </summary>
     public override int GetHashCode()
@@ -116,9 +116,9 @@ namespace HPS
       // even in a build with overflow checking on.
       unchecked
 	{
-	  // For an ID hash of 1, the first three steps give 60, 540 and 573. Because >> on an int is
+	  // For a hash of 1, the first three steps give 60, 540 and 573. Because >> on an int is
 	  // an arithmetic shift, a negative hash keeps its sign bit through the right shifts.
-	  var hash = GetInstanceID().GetHashCode();	
+	  var hash = ObjectType().GetHashCode();	
 	  hash = (hash ^ 61) ^ (hash >> 16);
 	  hash = hash + (hash << 3);
 	  hash = hash ^ (hash >> 4);

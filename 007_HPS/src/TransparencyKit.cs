@@ -161,8 +161,8 @@ public TransparencyKit (TransparencyKit in_kit) : this(IntPtr.Zero, false) {
   }
   /// <include file="includes\hps_cs_core.xml" path="doc/doc[@for='TransparencyKit.GetHashCode']/*"/>
   public override int GetHashCode() {
-    // Scrambles the hash of the instance ID with shifts, xors and a multiply.
-    int hashCode = GetInstanceID().GetHashCode();
+    // Scrambles the hash of ObjectType() with shifts, xors and a multiply.
+    int hashCode = ObjectType().GetHashCode();
     // Worked example with a starting value of 1: 1 ^ 61 ^ 0 = 60, then 60 + 480 = 540, then 540 ^
     // 33 = 573 before the multiply.
     hashCode = hashCode ^ (int)61 ^ (int) (hashCode >> 16);

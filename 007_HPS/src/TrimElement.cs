@@ -2,7 +2,7 @@
  * Describes one trimming piece held in a native element, as either a line kit or a NURBS curve
  * kit. A piece can be given at construction or through SetCurve. ShowCurve hands back the piece's
  * kind together with fresh line and curve kits that the native call fills. Equality is decided
- * natively, the hash comes from the instance ID, and the native handle is owned from construction
+ * natively, the hash comes from ObjectType(), and the native handle is owned from construction
  * until Dispose or the finalizer deletes it.
  */
 namespace HPS {
@@ -126,7 +126,7 @@ public TrimElement (NURBSCurveKit in_curve) : this(IntPtr.Zero, false) {
   public override int GetHashCode() {
     // Same mixing as the other wrappers, so a start value of 1 becomes 573 before the multiply by
     // 0x27d4eb2d.
-    int hashCode = GetInstanceID().GetHashCode();
+    int hashCode = ObjectType().GetHashCode();
     hashCode = hashCode ^ (int)61 ^ (int) (hashCode >> 16);
     hashCode = hashCode + (hashCode << 3);
     hashCode = hashCode ^ (int) (hashCode >> 4);

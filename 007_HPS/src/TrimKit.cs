@@ -110,11 +110,11 @@ public class TrimKit : Kit {
     return !(a == b);
   }
   public override int GetHashCode() {
-    // The hash comes from the instance ID, not the kit's contents, and is scrambled by shift, xor
+    // The hash comes from ObjectType(), not the kit's contents, and is scrambled by shift, xor
     // and multiply steps. Right shifts on int carry the sign bit, and the multiply wraps in the
     // default unchecked context. For key 0: 0^61^0 gives 61, 61+488 gives 549, 549^34 gives 519,
     // and 519 is then multiplied by the constant and mixed once more.
-    int key = GetInstanceID().GetHashCode();
+    int key = ObjectType().GetHashCode();
     key = key ^ 61 ^ (key >> 16);
     key = key + (key << 3);
     key = key ^ (key >> 4);

@@ -98,9 +98,9 @@ public class UpdateOptionsKit : Kit {
     return !(a == b);
   }
   public override int GetHashCode() {
-    // Mixes the hash of the instance ID with shifts, xors and an int multiply that wraps on
-    // overflow in the default unchecked context, spreading nearby IDs across the range.
-    int hash = GetInstanceID().GetHashCode();
+    // Mixes the hash of ObjectType() with shifts, xors and an int multiply that wraps on
+    // overflow in the default unchecked context, spreading nearby values across the range.
+    int hash = ObjectType().GetHashCode();
     hash = hash ^ 61 ^ (hash >> 16);
     hash += hash << 3;
     hash ^= hash >> 4;

@@ -92,9 +92,9 @@ public class VertexShaderKit : Kit {
     return !(a == b);
   }
   public override int GetHashCode() {
-    // Same mixing as the update kit: the instance ID hash goes through xor-shifts and a multiply
+    // Same mixing as the update kit: the ObjectType() hash goes through xor-shifts and a multiply
     // that wraps on overflow.
-    int hash = GetInstanceID().GetHashCode();
+    int hash = ObjectType().GetHashCode();
     hash = hash ^ 61 ^ (hash >> 16);
     hash += hash << 3;
     hash ^= hash >> 4;

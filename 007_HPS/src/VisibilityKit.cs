@@ -172,13 +172,13 @@ public class VisibilityKit : Kit {
   }
 
   /// <summary>
-  /// Mixes the hash of GetInstanceID() with shifts, XORs and a multiply, in unchecked int
+  /// Mixes the hash of ObjectType() with shifts, XORs and a multiply, in unchecked int
   /// arithmetic by default, so overflow wraps. Trace for a starting hash of 0: 0^61 gives 61, then
   /// 61 + (61&lt;&lt;3) = 549, then 549 ^ (549&gt;&gt;4) = 549 ^ 34 = 519. The product
   /// 519*668265261 then wraps to -1062680517 before the last shift-XOR.
   /// </summary>
   public override int GetHashCode() {
-    int hash = GetInstanceID().GetHashCode();
+    int hash = ObjectType().GetHashCode();
     // The >> here is an arithmetic shift on int, so negative starting hashes stay negative after
     // the shift, and the high bits are folded into the low ones.
     hash = ((hash ^ 61) ^ (hash >> 16));

@@ -5,8 +5,8 @@
  * it. Every setter, unsetter and query follows the same path: call the native entry point with the
  * handle, throw any exception the native side left pending, then return either this for chaining
  * or the native result. Queries that fill another kit first create a fresh wrapper, then may swap
- * it for a more specific one. Equality is decided by native code, while hashing mixes the instance
- * ID.
+ * it for a more specific one. Equality is decided by native code, while hashing mixes the kit's
+ * type.
  */
 using System;
 using System.Runtime.InteropServices;
@@ -220,12 +220,12 @@ public override  Type ObjectType()
         }
 
         /// <summary>
-        /// Mixes the bits of the instance ID's hash with shifts, XORs and a multiply. The result
-        /// depends only on GetInstanceID, never on the settings themselves.
+        /// Mixes the bits of the ObjectType() hash with shifts, XORs and a multiply. The result
+        /// depends only on ObjectType(), never on the settings themselves.
         /// </summary>
         public override  int GetHashCode()
         {
-            int key = GetInstanceID().GetHashCode();
+            int key = ObjectType().GetHashCode();
             // Worked example for a starting hash of 0: this step gives 61, the next gives 61 + 488
             // = 549, and the one after gives 549 ^ 34 = 519, before the multiply.
             key = key ^ 61 ^ (key >> 16);

@@ -3,7 +3,7 @@
  * and read; resolution and aspect ratios are only read here. Setters and Unset calls change the
  * native kit and return this, so calls can be chained. Set copies another kit into this one and
  * Show copies this one out into a fresh kit. Equality is decided by native comparison, while
- * hashing uses the instance ID.
+ * hashing uses ObjectType().
  */
 namespace HPS
 {
@@ -119,12 +119,12 @@ namespace HPS
 		}
 
 		/// <summary>
-		/// Mixes the hash of GetInstanceID through shifts, xors and a multiply, in integer
-		/// arithmetic that wraps in the default unchecked context. Kits with the same instance ID
+		/// Mixes the hash of ObjectType() through shifts, xors and a multiply, in integer
+		/// arithmetic that wraps in the default unchecked context. Kits that compare equal
 		/// always hash the same.
 		/// </summary>
 		public override int GetHashCode() {
-			int hash = GetInstanceID().GetHashCode();
+			int hash = ObjectType().GetHashCode();
 			hash = (hash ^ 61) ^ (hash >> 16);
 			hash = hash + (hash << 3);
 			hash = hash ^ (hash >> 4);

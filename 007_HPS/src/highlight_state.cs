@@ -3,7 +3,7 @@
  * exception that carries an IOResult. Every member forwards to a native call through the handle in
  * cptr, then checks the pending-error flag and throws whatever error the native side left there.
  * An instance frees its native object on Dispose only when cMemOwn is true, and only once.
- * Equality is decided by the native side, while hashing uses the instance ID.
+ * Equality is decided by the native side, while hashing uses ObjectType().
  */
 using System;
 using System.Runtime.InteropServices;
@@ -103,11 +103,11 @@ public class HighlightState : Object
     return !(a==b);
   }
   /// <summary>
-  /// Mixes the instance ID's hash with shifts, XORs and a multiply: an input of 16 becomes 45, then
+  /// Mixes the ObjectType() hash with shifts, XORs and a multiply: an input of 16 becomes 45, then
   /// 405, then 396 before the multiply, which wraps on overflow in the default unchecked context.
   /// </summary>
   public override int GetHashCode() {
-    int hash = GetInstanceID().GetHashCode();
+    int hash = ObjectType().GetHashCode();
     hash = hash ^ 61 ^ (hash >> 16);
     hash += hash << 3;
     hash ^= hash >> 4;

@@ -229,10 +229,10 @@ public class Image : IDisposable
       return !(a==b);
     }
     /// <summary>
-    /// Uses the same shift, XOR and wrapping-multiply mixing of the instance ID as HighlightState.
+    /// Uses the same shift, XOR and wrapping-multiply mixing of ObjectType() as HighlightState.
     /// </summary>
     public override int GetHashCode() {
-      int hash = GetInstanceID().GetHashCode();
+      int hash = ObjectType().GetHashCode();
       hash = hash ^ 61 ^ (hash >> 16);
       hash += hash << 3;
       hash ^= hash >> 4;
@@ -408,10 +408,10 @@ public class Image : IDisposable
       return !(a==b);
     }
     /// <summary>
-    /// Hashes the instance ID with the same mixing as the other wrappers in this file.
+    /// Hashes ObjectType() with the same mixing as the other wrappers in this file.
     /// </summary>
     public override int GetHashCode() {
-      int hash = GetInstanceID().GetHashCode();
+      int hash = ObjectType().GetHashCode();
       hash = hash ^ 61 ^ (hash >> 16);
       hash += hash << 3;
       hash ^= hash >> 4;

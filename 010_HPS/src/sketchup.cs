@@ -148,12 +148,12 @@ namespace HPS {
 	  public static bool operator== (Sketchup.ImportResultsKit a, Sketchup.ImportResultsKit b) { if(object.ReferenceEquals(a, b)) { return true; } if(object.ReferenceEquals(a, null) || object.ReferenceEquals(b, null)) { return false; } return a.Equals(b); }
 	  public static bool operator!= (Sketchup.ImportResultsKit a, Sketchup.ImportResultsKit b) { return !(a == b); }
 	  /// <summary>
-	  /// Mixes the hash of GetInstanceID through XORs, shifts and a multiply in int arithmetic. For
-	  /// an ID hashing to 1: 1 ^ 61 = 60, 60 + (60 &lt;&lt; 3) = 540, 540 ^ (540 &gt;&gt; 4) = 573;
+	  /// Mixes the hash of ObjectType() through XORs, shifts and a multiply in int arithmetic. For
+	  /// a value hashing to 1: 1 ^ 61 = 60, 60 + (60 &lt;&lt; 3) = 540, 540 ^ (540 &gt;&gt; 4) = 573;
 	  /// the multiply then overflows and wraps in the default unchecked context before the last
 	  /// shift-XOR.
 	  /// </summary>
-	  public override int GetHashCode() { int hash = GetInstanceID().GetHashCode(); hash = (hash ^ 61) ^ (hash >> 16); hash += hash << 3; hash ^= hash >> 4; hash *= 668265261; hash ^= hash >> 15; return hash; }
+	  public override int GetHashCode() { int hash = ObjectType().GetHashCode(); hash = (hash ^ 61) ^ (hash >> 16); hash += hash << 3; hash ^= hash >> 4; hash *= 668265261; hash ^= hash >> 15; return hash; }
 	  /// <summary>
 	  /// The comparison is done natively; a null argument is sent as a zero handle rather than
 	  /// rejected.
@@ -306,7 +306,7 @@ namespace HPS {
 	  public override bool Equals(object obj) { if(obj == null) { return false; } Sketchup.ImportOptionsKit kit_obj = obj as Sketchup.ImportOptionsKit; if(kit_obj == null) { return false; } return Equals(kit_obj); }
 	  public static bool operator== (Sketchup.ImportOptionsKit a, Sketchup.ImportOptionsKit b) { if(object.ReferenceEquals(a, b)) { return true; } if(object.ReferenceEquals(a, null) || object.ReferenceEquals(b, null)) { return false; } return a.Equals(b); }
 	  public static bool operator!= (Sketchup.ImportOptionsKit a, Sketchup.ImportOptionsKit b) { return !(a == b); }
-	  public override int GetHashCode() { int hash = GetInstanceID().GetHashCode(); hash = (hash ^ 61) ^ (hash >> 16); hash += hash << 3; hash ^= hash >> 4; hash *= 668265261; hash ^= hash >> 15; return hash; }
+	  public override int GetHashCode() { int hash = ObjectType().GetHashCode(); hash = (hash ^ 61) ^ (hash >> 16); hash += hash << 3; hash ^= hash >> 4; hash *= 668265261; hash ^= hash >> 15; return hash; }
 	  public bool Equals(Sketchup.ImportOptionsKit in_kit) { var ret_val = HPS_pinvoke_hps_sprk_sketchup.HPS_Sketchup_ImportOptionsKit_Equals(cptr, Sketchup.ImportOptionsKit.getCPtr(in_kit)); if(HPS_pinvoke_hps_sprk_sketchup.HPSPendingException.Pending) { throw HPS_pinvoke_hps_sprk_sketchup.HPSPendingException.Get(); } return ret_val; }
 	  /// <summary>
 	  /// Two target overloads: a segment plus a library segment, or a Model. Null keys reach native
