@@ -211,9 +211,8 @@ namespace HPS
         /// <exclude />
         public override int GetHashCode()
         {
-            // The hash is taken from the address of the native handle, not from the matrix values,
-            // so it changes if the kit is rebound or disposed.
-            return cptr.Handle.GetHashCode();
+            // Equality is decided natively by the matrix values, so all kits share one hash.
+            return 0;
         }
         /// <returns>
         /// <c>true</c> if equal, <c>false</c> otherwise.

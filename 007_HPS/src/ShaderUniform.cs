@@ -280,8 +280,8 @@ public class ShaderUniform : IDisposable
   /// <inheritdoc />
   public override int
   GetHashCode() {
-    // Based on the native pointer, so wrappers sharing one native record share a hash code.
-    return cptr.Handle.GetHashCode();
+    // Equality is decided natively by the values, so all uniforms share one hash.
+    return 0;
   }
 
 

@@ -169,7 +169,7 @@ namespace HPS
     }
 
     public override int GetHashCode() {
-      return cptr.Handle.GetHashCode();
+      return 0;
     }
 
     public bool Equals(VertexShaderOutput in_that) {
