@@ -319,9 +319,9 @@ namespace HPS
 				// Only the index count is passed explicitly. For example, two indices with two
 				// byte blocks give a count of 2.
 				HPS_pinvoke.HPS_CircleKit_SetUserData_2(cptr, (System.IntPtr)p_in_indices, in_indices.Length, cast_in_data.getCPtr());
+				cast_in_data.Dispose();
 				if (HPS_pinvoke.HPSPendingException.Pending) throw HPS_pinvoke.HPSPendingException.Get();
 			}
-			cast_in_data.Dispose();
 			return this;
 		}
 

@@ -214,9 +214,9 @@ namespace HPS
 			ByteArrayArray temp_in_data = new ByteArrayArray(in_data);
 			fixed (IntPtr* ptr_in_indices = in_indices) {
 				HPS_pinvoke.HPS_CircularArcKit_SetUserData_2(cptr, (IntPtr)(void*)ptr_in_indices, in_indices.Length, temp_in_data.getCPtr());
+				temp_in_data.Dispose();
 				if (HPS_pinvoke.HPSPendingException.Pending) throw HPS_pinvoke.HPSPendingException.Get();
 				}
-			temp_in_data.Dispose();
 			return this;
 			}
 		public CircularArcKit UnsetUserData(IntPtr in_index) {

@@ -309,10 +309,10 @@ namespace HPS
 				fixed (IntPtr* in_indices_ptr = in_indices)
 				{
 					HPS_pinvoke.HPS_CircularWedgeKit_SetUserData_2(cptr, (IntPtr)in_indices_ptr, in_indices.Length, in_data_swig.getCPtr());
+					in_data_swig.Dispose();
 					if (HPS_pinvoke.HPSPendingException.Pending) { throw HPS_pinvoke.HPSPendingException.Get(); }
 				}
 			}
-			in_data_swig.Dispose();
 			return this;
 		}
 

@@ -367,11 +367,11 @@ public class CuttingSectionKit : global::HPS.Kit
       fixed (global::System.IntPtr *tmp_in_indices = in_indices)
       {
         HPS_pinvoke.HPS_CuttingSectionKit_SetUserData_2(cptr, (global::System.IntPtr)tmp_in_indices, in_indices.Length, in_data_conv.getCPtr());
+        in_data_conv.Dispose();
         if(HPS_pinvoke.HPSPendingException.Pending)
           throw HPS_pinvoke.HPSPendingException.Get();
       }
     }
-    in_data_conv.Dispose();
     return this;
   }
   public global::HPS.CuttingSectionKit UnsetUserData(global::System.IntPtr in_index) {

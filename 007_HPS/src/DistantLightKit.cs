@@ -599,14 +599,14 @@ public class DistantLightKit : Kit {
       // Only in_indices.Length is sent as a count, for example 3 for three indices. in_data
       // reaches native code only through cs_data.
       HPS_pinvoke.HPS_DistantLightKit_SetUserData_2(cptr, new IntPtr(in_indices2), in_indices.Length, cs_data.getCPtr());
+      // cs_data is disposed only after the call, because the native call uses its
+      // handle until it returns.
+      cs_data.Dispose();
       if (HPS_pinvoke.HPSPendingException.Pending) {
         throw HPS_pinvoke.HPSPendingException.Get();
       }
       }
 
-          // cs_data is disposed only after the fixed block, because the native call uses its
-          // handle until it returns.
-          cs_data.Dispose();
       return this;
     }
 

@@ -367,28 +367,28 @@ public class DrawingAttributeKit : Kit {
   public HPS.DrawingAttributeKit SetClipRegion(Point[][] in_loops, HPS.Drawing.ClipSpace in_space, HPS.Drawing.ClipOperation in_operation)  {
     HPS.PointArrayArray pinvoke_in_loops = new HPS.PointArrayArray(in_loops);
     HPS_pinvoke.HPS_DrawingAttributeKit_SetClipRegion_1_0(cptr, pinvoke_in_loops.getCPtr(), in_space, in_operation);
+    // Reached even when the native call left a pending error.
+    pinvoke_in_loops.Dispose();
     if (HPS_pinvoke.HPSPendingException.Pending)
       throw HPS_pinvoke.HPSPendingException.Get();
-    // Reached only when the native call left no pending error.
-    pinvoke_in_loops.Dispose();
     return this;
   }
 
   public HPS.DrawingAttributeKit SetClipRegion(Point[][] in_loops, HPS.Drawing.ClipSpace in_space)  {
     HPS.PointArrayArray pinvoke_in_loops = new HPS.PointArrayArray(in_loops);
     HPS_pinvoke.HPS_DrawingAttributeKit_SetClipRegion_1_1(cptr, pinvoke_in_loops.getCPtr(), in_space);
+    pinvoke_in_loops.Dispose();
     if (HPS_pinvoke.HPSPendingException.Pending)
       throw HPS_pinvoke.HPSPendingException.Get();
-    pinvoke_in_loops.Dispose();
     return this;
   }
 
   public HPS.DrawingAttributeKit SetClipRegion(Point[][] in_loops)  {
     HPS.PointArrayArray pinvoke_in_loops = new HPS.PointArrayArray(in_loops);
     HPS_pinvoke.HPS_DrawingAttributeKit_SetClipRegion_1_2(cptr, pinvoke_in_loops.getCPtr());
+    pinvoke_in_loops.Dispose();
     if (HPS_pinvoke.HPSPendingException.Pending)
       throw HPS_pinvoke.HPSPendingException.Get();
-    pinvoke_in_loops.Dispose();
     return this;
   }
 

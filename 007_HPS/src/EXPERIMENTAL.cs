@@ -1316,12 +1316,12 @@ namespace HPS
                 fixed(IntPtr* in_indices_ = in_indices)
                 {
                     HPS_pinvoke.HPS_EXPERIMENTAL_CellularVolumeKit_SetUserData_2(cptr, (IntPtr)in_indices_, in_indices.Length, in_data_ptr.getCPtr());
+                    in_data_ptr.Dispose();
                     if (HPS_pinvoke.HPSPendingException.Pending)
                     {
                         throw HPS_pinvoke.HPSPendingException.Get();
                     }
                 }
-                in_data_ptr.Dispose();
                 return this;
             }
             #endregion

@@ -242,9 +242,9 @@ public class EllipseKit : Kit {
     ByteArrayArray arr_in_data = new ByteArrayArray(in_data);
     fixed (System.IntPtr* in_indicesPtr = in_indices) {
       HPS_pinvoke.HPS_EllipseKit_SetUserData_2(cptr, (global::System.IntPtr)in_indicesPtr, in_indices.Length, arr_in_data.getCPtr());
+      arr_in_data.Dispose();
       if (HPS_pinvoke.HPSPendingException.Pending) throw HPS_pinvoke.HPSPendingException.Get();
     }
-    arr_in_data.Dispose();
     return this;
   }
 

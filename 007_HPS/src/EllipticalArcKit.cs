@@ -308,10 +308,10 @@ public class EllipticalArcKit : Kit {
       // The entry count comes from in_indices.Length alone; in_data's length is not compared with
       // it.
       HPS_pinvoke.HPS_EllipticalArcKit_SetUserData_2(cptr, (global::System.IntPtr)in_indices_ptr, in_indices.Length, vec_tmp_in_data.getCPtr());
+      // Releases the temporary native copy once the native call has returned.
+      vec_tmp_in_data.Dispose();
       if(HPS_pinvoke.HPSPendingException.Pending) throw HPS_pinvoke.HPSPendingException.Get();
     }
-    // Releases the temporary native copy once the native call has returned.
-    vec_tmp_in_data.Dispose();
     return this;
   }
 

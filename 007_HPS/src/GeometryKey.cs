@@ -314,11 +314,10 @@ namespace HPS
 					HPS_pinvoke.HPS_GeometryKey_SetUserData_2( cptr, ( IntPtr ) iptr, in_indices.Length, fpArray.getCPtr() );
 				}
 			}
+			// Frees the helper's native copy of the data once the native call is done.
+			fpArray.Dispose();
 			if( HPS_pinvoke.HPSPendingException.Pending )
 				throw HPS_pinvoke.HPSPendingException.Get();
-			// Frees the helper's native copy of the data once the native call and the error check
-			// are done.
-			fpArray.Dispose();
 			return this;
 		}
 

@@ -839,12 +839,11 @@ cptr = new global::System.Runtime.InteropServices.HandleRef(null, global::System
       // The count passed is the number of indices, and in_data is expected to hold one buffer per
       // index in the same order.
       HPS_pinvoke.HPS_GridKit_SetUserData_2(cptr, (IntPtr)p_in_indices, in_indices.Length, temporaryconverter6.getCPtr());
+      // The converter is disposed only after the native call has returned.
+      temporaryconverter6.Dispose();
       if (HPS_pinvoke.HPSPendingException.Pending)
         throw HPS_pinvoke.HPSPendingException.Get();
     }
-    // The converter is disposed only after the native call has returned and the pin on in_indices
-    // has ended.
-    temporaryconverter6.Dispose();
     return this;
   }
 

@@ -441,9 +441,9 @@ public class LineKit : Kit  {
       ByteArrayArray carrier_in_data = new ByteArrayArray(in_data);
       fixed (IntPtr* p_indices = in_indices) {
         HPS_pinvoke.HPS_LineKit_SetUserData_2	(cptr, (IntPtr)p_indices, in_indices.Length, carrier_in_data.getCPtr());
+        carrier_in_data.Dispose();
         if (HPS_pinvoke.HPSPendingException.Pending) { throw HPS_pinvoke.HPSPendingException.Get(); }
       }
-      carrier_in_data.Dispose();
       return this;
     }
 

@@ -463,9 +463,9 @@ public class NURBSCurveKit : Kit {
     unsafe {
     fixed (IntPtr* swig_in_indicesPtr = in_indices) {
     HPS_pinvoke.HPS_NURBSCurveKit_SetUserData_2(cptr, (IntPtr)swig_in_indicesPtr, in_indices.Length, swig_in_dataPtr.getCPtr());
+    swig_in_dataPtr.Dispose();
     if (HPS_pinvoke.HPSPendingException.Pending)
       throw HPS_pinvoke.HPSPendingException.Get(); } }
-    swig_in_dataPtr.Dispose();
     return this; }
 
   public NURBSCurveKit UnsetUserData(IntPtr in_index) {

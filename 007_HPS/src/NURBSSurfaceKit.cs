@@ -938,16 +938,14 @@ public class NURBSSurfaceKit : Kit
 				System.IntPtr in_indices_ptr = new IntPtr(in_indices_pinned);
 				HPS_pinvoke.HPS_NURBSSurfaceKit_SetUserData_2(cptr, in_indices_ptr, (int)in_indices.Length, _in_data.getCPtr());
 				
+				// This runs after the native call returns, before any pending error is rethrown.
+				_in_data.Dispose();
 				if(HPS_pinvoke.HPSPendingException.Pending) {
 				  throw HPS_pinvoke.HPSPendingException.Get();
 				}
 			}
 		}
 		
-		// This runs only after the native call returns without a pending error. If an error is
-		// rethrown above, this line is skipped.
-		_in_data.Dispose();
-
 		return this;
 	}
 

@@ -536,11 +536,11 @@ namespace HPS {
         // Only the index count is passed; the data count travels inside the packed byte-array
         // array.
         HPS_pinvoke.HPS_PolygonKit_SetUserData_2(cptr, (global::System.IntPtr)in_indices_ptr, (int) in_indices.Length, in_data_array.getCPtr());
+        // The packed native copy is released once the call returns, since the native side has
+        // already read it.
+        in_data_array.Dispose();
         if(HPS_pinvoke.HPSPendingException.Pending) throw HPS_pinvoke.HPSPendingException.Get();
       }}
-      // The packed native copy is released once the call returns, since the native side has
-      // already read it.
-      in_data_array.Dispose();
       return this;
     }
 

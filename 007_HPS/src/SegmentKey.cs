@@ -1090,12 +1090,12 @@ public class SegmentKey : Key {
         // Indices are pinned and passed as a pointer with in_indices.Length as an int, while the
         // data goes by the ByteArrayArray handle; this wrapper does not compare the two lengths.
         HPS_pinvoke.HPS_SegmentKey_SetUserData_0( cptr, (IntPtr)tmp_in_indices, in_indices.Length, tmpArray.getCPtr( ) );
+        tmpArray.Dispose( );
         if ( HPS_pinvoke.HPSPendingException.Pending ) {
           throw HPS_pinvoke.HPSPendingException.Get( );
         }
       }
     }
-    tmpArray.Dispose( );
     return this;
   }
   

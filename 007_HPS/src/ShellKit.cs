@@ -2534,12 +2534,12 @@ if (out_results.Type() != out_results.ObjectType()) out_results = (ShellRelation
       unsafe {
         fixed (System.IntPtr* p_in_indices = in_indices) {
           HPS_pinvoke.HPS_ShellKit_SetUserData_2(cptr, (IntPtr) p_in_indices, in_indices.Length, p_in_data.getCPtr());
+          // The wrapper is disposed after the native call returns, so it lives exactly as long as the
+          // call needs it.
+          p_in_data.Dispose();
           if (HPS_pinvoke.HPSPendingException.Pending) throw HPS_pinvoke.HPSPendingException.Get();
         }
       }
-      // The wrapper is disposed after the native call returns, so it lives exactly as long as the
-      // call needs it.
-      p_in_data.Dispose();
       return this;
     }
 

@@ -772,14 +772,14 @@ public SpotlightKit SetUserData ( nint[] in_indices, byte[][] in_data )
  // arrays store the first array under 5 and the second under 9. in_data needs at least as many
  // entries as in_indices.
  HPS_pinvoke.HPS_SpotlightKit_SetUserData_2 ( cptr, (IntPtr) tmp1, in_indices.Length, in_data_inByteArrayArray.getCPtr() );
+ // The wrapper is released once the native call has returned, because this method has no further
+ // use for it.
+ in_data_inByteArrayArray.Dispose ();
  if (HPS_pinvoke.HPSPendingException.Pending)
  throw HPS_pinvoke.HPSPendingException.Get();
  }
 
  }
-// The wrapper is released once the native call has returned, because this method has no further
-// use for it.
-in_data_inByteArrayArray.Dispose ();
 return this;
 
 }

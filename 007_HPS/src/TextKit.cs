@@ -2081,12 +2081,12 @@ public class TextKit : Kit
       // in_indices.Length is the only count sent, so in_data must have one entry for each index,
       // in the same order.
       HPS_pinvoke.HPS_TextKit_SetUserData_2(cptr, new System.IntPtr(in_indices_ptr), in_indices.Length, in_data___.getCPtr());
+      // The converted data wrapper is disposed after the native call, releasing its native copy.
+      in_data___.Dispose();
       if( HPS_pinvoke.HPSPendingException.Pending ) {
         throw HPS_pinvoke.HPSPendingException.Get();
       }
     }
-    // The converted data wrapper is disposed after the native call, releasing its native copy.
-    in_data___.Dispose();
     return this;
   }
 
