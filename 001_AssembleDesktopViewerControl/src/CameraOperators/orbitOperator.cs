@@ -256,7 +256,7 @@ namespace Assemble.Desktop.ViewerControl.CameraOperators
                     WindowPoint touch_point = in_state.GetLocation();
                     SelectionResults results = new SelectionResults();
                     // Was anything nearby if so use it as a pivot point
-                    if (0 < windowKey.GetSelectionControl().SelectByPoint(touch_point, out results))
+                    if (0 < windowKey.GetSelectionControl().SelectByPoint(touch_point, pselect_opts, out results))
                     {
                         SelectionItem selection_item = results.GetIterator().GetItem();
 
