@@ -162,10 +162,7 @@ public class AttributeLock : System.IDisposable {
 
   /// <summary>
   /// This type is used to define what attributes are locked.
-  /// These values can be bitwise or'ed together if multiple
-  /// attributes need to be locked.
   /// </summary>
-  [Flags]
   public enum Type : uint {
     /// <summary>
     /// Locks all attributes.

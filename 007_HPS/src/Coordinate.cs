@@ -78,7 +78,6 @@ namespace HPS
 			if(HPS_pinvoke.HPSPendingException.Pending)
 				throw HPS_pinvoke.HPSPendingException.Get();
 		}
-		[System.Flags]
 		public enum Space : uint
 		{
 			Object = 0,

@@ -102,7 +102,6 @@ public class CuttingSection : System.IDisposable {
     Implicit = 1
   }
 
-  [Flags]
   public enum Mode : uint {
     None = 0,
     Round = 1,

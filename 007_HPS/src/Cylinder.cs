@@ -1,6 +1,6 @@
 /*
  * Holds a native cylinder handle directly, without a Kit base, and declares the Capping, Component
- * and Orientation flag enums used by the cylinder attribute settings. Ownership follows cMemOwn.
+ * and Orientation enums used by the cylinder attribute settings. Ownership follows cMemOwn.
  * rebind deletes a previously owned object before adopting a new one, and getCPtr can pass
  * ownership to a caller by clearing the flag.
  */
@@ -87,11 +87,6 @@ public class Cylinder : global::System.IDisposable
     Edges = 1
   }
 
-  /// <summary>
-  /// InvertRadiiOnly equals DefaultRadii | InvertRadii (1 | 2 = 3), and InvertAll equals 1 | 2 | 4
-  /// = 7.
-  /// </summary>
-  [global::System.Flags]
   public enum Orientation : uint {
     Default = 0,
     DefaultRadii = 1,

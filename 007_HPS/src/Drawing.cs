@@ -1,5 +1,5 @@
 /*
- * Base wrapper that holds a native drawing object, plus the flag enums that drawing attributes
+ * Base wrapper that holds a native drawing object, plus the enums that drawing attributes
  * use. Subclasses share the handle and the ownership flag. rebind swaps in another native object,
  * getCPtr hands the handle to native calls and can pass ownership away, and Dispose deletes the
  * native object through the virtual deleteCptr only while this wrapper owns it.
@@ -47,7 +47,6 @@ public class Drawing : System.IDisposable {
   public enum Handedness : uint { None = 0, Left = 1, Right = 2 }
 
   /// <include file='include/drawing.xml' path='class[@name="Drawing"]/enum[@name="Overlay"]/*' />
-  [Flags]
   public enum Overlay : uint { None = 0, Default = 1, WithZValues = 2, InPlace = 3 }
 
   /// <include file='include/drawing.xml' path='class[@name="Drawing"]/enum[@name="ClipSpace"]/*' />

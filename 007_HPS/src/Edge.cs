@@ -62,7 +62,6 @@ public class Edge : System.IDisposable {
   }
 
   #region SizeUnits enum
-  [System.Flags]
   public enum SizeUnits : uint {
     ScaleFactor = 0,
     ObjectSpace = 1,

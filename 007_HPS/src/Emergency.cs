@@ -82,7 +82,6 @@ public class Emergency : global::System.IDisposable {
   /// <summary>
   /// Codes the native side uses to classify a notice.
   /// </summary>
-  [global::System.FlagsAttribute]
   public enum Code : uint {
     Unknown = 0,
     Fatal = 1,

@@ -160,7 +160,6 @@ namespace HPS
 		/// as a face pattern via HPS::FaceAttribute::SetPattern(...) and HPS::FaceStyle::SetPattern(...).
 		/// </para>
 		/// </remarks>
-		[System.Flags]
 		public enum Default : uint
 		{
 			/// <summary>
@@ -245,13 +244,8 @@ namespace HPS
 		/// to be filled.
 		/// </para>
 		/// </remarks>
-		[System.Flags]
 		public enum Fill : uint
 		{
-			/// <summary>
-			/// NewLoop (3) has the same bits as Continuous | New (1 | 2), so test a Fill with
-			/// equality. HasFlag(New) is also true for NewLoop.
-			/// </summary>
 			None       = 0u,
 			Continuous = 1u,
 			New        = 2u,

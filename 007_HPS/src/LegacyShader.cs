@@ -414,7 +414,6 @@ namespace HPS
     /// These values cross to and from the native side as uint through the kits'
     /// SetParameterizationSource and ShowParameterizationSource.
     /// </summary>
-    [Flags]
     public enum Parameterization : uint
     {
       Cylinder = 0,

@@ -111,7 +111,6 @@ namespace HPS
 		/// <para>-NormalizedInnerWindow: points are in normalized inner window coordinates.</para>
 		/// <para>-NormalizedInnerPixel: points are in normalized inner pixel coordinates.</para>
 		/// </remarks>
-		[System.FlagsAttribute]
 		public enum CoordinateSpace:uint
 		{
 			/// <summary>
@@ -135,7 +134,6 @@ namespace HPS
 		/// @li Points - 1/72 of an inch.
 		/// @li Pixels - Device pixels.</para>
 		/// </remarks>
-		[System.FlagsAttribute]
 		public enum SizeUnits:uint
 		{
 			/// <summary>

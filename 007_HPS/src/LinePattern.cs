@@ -130,11 +130,8 @@ public class LinePattern : IDisposable {
     }
 
     /// <summary>
-    /// These enums are marked [Flags] but numbered with consecutive codes rather than separate
-    /// bits, so OR-ing two members yields another member's value: Square | Round is 3, the same as
-    /// Mitre. Butt is 0, so default(Cap) is Butt.
+    /// Butt is 0, so default(Cap) is Butt.
     /// </summary>
-    [Flags]
     public enum Cap : uint
     {
         /// Makes a flat edge
@@ -151,7 +148,6 @@ public class LinePattern : IDisposable {
     /// <summary>
     /// The codes run from 0 to 9 with Solid as the zero value, so default(Default) is Solid.
     /// </summary>
-    [Flags]
     public enum Default : uint
     {
         /// Not supported
@@ -234,7 +230,6 @@ public class LinePattern : IDisposable {
 
     /// \enum LinePattern::SizeUnits
     /// These values define the units that are used to specify either the lengths in a discrete (sampled/raster) line pattern, or to specify the world space length or line-width used when using a N-byte encoded line pattern.
-    [Flags]
     public enum SizeUnits : uint
     {
         /// Units in object-space

@@ -102,7 +102,6 @@ namespace HPS {
     /// <summary>
     /// Units of size
     /// </summary>
-    [global::System.FlagsAttribute]
     public enum SizeUnits : uint {
       /// <summary>
       /// Values run in declaration order from 0 for ScaleFactor to 6 for Pixels, so reordering

@@ -96,7 +96,7 @@ namespace HPS
 		   		/// Each value equals the number for the same name in Material.Channel, so a Color
 		   		/// channel converts to the matching Material channel by number.
 		   		/// </summary>
-		   		[FlagsAttribute] public enum Channel : uint {
+		   		public enum Channel : uint {
 		   			DiffuseColor = 1,
 		   			Specular = 3,
 		   			Emission = 4,
@@ -145,7 +145,7 @@ namespace HPS
 		   		/// Shared names carry the same numbers as in Material.Channel. DiffuseColor, Gloss
 		   		/// and Alpha are not texture channels here.
 		   		/// </summary>
-		   		[FlagsAttribute] public enum Channel : uint {
+		   		public enum Channel : uint {
 		   			DiffuseTexture = 2,
 		   			Specular = 3,
 		   			Emission = 4,
@@ -159,7 +159,7 @@ namespace HPS
 		   		/// Names the source component a texture channel can be mapped from, including the
 		   		/// constants Zero and One.
 		   		/// </summary>
-		   		[FlagsAttribute] public enum ChannelMapping : uint {
+		   		public enum ChannelMapping : uint {
 		   			Red = 0,
 		   			Green = 1,
 		   			Blue = 2,
@@ -177,7 +177,7 @@ namespace HPS
 		   			None = 0,
 		   			Bilinear = 1
 		   		}
-		   		[FlagsAttribute] public enum Parameterization : uint {
+		   		public enum Parameterization : uint {
 		   			Cylinder = 0,
 		   			PhysicalReflection = 1,
 		   			Object = 2,
@@ -188,7 +188,7 @@ namespace HPS
 		   			UV = 7,
 		   			World = 8
 		   		}
-		   		[FlagsAttribute] public enum Tiling : uint {
+		   		public enum Tiling : uint {
 		   			Clamp = 0,
 		   			Repeat = 1,
 		   			Reflect = 2,
@@ -202,7 +202,7 @@ namespace HPS
 		/// Combines the channels of both nested enums and adds Gloss and Alpha, keeping the same
 		/// numbers for the same names.
 		/// </summary>
-		[FlagsAttribute] public enum Channel : uint {
+		public enum Channel : uint {
 			DiffuseColor = 1,
 			DiffuseTexture = 2,
 			Specular = 3,
@@ -218,7 +218,7 @@ namespace HPS
 		/// <summary>
 		/// Inside Material, this nested enum named Type hides System.Type.
 		/// </summary>
-		[FlagsAttribute] public enum Type : uint {
+		public enum Type : uint {
 			None = 0,
 			FullMaterial = 1,
 			RGBColor = 2,

@@ -40,7 +40,6 @@ public delegate System.IntPtr MouseEventDelegate_5(System.IntPtr cPtr);
 /// <summary>
 /// An enum defining the type of action for this mouse event.
 /// </summary>
-[System.Flags]
 public enum Action : uint {
     /// <summary>
     /// The button defined in this event was released.

@@ -43,7 +43,6 @@ namespace HPS
 			else
 				return new HandleRef(null, IntPtr.Zero);
 		}
-		[Flags]
 		public enum UserData : uint
 		{
 			None = 0,

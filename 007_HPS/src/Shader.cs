@@ -152,7 +152,6 @@ public Shader(Shader in_that) : this (IntPtr.Zero, false)
 		/// The latter is done component wise. So if the U value is out of the range, but the V value is not, only the U value will be repeated. 
 		/// For values lower than 0 the fractional part will be used (clamps).
 		/// </summary>
-		[FlagsAttribute()]
 		public enum AddressMode : uint {
 			/// <summary>
 			/// The integer part is ignored, and only the fractional part is used to lookup the appropriate texture value.
@@ -231,7 +230,6 @@ public Shader(Shader in_that) : this (IntPtr.Zero, false)
 		/// <summary>
 		/// Specify attributes of the sampler
 		/// </summary>
-		[FlagsAttribute()]
 		public enum Options : uint {
 			/// <summary>
 			/// Filter to apply on pixel-size-minimize or nearer surfaces.
@@ -302,7 +300,6 @@ public Shader(Shader in_that) : this (IntPtr.Zero, false)
 		///
 		/// Puts in order on how many bytes each texel is composed of.
 		/// </summary>
-		[FlagsAttribute()]
 		public enum Format : uint {
 			/// <summary>
 			/// unsigned normalized 8-bit red, green, blue and alpha channels.
@@ -399,7 +396,6 @@ public Shader(Shader in_that) : this (IntPtr.Zero, false)
 	/// <summary>
 	/// Controls the precision of the uniforms. (rarely used)
 	/// </summary>
-	[FlagsAttribute()]
 	public enum UniformPrecision : uint {
 		/// <summary>
 		/// No flags

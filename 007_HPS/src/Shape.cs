@@ -25,7 +25,6 @@ public class Shape : IDisposable
   /// <summary>
   /// Default names four preset shapes with the values 0 to 3.
   /// </summary>
-  [Flags]
   public enum
   Default : uint {
     Rectangle = 0,

@@ -169,7 +169,6 @@ public class Shell  : System.IDisposable {
 	/// <summary>
 	/// Enumerates the geometrical relations between handled data and a probed point.
 	/// </summary>
-	[global::System.Flags()]
 	public enum Relation : uint {
 		/// <summary>
 		/// Elements close to the probed point within a given tolerance.

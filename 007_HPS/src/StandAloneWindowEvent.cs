@@ -362,7 +362,7 @@ namespace HPS
 		/// <summary>
 		/// WindowActions
 		/// </summary>
-		[Flags] public enum Action : uint
+		public enum Action : uint
 		{
 			/// <summary>
 			/// Unknown action

@@ -62,7 +62,6 @@ namespace HPS
             }
         }
 
-        [Flags]
         public enum Background : uint
         {
             SolidColor = 0,
@@ -81,7 +80,6 @@ namespace HPS
             GradientBottomRightToTopLeft = 13,
         }
 
-        [Flags]
         public enum Border : uint
         {
             None = 0,
@@ -91,7 +89,6 @@ namespace HPS
             OverlayBold = 4,
         }
 
-        [Flags]
         public enum RenderingAlgorithm : uint
         {
             ZBuffer = 0,

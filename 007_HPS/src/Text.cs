@@ -141,7 +141,6 @@ namespace HPS
 		/// <summary>
 		/// The alignment of text relative to its insertion position.
 		/// </summary>
-		[Flags]
 		public enum Alignment : uint
 		{
 			/// <summary>Text's bounding box's top left corner will be at the insertion point.</summary>
@@ -181,7 +180,6 @@ namespace HPS
 		/// <summary>
 		/// Values to specify units.
 		/// </summary>
-		[Flags]
 		public enum GreekingUnits : uint
 		{
 			/// <summary>Object space.</summary>
@@ -227,7 +225,6 @@ namespace HPS
 		/// <summary>
 		/// Values to specify units to be used to specify a text margin size.
 		/// </summary>
-		[Flags]
 		public enum MarginUnits : uint
 		{
 			/// <summary>Object space.</summary>
@@ -249,7 +246,6 @@ namespace HPS
 		/// <summary>
 		/// Text preference.
 		/// </summary>
-		[Flags]
 		public enum Preference : uint
 		{
 			/// <summary>Implementation-defined default algorithm for requested font.</summary>
@@ -291,7 +287,6 @@ namespace HPS
 		/// <summary>
 		/// How to horizontally align lines within a block of text.
 		/// </summary>
-		[Flags]
 		public enum RegionFitting : uint
 		{
 			/// <summary>Align each line's left edge with the left edge of the rectangle.</summary>
@@ -339,7 +334,6 @@ namespace HPS
 		/// <summary>
 		/// Values to specify units in which to express the smallest size that antialiased text may take on before the text is 'greeked'.
 		/// </summary>
-		[Flags]
 		public enum SizeToleranceUnits : uint
 		{
 			/// <summary>Object space.</summary>
@@ -361,7 +355,6 @@ namespace HPS
 		/// <summary>
 		/// Significance of a font point-size in world space units.
 		/// </summary>
-		[Flags]
 		public enum SizeUnits : uint
 		{
 			/// <summary>Object space.</summary>
@@ -381,7 +374,6 @@ namespace HPS
 		/// <summary>
 		/// Values to specify a text's geometry.
 		/// </summary>
-		[Flags]
 		public enum Transform : uint
 		{
 			/// <summary>Text maintains standard transform. Letter glyphs are not correctly transformable. Default.</summary>

@@ -15,7 +15,6 @@ public class Transparency : IDisposable {
     ScreenDoor = 0x0002
   }
 
-  [Flags]
   public enum Algorithm : uint {
     None = 0x00,
     Painters = 0x01,

@@ -10,7 +10,7 @@ namespace HPS
 {
 	public class Window : IDisposable
 	{
-		[Flags] public enum Driver : uint {
+		public enum Driver : uint {
 			Default3D = 0,
 			OpenGL = 1,
 			OpenGL2 = 2,
@@ -29,7 +29,7 @@ namespace HPS
 			Double = 1,
 		}
 		
-		[Flags] public enum ImageFormat : uint {
+		public enum ImageFormat : uint {
 			Default = 0 << 0,
 			RGBA = 1 << 0,
 			RGB = 2 << 0,
@@ -37,14 +37,14 @@ namespace HPS
 			Png = 4 << 0,
 		}
 		
-		[Flags] public enum Mobility : uint {
+		public enum Mobility : uint {
 			Locked = 0,
 			Floating = 1,
 			FixedRatio = 2,
 			Free = 3,
 		}
 		
-		[Flags] public enum UpdateStatus : uint {
+		public enum UpdateStatus : uint {
 			InProgress = 0,
 			Completed = 1,
 			TimedOut = 2,
@@ -52,7 +52,7 @@ namespace HPS
 			Failed = 4,
 		}
 		
-		[Flags] public enum UpdateType : uint {
+		public enum UpdateType : uint {
 			Default = 0,
 			Complete = 1,
 			Refresh = 2,

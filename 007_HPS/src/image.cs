@@ -19,7 +19,6 @@ public class Image : IDisposable
   /// <summary>
   /// Each value is passed unchanged as a uint to the native format setters and to Export.
   /// </summary>
-  [Flags()]
   public enum Format : uint
   {
     RGB = 0,
