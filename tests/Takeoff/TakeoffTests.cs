@@ -160,6 +160,8 @@ namespace Tests.Takeoff
             Assert.True(_engine.IsDropOk(dropped));
             Assert.Equal(Door, Assert.Single(_engine.LoadFromDrop(dropped)).Id);
             Assert.False(_engine.IsDropOk(new TakeoffExample.HostDataObject(new System.Windows.Forms.DataObject("Text", DoorJson))));
+            Clipboard.SetData(TakeoffExample.Program.TakeoffFormat, "[{\"Id\":\"" + Door + "\",\"ProjectId\":\"P-100\",\"TypeId\":\"Doors\"}]");
+            Assert.Empty(Assert.Single(_engine.LoadFromClip()).TakeoffVariableCollection);
         }
 
         [Fact]
