@@ -8,7 +8,7 @@ set -euo pipefail
 cd "$(dirname "$0")"
 mkdir -p out
 # The HPS.Type values the bindings compare with, as T_<Name> constants.
-{ echo 'enum : uint32_t {'; sed -n 's/^\s*\([A-Za-z0-9_]*\) = \([0-9]*\),.*/  T_\1 = \2,/p' ../../007_HPS/src/Type.cs; echo '};'; } > out/types.inc
+{ echo 'enum : uint32_t {'; sed -n 's/^\s*\([A-Za-z0-9_]*\) = \([0-9]*\),.*/  T_\1 = \2,/p' ../../HPS/src/Type.cs; echo '};'; } > out/types.inc
 flags=(-shared -fPIC -O1 -std=c++17 -fvisibility=hidden -Wall)
 g++ "${flags[@]}" -o out/libhps_core.so core.cpp scene.cpp select.cpp events.cpp ops.cpp viewer.cpp
 ln -sf libhps_core.so out/libhps_sprk_ops.so

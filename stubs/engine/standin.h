@@ -19,7 +19,7 @@
 #define EXPORT extern "C" __attribute__((visibility("default")))
 #define SHARED __attribute__((visibility("default")))
 
-// T_<Name>: the bindings' HPS.Type values, read from 007_HPS/src/Type.cs by build.sh.
+// T_<Name>: the bindings' HPS.Type values, read from HPS/src/Type.cs by build.sh.
 #include "out/types.inc"
 
 #pragma GCC visibility push(default)  // types and helpers that the libraries share
