@@ -62,7 +62,7 @@ namespace BindingsExample
                 Console.WriteLine("  World refused the licence: " + e.Message);
             }
 
-            Console.WriteLine("H2 scene and camera");
+            Console.WriteLine("scene and camera");
             Canvas canvas = Factory.CreateCanvas(IntPtr.Zero);
             View view = Factory.CreateView();
             Model model = Factory.CreateModel();
@@ -112,7 +112,7 @@ namespace BindingsExample
             Console.WriteLine("  world (-2, 0, 0) is window {0}, pixel {1}, and back in world {2}", Text(leftCentre), Text(pixel), Text(world));
             canvas.Update();
 
-            Console.WriteLine("H3 selection and highlight");
+            Console.WriteLine("selection and highlight");
             SelectionOptionsKit byPart = new SelectionOptionsKit().SetLevel(Selection.Level.Segment);
             SelectionControl selection = window.GetSelectionControl();
             SelectionResults atPoint, inArea, alongLine;
@@ -131,7 +131,7 @@ namespace BindingsExample
             highlight.Unhighlight(inArea, style);
             Console.WriteLine("  after unhighlight, right highlighted: {0}", Highlighted(highlight, right));
 
-            Console.WriteLine("H4 events and operators");
+            Console.WriteLine("events and operators");
             EventDispatcher dispatcher = window.GetEventDispatcher();
             NoteHandler handler = new NoteHandler();
             dispatcher.Subscribe(handler, Note.Channel);
@@ -147,7 +147,7 @@ namespace BindingsExample
             dispatcher.InjectEvent(new MouseEvent(MouseEvent.Action.ButtonDown, new WindowPoint(leftCentre), MouseButtons.ButtonRight(), new ModifierKeys()));
             Console.WriteLine("  presses counted: {0}; SelectOperator's active selection: {1}", counter.Presses, Names(select.GetActiveSelection()));
 
-            Console.WriteLine("H5 file export and import");
+            Console.WriteLine("file export and import");
             SelectionResultsIterator first = inArea.GetIterator();
             KeyPath path;
             first.GetItem().ShowPath(out path);

@@ -1,5 +1,5 @@
 /*
- * The takeoff example: does the takeoff host's part for the part 002 plug-in and no more. It puts
+ * The takeoff example: does the takeoff host's part for the takeoff plug-in and no more. It puts
  * the bridge where the plug-in looks for it (the host's install step, under the working folder),
  * finds the plug-in's engine by its ExportTakeoffEngine attribute, and runs one command on it.
  * The plug-in starts the bridge when none runs; the bridge keeps running after the example ends and

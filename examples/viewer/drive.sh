@@ -21,26 +21,26 @@ drag() {  # window button from-x from-y to-x to-y
   for i in 1 2 3 4; do xdotool mousemove --window "$1" $(($3 + ($5 - $3) * i / 4)) $(($4 + ($6 - $4) * i / 4)); done
   xdotool mouseup "$2"
 }
-step "V5 click the left block, then Ctrl+click the right one"
+step "click the left block, then Ctrl+click the right one"
 xdotool mousemove --window "$view" 255 300 click 1
 xdotool keydown ctrl mousemove --window "$view" 550 290 click 1 keyup ctrl
-step "V6 right-drag left to right around the left block (inside only), then right to left (crossing)"
+step "right-drag left to right around the left block (inside only), then right to left (crossing)"
 drag "$view" 3 140 220 400 395
 drag "$view" 3 400 395 140 220
-step "V7 explode: click the slider's track up to 50, then back down to 0"
+step "explode: click the slider's track up to 50, then back down to 0"
 xdotool mousemove --window "$explode" 190 41 click --repeat 10 --delay 80 1
 sleep 0.2
 xdotool mousemove --window "$explode" 20 41
 sleep 0.2
 xdotool click --repeat 10 --delay 80 1
-step "V2 left-drag: orbit about the right block, then tilt"
+step "left-drag: orbit about the right block, then tilt"
 drag "$view" 1 550 290 590 290
 drag "$view" 1 400 300 400 240
-step "V3 Ctrl+left-drag held: walk"
+step "Ctrl+left-drag held: walk"
 xdotool keydown ctrl mousemove --window "$view" 400 300 mousedown 1 mousemove --window "$view" 400 200
 sleep 1
 xdotool mouseup 1 keyup ctrl
-step "V4 Shift+left-drag: pan"
+step "Shift+left-drag: pan"
 xdotool keydown shift
 drag "$view" 1 400 300 480 340
 xdotool keyup shift

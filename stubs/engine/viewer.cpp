@@ -1,5 +1,5 @@
 /*
- * STAND-IN, not the engine (see standin.h): the core entry points that the viewer control (part 001)
+ * STAND-IN, not the engine (see standin.h): the core entry points that the viewer control
  * reaches beyond the bindings' own jobs: the database's event dispatcher, error and warning events
  * (and the other event types the bindings' event caster builds once), notifiers, key paths and their
  * coordinate spaces, the window's selection options, result sets, touch events routed to a view's

@@ -1,6 +1,6 @@
 /*
  * STAND-IN, not the engine (see standin.h): the sprockets entry points that the viewer control
- * (part 001) reaches beyond the bindings' own jobs: fitting a view's camera to its scene, a view's
+ * reaches beyond the bindings' own jobs: fitting a view's camera to its scene, a view's
  * portfolio, and the event that tells of a changed camera.
  */
 #include "standin.h"

@@ -1,5 +1,5 @@
 /*
- * The engine bindings' jobs (H1-H5 of parts 003-010), through namespace HPS as the bindings example
+ * The engine bindings' jobs, through namespace HPS as the bindings example
  * calls it, with the engine stand-in (stubs/engine) behind it.
  */
 using System;

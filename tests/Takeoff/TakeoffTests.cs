@@ -1,5 +1,5 @@
 /*
- * Jobs T1-T9 and S1 of the takeoff plug-in (part 002), through AssembleTakeoffContext as the takeoff
+ * The takeoff plug-in's jobs, through AssembleTakeoffContext as the takeoff
  * example (the host's part) installs the bridge, finds the engine and hands it data objects. The
  * plug-in starts the bridge stand-in itself; its sample data file has projects P-100 and P-200.
  */
@@ -97,13 +97,13 @@ namespace Tests.Takeoff
         }
 
         [Fact]
-        public void T1_the_installed_bridge_is_active()
+        public void the_installed_bridge_is_active()
         {
             Assert.True(_engine.IsActive());
         }
 
         [Fact]
-        public void T2_the_plug_in_starts_the_bridge_once_and_pings_it()
+        public void the_plug_in_starts_the_bridge_once_and_pings_it()
         {
             TakeoffHost.StopBridge();
             Assert.True(_engine.IsProjectExisting("P-100"));
@@ -113,7 +113,7 @@ namespace Tests.Takeoff
         }
 
         [Fact]
-        public void T3_projects_come_from_the_bridge_and_an_unknown_id_has_none()
+        public void projects_come_from_the_bridge_and_an_unknown_id_has_none()
         {
             Assert.Equal(new[] { "P-100 Office Tower", "P-200 Parking Deck" }, _engine.GetAllProjects().Select(p => p.Id + " " + p.Name));
             Assert.True(_engine.IsProjectExisting("P-200"));
@@ -123,7 +123,7 @@ namespace Tests.Takeoff
         }
 
         [Fact]
-        public void T4_cached_items_are_listed_filtered_with_their_unassigned_count()
+        public void cached_items_are_listed_filtered_with_their_unassigned_count()
         {
             _engine.CacheTakeoffObjects(new[] { "Walls" });
             _engine.ClearAssignmentCount("P-100");
@@ -138,7 +138,7 @@ namespace Tests.Takeoff
         }
 
         [Fact]
-        public void T5_drill_down_reaches_the_bridge()
+        public void drill_down_reaches_the_bridge()
         {
             _engine.CacheTakeoffObjects(new string[0]);
             _engine.DrillDown(Wall);
@@ -147,7 +147,7 @@ namespace Tests.Takeoff
         }
 
         [Fact]
-        public void T6_paste_and_drop_read_takeoff_items_and_an_empty_clipboard_is_refused()
+        public void paste_and_drop_read_takeoff_items_and_an_empty_clipboard_is_refused()
         {
             Clipboard.Clear();
             Assert.False(_engine.IsPasteOk(new TakeoffExample.HostDataObject(Clipboard.GetDataObject())));
@@ -165,7 +165,7 @@ namespace Tests.Takeoff
         }
 
         [Fact]
-        public void T7_used_counts_change_the_listing_until_cleared()
+        public void used_counts_change_the_listing_until_cleared()
         {
             _engine.CacheTakeoffObjects(new[] { "Walls" });
             _engine.ClearAssignmentCount("P-100");
@@ -182,7 +182,7 @@ namespace Tests.Takeoff
         }
 
         [Fact]
-        public void T8_project_settings_go_to_the_bridge_and_are_saved_from_it()
+        public void project_settings_go_to_the_bridge_and_are_saved_from_it()
         {
             _engine.StreamIn(Document(Setting("Deck B")));
             _engine.CacheTakeoffObjects(new string[0]);
@@ -197,7 +197,7 @@ namespace Tests.Takeoff
         }
 
         [Fact]
-        public void T9_a_missing_bridge_and_invalid_settings_are_reported()
+        public void a_missing_bridge_and_invalid_settings_are_reported()
         {
             _engine.StreamIn(Document(Setting("")));
             _engine.CacheTakeoffObjects(new string[0]);
@@ -221,7 +221,7 @@ namespace Tests.Takeoff
         }
 
         [Fact]
-        public void S1_passwords_are_protected_for_their_entropy()
+        public void passwords_are_protected_for_their_entropy()
         {
             string secret = "s3cret".Protect("entropy");
             Assert.NotEqual("s3cret", secret);

@@ -1,5 +1,5 @@
 /*
- * The viewer control's jobs (V1-V7 of part 001), through the control as the viewer example joins
+ * The viewer control's jobs, through the control as the viewer example joins
  * it, with the engine stand-in behind it.
  */
 using System;

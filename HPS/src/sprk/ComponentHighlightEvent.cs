@@ -1,6 +1,6 @@
 /*
  * Tells listeners that components have been highlighted or unhighlighted. The event type casts of
- * parts 003 and 004 make one to learn its class ID and wrap native events of that ID in this class.
+ * the bindings make one to learn its class ID and wrap native events of that ID in this class.
  */
 using System;
 

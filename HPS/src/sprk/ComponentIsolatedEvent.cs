@@ -1,5 +1,5 @@
 /*
- * Tells listeners that components have been isolated. The event type casts of parts 003 and 004
+ * Tells listeners that components have been isolated. The bindings' event type casts
  * make one to learn its class ID and wrap native events of that ID in this class.
  */
 using System;

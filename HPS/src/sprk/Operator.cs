@@ -291,7 +291,7 @@ public class Operator : Object {
   }
 
   /// <summary>
-  /// The form without the view that part 001's operators override. OnViewAttached(View) calls it
+  /// The form without the view that the viewer control's operators override. OnViewAttached(View) calls it
   /// after the native handler, so the view is attached by the time it runs.
   /// </summary>
   public virtual void OnViewAttached() {

@@ -1,6 +1,6 @@
 /*
- * Tells listeners that a smooth camera transition has ended. The event type casts of parts 003 and
- * 004 make one to learn its class ID and wrap native events of that ID in this class.
+ * Tells listeners that a smooth camera transition has ended. The bindings' event type
+ * casts make one to learn its class ID and wrap native events of that ID in this class.
  */
 using System;
 
