@@ -110,16 +110,16 @@ namespace assemble.eTakeoffInterface
             {
                 sessionID = currentProcess.SessionId;
             }
-            string rotDuredURl = $"ipc://AssembleeTakeoffBridgePort:{sessionID}/AssembleeTakeoffBridge.rem";
+            string ipcUrl = $"ipc://AssembleeTakeoffBridgePort:{sessionID}/AssembleeTakeoffBridge.rem";
             if (!_loggedIpcUrl)
             {
-                LogManager.Current.Logger.Log("IPC URL:" + rotDuredURl);
+                LogManager.Current.Logger.Log("IPC URL:" + ipcUrl);
                 _loggedIpcUrl = true;
             }
 
             // Activator.GetObject only creates a proxy and does not contact the bridge; the Ping
             // below is the first real call.
-            assembleeTakeOffShared.IAssembleeTakeoffIPCInterface ipcInt = (assembleeTakeOffShared.IAssembleeTakeoffIPCInterface)Activator.GetObject(typeof(assembleeTakeOffShared.IAssembleeTakeoffIPCInterface), $"ipc://AssembleeTakeoffBridgePort:{sessionID}/AssembleeTakeoffBridge.rem");
+            assembleeTakeOffShared.IAssembleeTakeoffIPCInterface ipcInt = (assembleeTakeOffShared.IAssembleeTakeoffIPCInterface)Activator.GetObject(typeof(assembleeTakeOffShared.IAssembleeTakeoffIPCInterface), ipcUrl);
 
             //Workaroud for failure in communication by sending a few messages without retrieving status
             int ipcTest = 0;
@@ -197,7 +197,7 @@ namespace assemble.eTakeoffInterface
         {
             // Reports active when the bridge executable exists on disk; it does not check whether
             // the bridge is running.
-            var startupInfo = GetTheTAAppStartuoInfo();
+            var startupInfo = GetTheTAAppStartupInfo();
             var fullPath = System.IO.Path.Combine(startupInfo.WorkingDirectory, startupInfo.FileName);
             if (!_isActiveLogged)
             {
@@ -318,7 +318,7 @@ namespace assemble.eTakeoffInterface
                 {
                     var p = new System.Diagnostics.Process
                     {
-                        StartInfo = GetTheTAAppStartuoInfo()
+                        StartInfo = GetTheTAAppStartupInfo()
                     };
                     startupSuccess = p.Start();
                 }
@@ -343,7 +343,7 @@ namespace assemble.eTakeoffInterface
         /// The debugger branch points at a fixed build-output folder. Otherwise the bridge is taken
         /// from a folder built from fixed names under Program Files.
         /// </summary>
-        static ProcessStartInfo GetTheTAAppStartuoInfo()
+        static ProcessStartInfo GetTheTAAppStartupInfo()
         {
             ProcessStartInfo startInfo = new ProcessStartInfo();
             if (Debugger.IsAttached)
