@@ -340,6 +340,11 @@ EXPORT void CSharp_HPS_MouseState_GetEventPath(void *s, void **out) {
 EXPORT void CSharp_HPS_TouchState_GetEventPath(void *s, void **out) {
   if (TouchState *t = touch_state(s)) *out = key_array(event_path(t->source));
 }
+// The touches on the screen are those of the event being routed.
+EXPORT void CSharp_HPS_TouchState_GetTouches(void *s, void **out) {
+  TouchState *t = touch_state(s);
+  *out = new TouchArray(t ? t->event->touches : std::vector<Touch>());
+}
 EXPORT void *CSharp_HPS_TouchState_GetActiveEvent(void *s) {
   TouchState *t = touch_state(s);
   if (!t) return nullptr;

@@ -131,6 +131,12 @@ namespace Tests.Viewer
                 moved = Position(touched) - Position(after);
                 Assert.True(moved.Length() > 0.1f);
                 Assert.Equal(moved, Target(touched) - Target(after));
+
+                // a double tap's finger is not tracked, so moving it pans nothing
+                window.InjectEvent(new HPS.TouchEvent(HPS.TouchEvent.Action.TouchDown, new[] { new HPS.Touch(8, new HPS.WindowPoint(-0.5f, 0), new UIntPtr(2)) }));
+                window.InjectEvent(new HPS.TouchEvent(HPS.TouchEvent.Action.Move, new[] { new HPS.Touch(8, new HPS.WindowPoint(-0.4f, 0), new UIntPtr(2)) }));
+                window.InjectEvent(new HPS.TouchEvent(HPS.TouchEvent.Action.TouchUp, new[] { new HPS.Touch(8, new HPS.WindowPoint(-0.4f, 0), new UIntPtr(2)) }));
+                Assert.Equal(Position(touched), Position(h.Camera()));
             }
         }
 

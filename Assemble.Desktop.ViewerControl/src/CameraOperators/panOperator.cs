@@ -78,10 +78,10 @@ namespace Assemble.Desktop.ViewerControl.CameraOperators
 
             if (tracked_touch_ID == -1)
             {
-                tracked_touch_ID = touches[0].ID;
-
                 if (touches[0].TapCount.ToUInt32() != 1)
                     return false;
+
+                tracked_touch_ID = touches[0].ID;
 
                 var kp = new KeyPath(in_state.GetEventPath());
                 kp.ConvertCoordinate(Coordinate.Space.Window, touches[0].Location, Coordinate.Space.World, out start);
