@@ -544,7 +544,6 @@ public class AnnotationOperator : Operator {
       AnnotationInsertedEvent tmp = (Event.FindCachedObject(cPtr) as AnnotationInsertedEvent).Clone() as AnnotationInsertedEvent;
       IntPtr ret_hPSPtr = getCPtr(tmp, true).Handle;
       StoreCachedObject(tmp);
-      RemoveCachedObject(cPtr);
       return ret_hPSPtr;
     }
 

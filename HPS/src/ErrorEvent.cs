@@ -250,7 +250,7 @@ public  class ErrorEvent : Event {
 
   /// <summary>
   /// Clears the clone's ownership so the native caller owns its object, stores the clone under its
-  /// new pointer when it is user-derived, and removes the entry for cPtr.
+  /// new pointer when it is user-derived, and keeps the entry for cPtr.
   /// </summary>
   [MonoPInvokeCallback(typeof(ErrorEventDelegate_1))]
     private static IntPtr Director1(IntPtr cPtr) {
@@ -258,7 +258,6 @@ public  class ErrorEvent : Event {
     ErrorEvent returned_object = (ErrorEvent) cppobj_ErrorEvent.Clone();
     IntPtr returned_cptr = ErrorEvent.getCPtr(returned_object, true).Handle;
     StoreCachedObject( returned_object );
-    RemoveCachedObject( cPtr );
     return returned_cptr;
   }
 

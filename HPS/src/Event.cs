@@ -391,7 +391,7 @@ public abstract class Event : IDisposable {
 
   /// <summary>
   /// After getCPtr clears the clone's ownership, its native object belongs to the caller; the clone
-  /// is cached under its new pointer when it is user-derived, and cPtr's entry is removed.
+  /// is cached under its new pointer when it is user-derived, and cPtr's entry stays.
   /// </summary>
   [MonoPInvokeCallback(typeof(EventDelegate_1))]
     private static IntPtr Director1(IntPtr cPtr) {
@@ -399,7 +399,6 @@ public abstract class Event : IDisposable {
     Event returned_object = (Event) cppobj_Event.Clone();
     IntPtr returned_cptr = Event.getCPtr(returned_object, true).Handle;
     Event.StoreCachedObject( returned_object );
-    Event.RemoveCachedObject( cPtr );
     return returned_cptr;
   }
 

@@ -641,7 +641,6 @@ public class GeometryTransformedEvent : Event {
     GeometryTransformedEvent cSharpResult = (GeometryTransformedEvent)(HandlesOperator.GeometryTransformedEvent)((HandlesOperator.GeometryTransformedEvent)Event.FindCachedObject(cPtr)).Clone();
     IntPtr retCPtr = HandlesOperator.GeometryTransformedEvent.getCPtr(cSharpResult, true).Handle;;
     Event.StoreCachedObject((Event)cSharpResult);
-    Event.RemoveCachedObject(cPtr);
     return retCPtr;
   }
   private static System.Type[] methodTypes0 = { };

@@ -182,11 +182,10 @@ Event ret;
   private static IntPtr Director1(IntPtr cPtr) {
     HideKeyboardEvent _CPtrTarget = (HideKeyboardEvent) Event.FindCachedObject(cPtr);
     HideKeyboardEvent ret = (HideKeyboardEvent)_CPtrTarget.Clone();
-    // Takes the clone's handle with getCPtr(ret, true), caches the clone, and removes the cache
+    // Takes the clone's handle with getCPtr(ret, true), caches the clone, and keeps the cache
     // entry for cPtr before returning that handle.
     IntPtr ret_cPtr = Event.getCPtr(ret, true).Handle;
     Event.StoreCachedObject(ret);
-    Event.RemoveCachedObject(cPtr);
     return ret_cPtr;
   }
 

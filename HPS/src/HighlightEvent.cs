@@ -243,12 +243,11 @@ public class HighlightEvent : Event {
   [MonoPInvokeCallback(typeof(HighlightEventDelegate_1))]
   private static IntPtr Director1(IntPtr cPtr) {
     HighlightEvent obj = (HighlightEvent) Event.FindCachedObject(cPtr);
-    // Runs the override, records the clone in the object cache, drops the cache entry for cPtr,
+    // Runs the override, records the clone in the object cache, keeps the cache entry for cPtr,
     // and hands the clone's native pointer back.
     HighlightEvent ret = (HighlightEvent) obj.Clone();
     IntPtr tmp_ret = Event.getCPtr(ret, true).Handle;
     Event.StoreCachedObject(ret);
-    Event.RemoveCachedObject(cPtr);
     return tmp_ret;
   }
   public delegate bool HighlightEventDelegate_2(IntPtr cPtr, IntPtr in_that_event);

@@ -178,12 +178,11 @@ public class ImportStatusEvent : Event {
   [MonoPInvokeCallback(typeof(ImportStatusEventDelegate_1))]
   static private IntPtr Director1(IntPtr cPtr) {
     // The clone's native handle is returned to the caller. The clone is cached and the entry for
-    // cPtr is removed.
+    // cPtr stays.
     ImportStatusEvent me = (ImportStatusEvent)FindCachedObject(cPtr);
     ImportStatusEvent ret = (ImportStatusEvent)me.Clone();
     IntPtr ptr = Event.getCPtr(ret, true).Handle;
     StoreCachedObject(ret);
-    RemoveCachedObject(cPtr);
     return ptr;
   }
   [MonoPInvokeCallback(typeof(ImportStatusEventDelegate_2))]

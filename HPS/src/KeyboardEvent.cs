@@ -427,7 +427,7 @@ namespace HPS
           KeyboardEvent obj = (KeyboardEvent) Event.FindCachedObject(cPtr);
             KeyboardEvent retval = (KeyboardEvent)(obj.Clone());
           IntPtr ptr = Event.getCPtr(retval, true).Handle;
-          Event.StoreCachedObject(retval); Event.RemoveCachedObject(cPtr); 
+          Event.StoreCachedObject(retval); 
           return ptr;
 
         }

@@ -415,7 +415,6 @@ namespace HPS
         MarkupOperator.MarkupInsertedEvent c_ret_value = (MarkupOperator.MarkupInsertedEvent)((MarkupOperator.MarkupInsertedEvent)HPS.Event.FindCachedObject(cPtr)).Clone();
         global::System.IntPtr ret_value = HPS.Event.getCPtr(c_ret_value, true).Handle;
         HPS.Event.StoreCachedObject(c_ret_value);
-        HPS.Event.RemoveCachedObject(cPtr);
         return ret_value;
       }
 

@@ -719,7 +719,6 @@ public class MeasurementEvent : Event {
       MeasurementEvent ret = (MeasurementEvent)((MeasurementEvent)(FindCachedObject(cPtr))).Clone();
       IntPtr ret_ptr = getCPtr(ret, true).Handle;
       StoreCachedObject(ret);
-      RemoveCachedObject(cPtr);
       return ret_ptr;
   }
 

@@ -427,12 +427,11 @@ public ulong ClickCount
   [MonoPInvokeCallback(typeof(MouseEvent.MouseEventDelegate_1))]
   private static System.IntPtr Director1(System.IntPtr cPtr) {
       MouseEvent obj = (MouseEvent)FindCachedObject(cPtr);
-    // Runs the managed Clone, then caches the clone and drops the cache entry for cPtr before
+    // Runs the managed Clone, then caches the clone and keeps the cache entry for cPtr before
     // handing the clone's native pointer back.
     var upc = (MouseEvent)obj.Clone();
     System.IntPtr cptr = Event.getCPtr(upc, true).Handle;
     StoreCachedObject (upc);
-    RemoveCachedObject (cPtr);
     return cptr;
   }
   

@@ -310,7 +310,6 @@ namespace HPS
 			IntPtr ret = StandAloneWindowEvent.getCPtr(handle, true).Handle;
 			// Prevent garbage collection so the handle stays viable outside this scope
 			StoreCachedObject(handle);
-			RemoveCachedObject(cPtr);
 			return ret;
 		}
 

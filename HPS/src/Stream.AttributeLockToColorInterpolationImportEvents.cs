@@ -301,7 +301,6 @@ namespace HPS
                 ImportCompletedEvent __ret = (ImportCompletedEvent) me.Clone();
                 System.IntPtr retCPtr = Event.getCPtr (__ret, true).Handle;
                 Event.StoreCachedObject (__ret);
-                Event.RemoveCachedObject (cPtr);
                 return retCPtr;
             }
 

@@ -406,7 +406,6 @@ namespace HPS
                 HPS.Stream.ExportStartedEvent tmp_retval = (HPS.Stream.ExportStartedEvent)obj.Clone();
                 var tmpcPtr = HPS.Event.getCPtr(tmp_retval, true).Handle;
                 HPS.Event.StoreCachedObject(tmp_retval);
-                HPS.Event.RemoveCachedObject(cPtr);
                 return tmpcPtr;
             }
             [MonoPInvokeCallback(typeof(ExportStartedEventDelegate_2))]

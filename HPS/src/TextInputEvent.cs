@@ -255,10 +255,9 @@ namespace HPS {
 			TextInputEvent instance = (TextInputEvent)FindCachedObject(cPtr);
 			var ret = (TextInputEvent)instance.Clone();
 			// Takes the clone's pointer with inherited set to true, caches the clone under it,
-			// removes the cache entry for cPtr, and returns the new pointer to native code.
+			// keeps the cache entry for cPtr, and returns the new pointer to native code.
 			global::System.IntPtr new_cptr = TextInputEvent.getCPtr(ret, true).Handle;
 			StoreCachedObject(ret);
-			RemoveCachedObject(cPtr);
 			return new_cptr;
 		}
 

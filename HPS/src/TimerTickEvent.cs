@@ -124,7 +124,7 @@ namespace HPS
 
     /// <summary>
     /// Returns the native handle of the clone made by the managed override. The clone is stored in
-    /// the object cache and the cache entry for cPtr is removed.
+    /// the object cache and the cache entry for cPtr stays.
     /// </summary>
     [MonoPInvokeCallback(typeof(TimerTickEventDelegate_1))]
     private static IntPtr Director1(IntPtr cPtr) { 
@@ -132,7 +132,6 @@ namespace HPS
       TimerTickEvent retval = (TimerTickEvent)obj.Clone(); 
       IntPtr result = Event.getCPtr(retval, true).Handle; 
       Event.StoreCachedObject(retval); 
-      Event.RemoveCachedObject(cPtr); 
       return result; 
     }
 

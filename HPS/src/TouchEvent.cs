@@ -301,7 +301,7 @@ namespace HPS
 
     /// <summary>
     /// Hands the managed clone's handle back to the engine. The clone is stored in the object cache
-    /// and the cache entry for the source handle cPtr is dropped.
+    /// and the cache entry for the source handle cPtr stays.
     /// </summary>
     [MonoPInvokeCallback(typeof(TouchEventDelegate_1))]
     private static IntPtr Director1(IntPtr cPtr) { 
@@ -309,7 +309,6 @@ namespace HPS
       TouchEvent retval = (TouchEvent)obj.Clone(); 
       IntPtr result = Event.getCPtr(retval, true).Handle; 
       Event.StoreCachedObject(retval); 
-      Event.RemoveCachedObject(cPtr); 
       return result; 
     }
 

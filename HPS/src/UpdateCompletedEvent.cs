@@ -197,11 +197,10 @@ public override HPS.Event Clone() {
      UpdateCompletedEvent me = (UpdateCompletedEvent)(HPS.Event.FindCachedObject(cPtr));
      // The clone's handle is taken with ownership, so the wrapper will not delete it, and the
      // clone is cached so later pointer lookups find it. The cache entry for the original pointer
-     // is then removed.
+     // stays.
      UpdateCompletedEvent cached_obj = (UpdateCompletedEvent)me.Clone();
      global::System.IntPtr ret_cptr = HPS.Event.getCPtr(cached_obj, true).Handle;
      HPS.Event.StoreCachedObject(cached_obj);
-     HPS.Event.RemoveCachedObject(cPtr);
      return ret_cptr;
    }
 

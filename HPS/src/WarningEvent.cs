@@ -275,10 +275,9 @@ namespace HPS
 			WarningEvent retClass__ = (WarningEvent) retVal__;
 			// Passing true hands ownership of the clone's native object to the caller, so
 			// disposing retClass__ will not delete it. The clone is then cached under its pointer,
-			// and the cache entry for cPtr is removed.
+			// and the cache entry for cPtr stays.
 			IntPtr retVal = Event.getCPtr(retClass__, true).Handle;
 			Event.StoreCachedObject(retClass__);
-			Event.RemoveCachedObject(cPtr);
 			return retVal;
 		}
 
