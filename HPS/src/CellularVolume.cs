@@ -63,7 +63,6 @@ public class CellularVolume : IDisposable {
     Mixed      = 6,
     Separator  = (-1)
   }
-  [Flags]
   public enum Component : uint {
     Faces    = 0,
     Edges    = 1,

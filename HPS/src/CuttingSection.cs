@@ -70,7 +70,6 @@ public class CuttingSection : System.IDisposable {
     if (HPS_pinvoke.HPSPendingException.Pending) throw HPS_pinvoke.HPSPendingException.Get();
   }
 
-  [Flags]
   public enum CappingLevel : uint {
     Entity = 0,
     Segment = 1,
@@ -84,19 +83,16 @@ public class CuttingSection : System.IDisposable {
     Visibility = 2
   }
   
-  [Flags]
   public enum CuttingLevel : uint {
     Global = 0,
     Local = 1
   }
 
-  [Flags]
   public enum GatheringLevel : uint {
     Segment = 0,
     SegmentTree = 1
   }
   
-  [Flags]
   public enum MaterialPreference : uint {
     Explicit = 0,
     Implicit = 1
@@ -109,7 +105,6 @@ public class CuttingSection : System.IDisposable {
     Plane = 3
   }
   
-  [Flags]
   public enum ToleranceUnits : uint {
     Percent = 0,
     WorldSpace = 1

@@ -81,7 +81,6 @@ public class Cylinder : global::System.IDisposable
     Both = 3
   }
 
-  [global::System.Flags]
   public enum Component : uint {
     Faces = 0,
     Edges = 1

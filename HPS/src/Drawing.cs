@@ -50,11 +50,9 @@ public class Drawing : System.IDisposable {
   public enum Overlay : uint { None = 0, Default = 1, WithZValues = 2, InPlace = 3 }
 
   /// <include file='include/drawing.xml' path='class[@name="Drawing"]/enum[@name="ClipSpace"]/*' />
-  [Flags]
   public enum ClipSpace : uint { Window = 0, World = 1, Object = 2 }
 
   /// <include file='include/drawing.xml' path='class[@name="Drawing"]/enum[@name="ClipOperation"]/*' />
-  [Flags]
   public enum ClipOperation : uint { Keep = 0, Remove = 1 }
 
   ~Drawing() { Dispose(); }

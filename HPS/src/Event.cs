@@ -24,7 +24,6 @@ public abstract class Event : IDisposable {
     return;
   }
   public delegate void DtorDelegate(IntPtr cPtr);
-  [System.Flags]
   public enum Status : uint {
 	InProgress = 0,
 	Completed,  

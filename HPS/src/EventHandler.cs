@@ -486,7 +486,6 @@ public class EventHandler : Object {
     return HPS_pinvoke.HPS_EventHandler_nondirector_classid();
   }
 
-[Flags]
 public enum HandleResult : uint {
   /// <summary>
   /// Handled is zero, so it is also the default value of an unset HandleResult.

@@ -31,7 +31,6 @@ public class Extent : IDisposable {
     }
   }
 
-  [System.Flags]
   public enum ClipRegion : uint {
     Include = 0,
     Ignore = 1 << 0,

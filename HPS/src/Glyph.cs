@@ -115,11 +115,10 @@ namespace HPS
 		/// from the backend.
 		/// </para>
 		/// </remarks>
-		[System.Flags]
 		public enum ColorSource : uint
 		{
 			/// <summary>
-			/// The values are sequential codes despite the Flags attribute. Compare them with ==,
+			/// The values are sequential codes, not bits. Compare them with ==,
 			/// because Default is 0 and HasFlag(Default) is true for every value.
 			/// </summary>
 			Default = 0u,

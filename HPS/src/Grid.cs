@@ -94,7 +94,6 @@ cptr = new global::System.Runtime.InteropServices.HandleRef(null, global::System
 /// Describes the representational style of the grid.
 /// </summary>
 [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Naming", "CA1712:DoNotPrefixEnumValuesWithTypeName", Justification = "Type constants intentionally copy the class name.")]
-[Flags]
 public enum Type : uint
 {
 /// <summary>

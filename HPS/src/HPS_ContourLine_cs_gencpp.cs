@@ -102,7 +102,6 @@ namespace HPS {
         /// In repeating mode, the contour is generated for every multiple of the position value + half of the primitive's bounding diagonal. 
         /// In explicit mode, the contour is generated exactly at the plane defined by each of the supplied position values.
         /// </remarks>
-        [Flags]
         public enum Mode:uint {
             /// <summary>
             /// Carries the implicit value 0, and Explicit the implicit value 1. ShowPositions

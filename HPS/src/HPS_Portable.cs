@@ -419,7 +419,6 @@ public class Style : IDisposable {
       GC.SuppressFinalize(this);
     }
   }
-  [Flags]
   public enum Type : uint {
     Segment = 0,
     Named = 1

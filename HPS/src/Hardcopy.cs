@@ -50,19 +50,16 @@ public class Hardcopy : global::System.IDisposable {
     }
   }
 
-  [global::System.Flags]
   public enum PDFFontPreference : uint {
     DoNotEmbedFonts = 0x0,    ///<    Do not embed fonts.     
     EmbedFonts = 0x1    ///<    Embed fonts.     
   };
 
-  [global::System.Flags]
   public enum SizeUnits : uint {
     Inches = 0x1,    ///<    Inches.     
     Centimeters = 0x0    ///<    Centimeters.     
   };
 
-  [global::System.Flags]
   public enum ResolutionUnits : uint {
     DPI = 0x1,    ///<    Dots per inch.     
     DotsPerInch = 0x1,    ///<    Dots per inch.     
@@ -70,13 +67,11 @@ public class Hardcopy : global::System.IDisposable {
     DotsPerCentimeter = 0x0    ///<    Dots per centimeter.     
   };
 
-  [global::System.Flags]
   public enum BackgroundPreference : uint {
     UseBackgroundColor = 0x0,    ///<     use background color 
     ForceSolidWhite = 0x1    ///<    Ignore any setting of the background color key (black by default, and, where necessary, switch black markup to white     
   };
 
-  [global::System.Flags]
   public enum RenderingAlgorithm : uint {
     TwoPassPrint = 0x0,    ///<    In-memory, two-pass quality hardcopy export.            
     SinglePassPrint = 0x1    ///<    Single-pass, fast hardcopy export.     
@@ -123,7 +118,6 @@ public class Hardcopy : global::System.IDisposable {
       }
     }
 
-    [global::System.Flags]
     public enum Driver : uint {
       PDF = 0x0,    ///<    PDF output driver.     
       Postscript = 0x1    ///<    Postscript output driver.     

@@ -66,7 +66,6 @@ namespace HPS {
       if (HPS_pinvoke.HPSPendingException.Pending) throw HPS_pinvoke.HPSPendingException.Get();
     }
 
-    [Flags]
     public enum Type : uint {
       Line,
       Ray

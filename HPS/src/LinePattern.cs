@@ -176,7 +176,6 @@ public class LinePattern : IDisposable {
     /// Overlap is 0, so an InsetBehavior that was never assigned reads as Overlap; Trim | Inline
     /// gives 3, which names no member.
     /// </summary>
-    [Flags]
     public enum InsetBehavior : uint
     {
         /// The endpoint is inset at the edge of the pattern.
@@ -191,7 +190,6 @@ public class LinePattern : IDisposable {
     /// Mitre is 0 here, unlike in Cap where it is 3, so default(Join) is Mitre, and the two enums'
     /// values cannot be swapped for each other.
     /// </summary>
-    [Flags]
     public enum Join : uint
     {
         /// <p> Extends the segments to form a sharp point
@@ -206,7 +204,6 @@ public class LinePattern : IDisposable {
     /// <summary>
     /// Center is 0, so an unassigned Justification reads as Center.
     /// </summary>
-    [Flags]
     public enum Justification : uint
     {
         /// Centers the pattern at the midpoint of the entire line, truncating the patterns to the right and left
@@ -219,7 +216,6 @@ public class LinePattern : IDisposable {
     /// GlyphName is 0, so by default the string is taken as the pattern itself rather than as the
     /// name of an enumerated pattern.
     /// </summary>
-    [Flags]
     public enum Modifier : uint
     {
         /// value of the string is the actual pattern.

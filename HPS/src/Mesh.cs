@@ -90,8 +90,7 @@ namespace HPS
             if (HPS_pinvoke.HPSPendingException.Pending) throw HPS_pinvoke.HPSPendingException.Get();
         }
 
-        /// <summary>Flags for <see cref="Mesh"/> components.</summary>
-        [System.Flags]
+        /// <summary>Components of a <see cref="Mesh"/>.</summary>
         public enum Component : uint
         {
             /// <summary>Faces.</summary>

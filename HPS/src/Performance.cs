@@ -111,7 +111,6 @@ public class Performance : System.IDisposable
 	}
 	#pragma warning restore 1591
 
-	[System.Flags]
 	public enum StaticConditions : uint
 	{
         Independent = 0,

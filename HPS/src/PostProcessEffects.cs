@@ -152,7 +152,6 @@ public class AmbientOcclusion : IDisposable {
     }
   }
 
-  [Flags]
   public enum Quality : uint {
     Fastest = 0, 
     Nicest = 1, 
@@ -219,7 +218,6 @@ public class Bloom : IDisposable {
     }
   }
 
-  [Flags]
   public enum Shape : uint {
     Star = 0, 
     Radial = 1, 

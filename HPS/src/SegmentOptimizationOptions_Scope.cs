@@ -1,5 +1,5 @@
 /*
- * Scope values where SubSegments is zero, so HasFlag(SubSegments) is true for every value.
+ * Scope values. They are codes, not bits: SubSegments is zero, so compare them with ==.
  */
 using System;
 
@@ -7,7 +7,6 @@ namespace HPS
 {
 	public partial class SegmentOptimizationOptions
 	{
-		[Flags]
 		public enum Scope : uint
 		{
 			SubSegments = 0,

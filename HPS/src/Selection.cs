@@ -61,7 +61,6 @@ namespace HPS
         GC.SuppressFinalize(this);
       }
     }
-    [Flags]
     public enum Level : uint {
       Segment = 0,
       Entity = 1,
@@ -74,12 +73,10 @@ namespace HPS
       ZSorting = 2,
       Default = 3,
     }
-    [Flags]
     public enum Granularity : uint {
       General = 0,
       Detailed = 1,
     }
-    [Flags]
     public enum Algorithm : uint {
       Visual = 0,
       Analytic = 1,

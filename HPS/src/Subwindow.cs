@@ -97,7 +97,6 @@ namespace HPS
             Priority = 3,
         }
 
-        [Flags]
         public enum Type : uint
         {
             Standard = 0,

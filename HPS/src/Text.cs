@@ -199,7 +199,6 @@ namespace HPS
 		/// <summary>
 		/// Direction to justify one or more lines of text.
 		/// </summary>
-		[Flags]
 		public enum Justification : uint
 		{
 			/// <summary>Justify to left.</summary>
@@ -213,7 +212,6 @@ namespace HPS
 		/// <summary>
 		/// Values to specify the world-space path to a plane for leader lines.
 		/// </summary>
-		[Flags]
 		public enum LeaderLineSpace : uint
 		{
 			/// <summary>Leader lines will be drawn directly from the point in object space.</summary>
@@ -261,7 +259,6 @@ namespace HPS
 		/// <summary>
 		/// Values to specify the rotation mode.
 		/// </summary>
-		[Flags]
 		public enum ReferenceFrame : uint
 		{
 			/// <summary>The text will not rotate with the camera.</summary>
@@ -273,7 +270,6 @@ namespace HPS
 		/// <summary>
 		/// How to vertically align a block of text.
 		/// </summary>
-		[Flags]
 		public enum RegionAlignment : uint
 		{
 			/// <summary>Align with the top of the region.</summary>
@@ -306,7 +302,6 @@ namespace HPS
 		/// <summary>
 		/// Which renderer to use when displaying text.
 		/// </summary>
-		[Flags]
 		public enum Renderer : uint
 		{
 			/// <summary>Implementation-defined default renderer for requested font.</summary>

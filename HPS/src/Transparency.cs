@@ -27,7 +27,6 @@ public class Transparency : IDisposable {
     Nicest,
     Fastest
   }
-  [Flags]
   public enum AreaUnits : uint {
     Percent = 0x00,
     Pixels  = 0x01

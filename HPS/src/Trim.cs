@@ -8,12 +8,10 @@ using System;
 using System.Runtime.InteropServices;
 
 public class Trim : IDisposable {
-  [Flags]
   public enum Type : uint {
     Line  = 0x00,
     Curve = 0x01
   }
-  [Flags]
   public enum Operation : uint {
     Keep   = 0x00,
     Remove = 0x01

@@ -19,12 +19,12 @@ namespace HPS
 			Metal = 5,
 		}
 		
-		[Flags] public enum FrameOptions : uint {
+		public enum FrameOptions : uint {
 			Inset = 0,
 			Overlay = 1,
 		}
 		
-		[Flags] public enum FrameSize : uint {
+		public enum FrameSize : uint {
 			Single = 0,
 			Double = 1,
 		}

@@ -25,7 +25,7 @@ public virtual void Dispose() {
 lock(this) {if(cptr.Handle != System.IntPtr.Zero) {if(cMemOwn) {cMemOwn = false; deleteCptr();} cptr = new System.Runtime.InteropServices.HandleRef(null, System.IntPtr.Zero);} System.GC.SuppressFinalize(this);}
 }
 
-[System.Flags] public enum Scope : uint {
+public enum Scope : uint {
 AtOrAbovePath = 0,
 AtOrBelowPath = 1,
 ExactPath = 2,
